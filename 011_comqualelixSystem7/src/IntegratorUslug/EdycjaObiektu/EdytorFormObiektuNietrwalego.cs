@@ -1,0 +1,33 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace com.qualelix.System7.IntegratorUslug.EdycjaObiektu
+{
+    [ToolboxItem(true)]
+    public partial class EdytorFormObiektuNietrwalego : DevExpress.XtraEditors.XtraForm
+    {
+
+        /// <summary>
+        /// Created by the parameterless constructor, this form has no editor and
+        /// InitializeComponent is never run. The editor is docked but not added to Controls here.
+        /// </summary>
+        public EdytorObiektuNietrwalego Edytor;
+
+        public EdytorFormObiektuNietrwalego()
+        { }
+        public EdytorFormObiektuNietrwalego(EdytorObiektuNietrwalego _edytor, string _tytulOkna)
+        {
+            InitializeComponent();
+            Edytor = _edytor;
+            this.Edytor.Dock=System.Windows.Forms.DockStyle.Fill;
+            this.Text = _tytulOkna;
+        }
+
+
+        private void EdytorForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+    }
+}

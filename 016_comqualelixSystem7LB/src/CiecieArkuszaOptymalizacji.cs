@@ -1,0 +1,27 @@
+using System.Data.SqlClient;
+
+using com.qualelix.System7.Narzedzia;
+
+
+
+using Microsoft.Practices.EnterpriseLibrary.Validation;
+using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
+using NHibernate;
+using com.qualelix.System7.Addons;
+using com.qualelix.System7.Obiekt;
+
+using System.Xml.Serialization;
+
+namespace com.qualelix.System7.LB
+{
+  /// <summary>
+  /// Operation for cutting an optimisation sheet; it adds nothing to Operacja.
+  /// </summary>
+  public class CiecieArkuszaOptymalizacji : Operacja
+  {
+    public CiecieArkuszaOptymalizacji() : base()
+    {
+
+    }
+  }
+}

@@ -1,0 +1,20 @@
+using System.Xml.Serialization;
+
+namespace com.qualelix.System7.LB.EdytorBazyDanychD6 {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+    public partial class ParamsProd {
+
+        /// <remarks/>
+        private ParamsSelekcjaStanowiskowa _selekcjaStanowiskowa = new ParamsSelekcjaStanowiskowa();
+
+        /// <remarks/>
+        public ParamsSelekcjaStanowiskowa SELEKCJASTANOWISKA {
+            get { return _selekcjaStanowiskowa; }
+            set { _selekcjaStanowiskowa = value; }
+        }
+    }
+}

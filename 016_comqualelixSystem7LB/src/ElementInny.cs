@@ -1,0 +1,16 @@
+using com.qualelix.System7.Obiekt;
+using com.qualelix.System7.Validator;
+
+namespace com.qualelix.System7.LB
+{
+    /// <summary>
+    /// Konkretna implementacja produktu operacji. Dodatkowe informacje właściwe dla tego typu produktu: Brak.
+    /// </summary>
+    public class ElementInny : ProduktOperacji
+    {
+        /// <summary>
+        /// Adds no data of its own; everything it carries comes from ProduktOperacji.
+        /// </summary>
+        public ElementInny() { }
+    }
+}

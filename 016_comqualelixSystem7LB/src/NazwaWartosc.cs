@@ -1,0 +1,8 @@
+namespace com.qualelix.System7.LB
+{
+    public struct NazwaWartosc
+    {
+        public string Nazwa;
+        public string Wartosc;
+    }
+}

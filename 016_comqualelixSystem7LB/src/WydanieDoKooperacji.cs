@@ -1,0 +1,17 @@
+using com.qualelix.System7.Obiekt;
+using com.qualelix.System7.SOP.Akcje.Operacje;
+
+namespace com.qualelix.System7.LB
+{
+    /// <summary>
+    /// Holds no data of its own. Everything comes from Operacja.
+    /// </summary>
+    public class WydanieDoKooperacji: Operacja
+    {
+        public WydanieDoKooperacji()
+        {
+
+        }
+
+    }
+}

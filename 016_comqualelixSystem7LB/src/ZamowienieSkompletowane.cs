@@ -1,0 +1,18 @@
+using com.qualelix.System7.Obiekt;
+using com.qualelix.System7.Operacje;
+using com.qualelix.System7.Validator;
+
+namespace com.qualelix.System7.LB
+{
+    /// <summary>
+    /// Konkretna implementacja produktu operacji.
+    /// Dodatkowe informacje właściwe dla tego typu produktu: Brak.
+    /// </summary>
+    public class ZamowienieSkompletowane : ProduktOperacji
+    {
+        /// <summary>
+        /// Adds no data of its own beyond ProduktOperacji.
+        /// </summary>
+        public ZamowienieSkompletowane() { }
+    }
+}
