@@ -1,4 +1,4 @@
-using com.qualelix.tools.MSSqlHelper.SnapshotHelper;
+using static com.qualelix.tools.MSSqlHelper.SnapshotHelper;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -25,7 +25,6 @@ using com.qualelix.System7.DostawcaDanychWeb;
 using com.qualelix.tools.MSSqlHelper;
 using com.qualelix.tools.MSSqlHelper.Definicje;
 using com.qualelix.tools.Komunikaty;
-using com.qualelix.System7.System7LB;
 
 namespace com.qualelix.KUpdate.System7Plugin
 {

@@ -15,7 +15,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using com.qualelix.KUpdate.Plugin;
 using com.qualelix.System7.IntegratorUslug.Funkcje;
-using com.qualelix.tools.Narzedzia;
+using static com.qualelix.tools.Narzedzia;
 namespace com.qualelix.KUpdate.System7Plugin
 {
     /// <summary>

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using com.qualelix.KUpdate.Plugin;
-using com.qualelix.tools.Narzedzia;
+using static com.qualelix.tools.Narzedzia;
 using com.qualelix.tools.MSSqlHelper.Definicje;
 using com.qualelix.Api.Klient;
 using IntegratorUslug = com.qualelix.System7.IntegratorUslug;

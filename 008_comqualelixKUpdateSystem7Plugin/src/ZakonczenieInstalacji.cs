@@ -5,7 +5,7 @@
  */
 using DevExpress.XtraEditors;
 using com.qualelix.KUpdate.Plugin;
-using com.qualelix.tools.Narzedzia;
+using static com.qualelix.tools.Narzedzia;
 using com.qualelix.Api.Klient;
 using IntegratorUslug = com.qualelix.System7.IntegratorUslug;
 

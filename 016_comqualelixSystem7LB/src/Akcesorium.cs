@@ -7,7 +7,6 @@ using com.qualelix.System7.Narzedzia;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NHibernate;
-using com.qualelix.System7.Addons;
 using com.qualelix.System7.Obiekt;
 using System.Xml.Serialization;
 

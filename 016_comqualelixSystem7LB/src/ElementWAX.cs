@@ -1,7 +1,6 @@
 using System;
 using com.qualelix.System7.LB;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
-using com.qualelix.System7.Obiekt.Walidator;
 using com.qualelix.System7.Obiekt;
 
 namespace com.qualelix.System7.LB

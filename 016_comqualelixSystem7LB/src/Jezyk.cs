@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using com.qualelix.System7.Obiekt;
 using com.qualelix.System7.Narzedzia;
-using com.qualelix.System7.Obiekt.Walidator;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 

@@ -1,5 +1,4 @@
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.Validator;
 
 namespace com.qualelix.System7.LB
 {

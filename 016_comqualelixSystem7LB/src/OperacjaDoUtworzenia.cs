@@ -1,9 +1,6 @@
 using System;
 using System.Xml;
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.Operacje;
-using com.qualelix.System7.ZapytaniaInterface;
-using com.qualelix.System7.Validator;
 using com.qualelix.System7.Narzedzia;
 
 namespace com.qualelix.System7.LB

@@ -11,7 +11,6 @@ using NHibernate.Criterion;
 using Microsoft.Practices.EnterpriseLibrary.Validation;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using NHibernate;
-using com.qualelix.System7.Addons;
 using com.qualelix.System7.Obiekt;
 
 using System.Xml.Serialization;

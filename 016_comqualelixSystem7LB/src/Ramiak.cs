@@ -1,7 +1,6 @@
 using System;
 using com.qualelix.System7.Obiekt;
 using com.qualelix.System7.Narzedzia;
-using com.qualelix.System7.Validator;
 
 namespace com.qualelix.System7.LB
 {

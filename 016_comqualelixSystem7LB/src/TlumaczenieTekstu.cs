@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.Obiekt.Walidator;
 using com.qualelix.System7.Narzedzia;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 using Microsoft.Practices.EnterpriseLibrary.Validation;

@@ -213,23 +213,23 @@ namespace Instalator
             // RewizjaNaSerwerze 7 is out of date.
             if (Rewizja < 0) // Nigdy nie pobrana
             {
-                stanLicencji = Tlumacz.DajTekst(Teksty.StanLicencjiWymagaPobrania);
+                stanLicencji = Tlumacz.DajTekst(com.qualelix.KUpdate.Plugin.Teksty.StanLicencjiWymagaPobrania);
             }
             else
             {
                 if (RewizjaNaSerwerze < 0)
                 {
-                    stanLicencji = Tlumacz.DajTekst(Teksty.StanLicencjiNiedostepna);
+                    stanLicencji = Tlumacz.DajTekst(com.qualelix.KUpdate.Plugin.Teksty.StanLicencjiNiedostepna);
                 }
                 else
                 {
                     if (Rewizja < RewizjaNaSerwerze)
                     {
-                        stanLicencji = Tlumacz.DajTekst(Teksty.StanLicencjiNieaktualna);
+                        stanLicencji = Tlumacz.DajTekst(com.qualelix.KUpdate.Plugin.Teksty.StanLicencjiNieaktualna);
                     }
                     else
                     {
-                        stanLicencji = Tlumacz.DajTekst(Teksty.StanLicencjiAktualna);
+                        stanLicencji = Tlumacz.DajTekst(com.qualelix.KUpdate.Plugin.Teksty.StanLicencjiAktualna);
                     }
                 }
             }

@@ -1,7 +1,7 @@
 using System;
 using System.Data;
-using Aktualizator;
-using S7DS;
+using static com.qualelix.System7.D6.DS.Aktualizator;
+using static com.qualelix.System7.D6.DS.S7DS;
 using FirebirdSql.Data.FirebirdClient;
 
 namespace com.qualelix.System7.D6.DS.Aktualizatory

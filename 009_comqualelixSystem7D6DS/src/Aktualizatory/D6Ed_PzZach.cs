@@ -135,7 +135,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
          cmDictionaryTables.Add( "d6ed_pztypy" );
       }
 
-      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, KomunikatDelegate _pfD )
+      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, Aktualizator.KomunikatDelegate _pfD )
       {
          var d6 = ( _pfT as S6R.D6ED_PZZACHDataTable );
          var d7 = ( _pfR as S7R.D6Ed_PzZachRow );
@@ -212,7 +212,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
       /// Finds the existing row for the pairing. Returns false for null arguments or more than one
       /// match, and true with _pfW null when nothing matches.
       /// </summary>
-      private bool WyszukajWiersz( S7R.D6Ed_PzZachRow _pfR, S6R.D6ED_PZZACHDataTable _pfT, out D6DS.D6ED_PZZACHRow _pfW, KomunikatDelegate _pfD )
+      private bool WyszukajWiersz( S7R.D6Ed_PzZachRow _pfR, S6R.D6ED_PZZACHDataTable _pfT, out D6DS.D6ED_PZZACHRow _pfW, Aktualizator.KomunikatDelegate _pfD )
       {
          _pfW = null;
          if ( ( _pfR == null ) || ( _pfT == null ) )

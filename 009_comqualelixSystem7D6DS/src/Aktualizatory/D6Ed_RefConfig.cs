@@ -66,7 +66,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
          cmDictionaryTables.Add( "d6ed_refconfig" );
       }
 
-      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, KomunikatDelegate _pfD )
+      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, Aktualizator.KomunikatDelegate _pfD )
       {
          try
          {

@@ -134,7 +134,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
          cmDictionaryTables.Add( "d6ed_spuslugi" );
       }
 
-      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, KomunikatDelegate _pfD )
+      public override bool UpdateTable( System.Data.DataTable _pfT, System.Data.DataRow _pfR, Aktualizator.KomunikatDelegate _pfD )
       {
          var d6 = ( _pfT as S6R.D6ED_SPUSLUGICENNIKDataTable );
          var d7 = ( _pfR as S7R.D6Ed_SpUslugiCennikRow );

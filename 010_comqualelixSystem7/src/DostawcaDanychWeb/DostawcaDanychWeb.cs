@@ -126,7 +126,7 @@ namespace com.qualelix.System7.DostawcaDanychWeb
                 UstawAdresWebSerwisu();
                 if (!_WebSerwis.DajUzytkownikaDlaIdentyfikatoraBazy(login, znacznikCzasu, hasloJednorazowe, identyfikatorBazy, ref kod, ref wiadomoscKrotko, ref wiadomoscDlugo, out loginWlascicielaBazy, out imieWlascicielaBazy, out nazwaWlascicielaBazy, out nazwaFirmyWlascicielaBazy))
                 {
-                    wiadomosc.Krotka = wiadomoscKrotko;
+                    wiadomosc.ShortText = wiadomoscKrotko;
                     wiadomosc.Dluga = wiadomoscDlugo;
                     return false;
                 }
@@ -168,7 +168,7 @@ namespace com.qualelix.System7.DostawcaDanychWeb
             UstawAdresWebSerwisu();
             if (!_WebSerwis.PobierzLoginyDlaRodzica(login, znacznikCzasu, hasloJednorazowe, loginRodzica, ref kod, ref wiadomoscKrotko, ref wiadomoscDlugo, out loginyUzytkownikow))
             {
-                wiadomosc.Krotka = wiadomoscKrotko;
+                wiadomosc.ShortText = wiadomoscKrotko;
                 wiadomosc.Dluga = wiadomoscDlugo;
                 return false;
             }
@@ -201,7 +201,7 @@ namespace com.qualelix.System7.DostawcaDanychWeb
             UstawAdresWebSerwisu();
             if (!_WebSerwis.DajRoleDlaLoginu(loginUzykownika, znacznikCzasu, hasloJednorazowe,login, ref kod, ref wiadomoscKrotko, ref wiadomoscDlugo, out roleUzytkownika))
             {
-                wiadomosc.Krotka = wiadomoscKrotko;
+                wiadomosc.ShortText = wiadomoscKrotko;
                 wiadomosc.Dluga = wiadomoscDlugo;
                 return false;
             }

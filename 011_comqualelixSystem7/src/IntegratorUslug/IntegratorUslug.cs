@@ -13,7 +13,6 @@ using System.Drawing;
 using System.Configuration;
 
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.Tlumacz;
 using com.qualelix.System7.KodBledu;
 using com.qualelix.System7.DAO;
 using com.qualelix.System7.Interfejsy;

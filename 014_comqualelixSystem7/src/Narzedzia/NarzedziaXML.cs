@@ -7,7 +7,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 
 namespace com.qualelix.System7.Narzedzia {
-    public class
+    public static class
         NarzedziaXML {
         /// <summary>
         /// Serializacja obiektu do XML
@@ -128,7 +128,7 @@ namespace com.qualelix.System7.Narzedzia {
         /// <param name="nazwa">Nazwa węzła szukana w XML</param>
         /// <param name="fun">Funkcja realizowana dla każdego węzła o takiej nazwie</param>
         /// <returns></returns>
-        public static bool IterujPodelementy(XmlReader xml, string nazwa, Action<XmlReader> fun) {
+        public static bool IterujPodelementy(this XmlReader xml, string nazwa, Action<XmlReader> fun) {
             if (xml.ReadToDescendant(nazwa)) {
                 do {
                     using (XmlReader sub = xml.ReadSubtree()) {

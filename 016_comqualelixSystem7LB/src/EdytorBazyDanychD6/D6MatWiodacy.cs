@@ -1,5 +1,4 @@
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.LB.Enums;
 using com.qualelix.System7.Interfejsy;
 using com.qualelix.System7.Narzedzia;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;

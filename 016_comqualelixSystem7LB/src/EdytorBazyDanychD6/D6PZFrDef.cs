@@ -1,6 +1,5 @@
 using System;
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.LB.Enums;
 
 namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 {

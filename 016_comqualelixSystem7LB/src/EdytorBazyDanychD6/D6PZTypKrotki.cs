@@ -1,6 +1,5 @@
 using System;
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.LB.Enums;
 using com.qualelix.System7.Interfejsy;
 
 namespace com.qualelix.System7.LB.EdytorBazyDanychD6

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.LB.Enums;
 using com.qualelix.System7.Interfejsy;
 using System.Xml;
 

@@ -1,5 +1,4 @@
 using com.qualelix.System7.Obiekt;
-using com.qualelix.System7.LB.Enums;
 
 
 namespace com.qualelix.System7.LB.EdytorBazyDanychD6

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel.DataAnnotations;
-using com.qualelix.obletix.Addons;
 using com.qualelix.System7.Obiekt;
 
 namespace com.qualelix.System7.LB.EdytorBazyDanychD6

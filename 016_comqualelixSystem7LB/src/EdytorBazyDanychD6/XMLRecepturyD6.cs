@@ -9,7 +9,6 @@ using Microsoft.Practices.EnterpriseLibrary.Validation;
 using com.qualelix.System7.Interfejsy;
 using com.qualelix.System7.Obiekt;
 using com.qualelix.System7.Narzedzia;
-using com.qualelix.obiekty.ParametryWyszukiwania2;
 
 namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 {

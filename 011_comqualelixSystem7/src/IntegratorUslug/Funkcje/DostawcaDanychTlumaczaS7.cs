@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using com.qualelix.obletix.Tlumacz;
 using com.qualelix.obletix.Contracts;
 using System.IO;
 using System.Security.Cryptography;

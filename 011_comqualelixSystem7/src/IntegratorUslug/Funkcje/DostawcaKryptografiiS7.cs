@@ -38,7 +38,7 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
             if (!sukces)
             {
                 kod = "BL00000827";
-                wiadomosc.Krotka = KodyBledow.PobierzPLOpisKodu(kod);
+                wiadomosc.ShortText = KodyBledow.PobierzPLOpisKodu(kod);
                 wiadomosc.Dluga = KodyBledow.PobierzPLOpisKoduZKodem(kod);
             }
             return sukces;
@@ -102,7 +102,7 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
             if (!sukces)
             {
                 kod = "BL00000827";
-                wiadomosc.Krotka = KodyBledow.PobierzPLOpisKodu(kod);
+                wiadomosc.ShortText = KodyBledow.PobierzPLOpisKodu(kod);
                 wiadomosc.Dluga = KodyBledow.PobierzPLOpisKoduZKodem(kod);
             }
             return sukces;

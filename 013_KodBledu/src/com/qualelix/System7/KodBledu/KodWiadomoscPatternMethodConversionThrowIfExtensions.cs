@@ -1,6 +1,5 @@
 using System;
-using com.qualelix.obletix.Contracts.Throw;
-using com.qualelix.System7.Tlumacz;
+using com.qualelix.obletix.Contracts;
 using static com.qualelix.System7.KodBledu.KodWiadomoscPatternMethodConversionThrowIfExtensions;
 
 namespace com.qualelix.System7.KodBledu
