@@ -411,7 +411,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             PasekPostepuForm ppf
                 = new PasekPostepuForm(Tlumacz.DajTekst(Teksty.PobieranieDanychZRepozytoriumSVN), true, pasekPostepu);
             ppf.SlownikDanych["licencje"] = Licencje;
-            ppf.OnUruchonienieWatku += UstawWLicencjachRewizjeNaSerwerzeWPaskuPostepu;
+            ppf.MetodaWykonywanaWWatku += UstawWLicencjachRewizjeNaSerwerzeWPaskuPostepu;
             ppf.ShowDialog();
             bool wyjatekWPasku = ppf.SlownikDanych.ContainsKey("Anuluj");
 
@@ -454,7 +454,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                 string loginSVN;
                 string hasloSVN;
                 string adresSVN;
-                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.READ_ONLY, out adresSVN, out loginSVN, out hasloSVN);
+                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.Odczyt, out adresSVN, out loginSVN, out hasloSVN);
                 licencja.RewizjaNaSerwerze = PoleceniePobierzPlikiZSVN.DajNumerRewizjiNaSerwerze(loginSVN, hasloSVN, adresSVN);
                 return true;
             }
@@ -909,7 +909,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             string adresSVN;
             try
             {
-                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.READ_ONLY, out adresSVN, out loginSVN, out hasloSVN);
+                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.Odczyt, out adresSVN, out loginSVN, out hasloSVN);
             }
             catch
             {
@@ -1016,7 +1016,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             string katalogProduktu = PoleceniePobierzPlikiZSVN.DajKatalogProduktuONajwyzszejWersji(licencja.IdProduktu);
             KonfiguracjaProduktu konfiguracjaProduktu = KonfiguracjaProduktu.DajKonfiguracjeProduktu(katalogProduktu);
             IKonfiguratorProduktu konfigurator
-                = (konfiguracjaProduktu.TypProduktu == TypProduktuEnum.Designer69) ? (IKonfiguratorProduktu)_Designer69 : (IKonfiguratorProduktu)System7.Instancja;
+                = (konfiguracjaProduktu.TypProduktu == TypProduktuEnum.D69) ? (IKonfiguratorProduktu)_Designer69 : (IKonfiguratorProduktu)System7.Instancja;
 
             return konfigurator;
         }
@@ -1405,7 +1405,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             {
                 ppf.SlownikDanych["licencja"] = licencja;
                 ppf.SlownikDanych["liczbaRewizji"] = liczbaRewizji;
-                ppf.OnUruchonienieWatku += DajInformacjeOZmianachWPaskuPostepu;
+                ppf.MetodaWykonywanaWWatku += DajInformacjeOZmianachWPaskuPostepu;
                 ppf.ShowDialog();
                 if (ppf.SlownikDanych.ContainsKey("Blad"))
                 {
@@ -1430,7 +1430,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                 string loginSVN;
                 string hasloSVN;
                 string adresSVN;
-                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.READ_ONLY, out adresSVN, out loginSVN, out hasloSVN);
+                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.Odczyt, out adresSVN, out loginSVN, out hasloSVN);
                 Collection<SvnLogEventArgs> informacjeOZmianach = PoleceniePobierzPlikiZSVN.DajInformacjeOZmianach(loginSVN, hasloSVN, adresSVN, liczbaRewizji);
                 ppf.SlownikDanych.Add("informacjeOZmianach", informacjeOZmianach);
             }
@@ -1739,7 +1739,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                         = new PasekPostepuForm(Tlumacz.DajTekst(Teksty.K_KopiowanieDanych), true, false);
                     ppf.SlownikDanych["fileName"] = ofd.FileName;
                     ppf.SlownikDanych["folderAplikacjiPelnaSciezka"] = folderAplikacjiPelnaSciezka;
-                    ppf.OnUruchonienieWatku += ImportujFolderAplikacjiZPlikuWPaskuPostepu;
+                    ppf.MetodaWykonywanaWWatku += ImportujFolderAplikacjiZPlikuWPaskuPostepu;
                     ppf.ShowDialog();
                     List<long> rewizje = PoleceniePobierzPlikiZSVN.DajNumeryRewizji(licencja.IdProduktu);
                     if (rewizje.Count > 0)
@@ -1837,7 +1837,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                 string loginSVNLicencji;
                 string hasloSVNLicencji;
                 string adresSVNLicencji;
-                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.READ_ONLY, out adresSVNLicencji, out loginSVNLicencji, out hasloSVNLicencji);
+                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licencja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.Odczyt, out adresSVNLicencji, out loginSVNLicencji, out hasloSVNLicencji);
                 if (adresSVNLicencji == adresSVNLicencjiDocelowej)
                 {
                     licencjeDoWybrania.Add(licencja);
@@ -1878,7 +1878,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                 string loginSVNLicencji;
                 string hasloSVNLicencji;
                 string adresSVNLicencji;
-                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licenscja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.READ_ONLY, out adresSVNLicencji, out loginSVNLicencji, out hasloSVNLicencji);
+                System7.DajDaneSVN(AdresSerweraCR, Login, Haslo, licenscja.IdProduktu, com.qualelix.Api.DTO.RodzajDostepu.Odczyt, out adresSVNLicencji, out loginSVNLicencji, out hasloSVNLicencji);
 
                 foreach (Produkt produkt in Produkty)
                 {
@@ -1954,7 +1954,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             bool pasekPostepu = false;
             PasekPostepuForm ppf = new PasekPostepuForm(Tlumacz.DajTekst(Teksty.PorzadkowanieFolderowProduktow), true, pasekPostepu);
             ppf.SlownikDanych["folderyDoUsuniecia"] = folderyDoUsuniecia;
-            ppf.OnUruchonienieWatku += UsunNadrzedneFolderyProduktowWPaskuPostepu;
+            ppf.MetodaWykonywanaWWatku += UsunNadrzedneFolderyProduktowWPaskuPostepu;
             ppf.ShowDialog();
 
             if (ppf.SlownikDanych.ContainsKey("Blad"))

@@ -48,6 +48,8 @@ namespace com.qualelix.KUpdate.PasekPostepuSVN
         private DateTime _Start = new DateTime();
         public MetodaWykonywanaWWatkuDelegate MetodaWykonywanaWWatku;
 
+        public delegate void MetodaWykonywanaWWatkuDelegate(PasekPostepuSVNForm ppf);
+
         public bool WykonujWWatku
         {
             get { return _WykonujWWatku; }

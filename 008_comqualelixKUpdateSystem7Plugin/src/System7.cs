@@ -1155,7 +1155,7 @@ namespace com.qualelix.KUpdate.System7Plugin
             _KonfiguracjaProduktu.UstawUprawnieniaUzytkownikaAdmin = true;
             _KonfiguracjaProduktu.SnapshotGenerujDane = true;
             _KonfiguracjaProduktu.PlikExe = null;
-            _KonfiguracjaProduktu.TypProduktu = TypProduktuEnum.SYSTEM7;
+            _KonfiguracjaProduktu.TypProduktu = TypProduktuEnum.System7;
             // Licence data built from the parameters, so the workers read type, number and CR
             // address from it just as after the other entry points.
             LicencjaInfo = new LicencjaInfo(typBazyDanych, numerBazyDanych, true, true, null, null, kodSerweraCR, 0, null);

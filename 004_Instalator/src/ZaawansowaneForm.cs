@@ -1,0 +1,150 @@
+/*
+ * Main window: the user's licences on the left, the products of the chosen licence on the right, and a
+ * button for each job the controller offers. Each button hands the chosen licence or product to the
+ * matching Kontroler method; the controller refreshes the window through the Odswiez* methods.
+ */
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using com.qualelix.System7.IntegratorUslug.Funkcje;
+
+namespace Instalator
+{
+    public class ZaawansowaneForm : Form
+    {
+        private Kontroler _Kontroler;
+        private ListBox listBoxLicencje;
+        private ListView listViewProdukty;
+        private List<Produkt> _Produkty = new List<Produkt>();
+        private List<Button> _PrzyciskiLicencji = new List<Button>();
+        private List<Button> _PrzyciskiProduktow = new List<Button>();
+
+        public ZaawansowaneForm(Kontroler kontroler)
+        {
+            _Kontroler = kontroler;
+            InitializeComponent();
+            OdswiezListBoxLicencje(kontroler.Licencje);
+            OdswiezListBoxProdukty(kontroler.Produkty);
+        }
+
+        private Licencja ZaznaczonaLicencja
+        {
+            get { return listBoxLicencje.SelectedItem as Licencja; }
+        }
+
+        private Produkt ZaznaczonyProdukt
+        {
+            get { return listViewProdukty.SelectedItems.Count == 0 ? null : (Produkt)listViewProdukty.SelectedItems[0].Tag; }
+        }
+
+        #region Odświeżanie - wywoływane przez Kontroler
+
+        public void OdswiezListBoxLicencje(List<Licencja> licencje)
+        {
+            listBoxLicencje.Items.Clear();
+            listBoxLicencje.Items.AddRange(licencje.ToArray());
+            if (listBoxLicencje.Items.Count > 0)
+                listBoxLicencje.SelectedIndex = 0;
+            OdswiezKontrolkiLicencji();
+        }
+
+        /// <summary>
+        /// Pokazuje te z podanych produktów, które należą do zaznaczonej licencji
+        /// </summary>
+        public void OdswiezListBoxProdukty(List<Produkt> produkty)
+        {
+            _Produkty = produkty;
+            listViewProdukty.Items.Clear();
+            Licencja licencja = ZaznaczonaLicencja;
+            foreach (Produkt produkt in produkty.Where(p => licencja != null && p.IdProduktu == licencja.IdProduktu))
+            {
+                listViewProdukty.Items.Add(new ListViewItem(new[] { produkt.Nazwa, produkt.ID.ToString(), produkt.Rewizja.ToString(), produkt.Serwer, produkt.Baza,
+                    produkt.Domyslny ? Tlumacz.DajTekst(Teksty.Domyslna) : "" }) { Tag = produkt });
+            }
+            OdswiezKontrolkiProduktow();
+        }
+
+        public void OdswiezZaznaczonaLicecncjeWListBox()
+        {
+            if (listBoxLicencje.SelectedIndex >= 0)
+                listBoxLicencje.Items[listBoxLicencje.SelectedIndex] = listBoxLicencje.SelectedItem;
+        }
+
+        public void OdswiezKontrolkiLicencji()
+        {
+            foreach (Button przycisk in _PrzyciskiLicencji)
+                przycisk.Enabled = ZaznaczonaLicencja != null;
+        }
+
+        public void OdswiezKontrolkiProduktow()
+        {
+            foreach (Button przycisk in _PrzyciskiProduktow)
+                przycisk.Enabled = ZaznaczonyProdukt != null;
+        }
+
+        #endregion
+
+        private void InitializeComponent()
+        {
+            Text = Tlumacz.DajTekst(Teksty.QualelixAplikacje);
+            Size = new Size(1000, 560);
+            StartPosition = FormStartPosition.CenterScreen;
+
+            listBoxLicencje = new ListBox() { Dock = DockStyle.Left, Width = 300, IntegralHeight = false };
+            listBoxLicencje.SelectedIndexChanged += (s, e) => { OdswiezListBoxProdukty(_Produkty); OdswiezKontrolkiLicencji(); };
+
+            listViewProdukty = new ListView() { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, MultiSelect = false, HideSelection = false };
+            foreach (KString naglowek in new[] { Teksty.Nazwa, Teksty.ID, Teksty.Aplikacja, Teksty.Serwer, Teksty.Baza, Teksty.Domyslna })
+                listViewProdukty.Columns.Add(Tlumacz.DajTekst(naglowek), 110);
+            listViewProdukty.SelectedIndexChanged += (s, e) => OdswiezKontrolkiProduktow();
+            listViewProdukty.DoubleClick += (s, e) => Wykonaj(() => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
+
+            FlowLayoutPanel panelPrzyciskow = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 96, Padding = new Padding(4) };
+
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.Instaluj, () => _Kontroler.InstalujLicencje(ZaznaczonaLicencja));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.UtworzNowaAplikacje, () => _Kontroler.UtworzNowyProdukt(ZaznaczonaLicencja));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.ImportujZPliku, () => _Kontroler.ImportujFolderAplikacjiZPliku(ZaznaczonaLicencja));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.InformacjeOZmianach, () => _Kontroler.WyswietlInformacjeOZmianach(ZaznaczonaLicencja));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.FolderAplikacji, () => _Kontroler.OtworzFolderProduktu(ZaznaczonaLicencja));
+
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Uruchom, () => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Aktualizuj, () => _Kontroler.PobierzProduktZSVNZPotwierdzeniemUzytkownika(ZaznaczonyProdukt, _Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt)));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.UstawJakoDomyslna, () => _Kontroler.UstawProduktJakoDomyslny(ZaznaczonyProdukt));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.UsunAplikacje, () => _Kontroler.UsunProdukt(ZaznaczonyProdukt));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.TworzSkrotDoAplikacji, () => _Kontroler.UtworzSkrotDoProduktu(ZaznaczonyProdukt));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Backup, () => _Kontroler.WykonajBackupBazyDanych(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt, true));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.OdtworzZBacupu, () => _Kontroler.OdtworzBazeDanychZBackupu(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt));
+
+            DodajPrzycisk(panelPrzyciskow, null, Teksty.OdswiezAplikcje, () => _Kontroler.OdswiezListeLicencji());
+            DodajPrzycisk(panelPrzyciskow, null, Teksty.K_UsunBazyDanych, () => _Kontroler.UsunBazyDanych());
+            DodajPrzycisk(panelPrzyciskow, null, Teksty.WybierzJezykAplikacji, () => _Kontroler.WybierzJezykAplikacji());
+
+            Controls.Add(listViewProdukty);
+            Controls.Add(listBoxLicencje);
+            Controls.Add(panelPrzyciskow);
+        }
+
+        private void DodajPrzycisk(FlowLayoutPanel panel, List<Button> grupa, KString tekst, Action akcja)
+        {
+            Button przycisk = new Button() { Text = Tlumacz.DajTekst(tekst), AutoSize = true };
+            przycisk.Click += (s, e) => Wykonaj(akcja);
+            panel.Controls.Add(przycisk);
+            if (grupa != null)
+                grupa.Add(przycisk);
+        }
+
+        private void Wykonaj(Action akcja)
+        {
+            try
+            {
+                akcja();
+            }
+            catch (Exception wyj)
+            {
+                MessageBox.Show(wyj.Message, Tlumacz.DajTekst(Teksty.Blad), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+    }
+}
