@@ -11,20 +11,16 @@ namespace Testy
         [Fact]
         public void DajTekstZwracaTekstZPlikuWybranegoJezykaAInaczejOryginal()
         {
-            string katalog = Path.Combine(Path.GetTempPath(), "Tlumaczenia" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(katalog);
-            File.WriteAllLines(Path.Combine(katalog, "EN.txt"), new[]
-            {
-                "Instalator.Teksty.Anuluj=Cancel",
-                "Instalator.Teksty.GF_CzyPobracAplikacje=Download\\nthe application?",
-            });
+            string katalogTlumaczen = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tlumaczenia");
+            string plikKonfiguracji = Path.Combine(Path.GetTempPath(), "Tlumacz" + Guid.NewGuid().ToString("N") + ".cfg");
 
-            Tlumacz.UtworzInstancje(new DostawcaDanychTlumacza(katalog, Path.Combine(katalog, "Tlumacz.cfg"), "EN"));
+            Tlumacz.UtworzInstancje(new DostawcaDanychTlumacza(katalogTlumaczen, plikKonfiguracji, "EN"));
 
             Assert.Equal("EN", Tlumacz.Instancja.Jezyk.Kod);
             Assert.Equal("Cancel", Tlumacz.DajTekst(Instalator.Teksty.Anuluj));
-            Assert.Equal("Download\nthe application?", Tlumacz.DajTekst(Instalator.Teksty.GF_CzyPobracAplikacje));
-            Assert.Equal("Uwaga", Tlumacz.DajTekst(Instalator.Teksty.Uwaga));
+            Assert.StartsWith("A new version of Qualelix Software ({version}) is available on the server ({server}).\nDo you",
+                Tlumacz.DajTekst(Instalator.Teksty.GF_JestNowszaWersjaOprogramowaniaNaSerwerze));
+            Assert.Equal("Zakończ", Tlumacz.DajTekst(Instalator.Teksty.Zakoncz));
         }
     }
 }
