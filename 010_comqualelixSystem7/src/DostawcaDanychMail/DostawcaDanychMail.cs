@@ -181,7 +181,7 @@ namespace com.qualelix.System7.DostawcaDanychMail
         {
             using (var memory = new MemoryStream())
             {
-                zalacznik.ContentObject.DecodeTo(memory);
+                zalacznik.Content.DecodeTo(memory);
                 return memory.ToArray();
             }
         }
