@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Xml;
+using com.qualelix.System7.DostawcaDanychMail;
+using com.qualelix.System7.Narzedzia;
+using com.qualelix.System7.Obiekt;
+using Xunit;
+
+namespace Testy
+{
+    public class NarzedziaXMLTest
+    {
+        [Fact]
+        public void ObiektWracaZXmlIPodelementySaIterowane()
+        {
+            var potwierdzenie = new PotwierdzenieOdbioruZamowienia { Numer = 17, Rok = 2026, InformacjeDodatkowe = "Przyjęte – zażółć gęślą jaźń" };
+            string xml = NarzedziaXML.SerializujObiektDoXML(potwierdzenie, typeof(PotwierdzenieOdbioruZamowienia));
+            var odczytane = (PotwierdzenieOdbioruZamowienia)NarzedziaXML.DeserializujXMLDoObiektu(xml, typeof(PotwierdzenieOdbioruZamowienia));
+            Assert.Equal(17, odczytane.Numer);
+            Assert.Equal("Przyjęte – zażółć gęślą jaźń", odczytane.InformacjeDodatkowe);
+            var zWezla = (PotwierdzenieOdbioruZamowienia)NarzedziaXML.DeserializujObiekt(NarzedziaXML.SerializujObiekt(potwierdzenie), typeof(PotwierdzenieOdbioruZamowienia));
+            Assert.Equal(2026, zWezla.Rok);
+
+            const string produkty = "<Produkty><Produkt Nazwa=\"A\"/><Produkt Nazwa=\"B\"><Opis>x</Opis></Produkt><Uwagi/></Produkty>";
+            var elementy = new List<string>();
+            using (var czytnik = XmlReader.Create(new StringReader(produkty)))
+            {
+                czytnik.MoveToContent();
+                NarzedziaXML.IterujPodelementy(czytnik, sub => elementy.Add(sub.Name + sub.GetAttribute("Nazwa")));
+            }
+            Assert.Equal(new[] { "ProduktA", "ProduktB", "Uwagi" }, elementy);
+
+            var nazwy = new List<string>();
+            using (var czytnik = XmlReader.Create(new StringReader(produkty)))
+            {
+                czytnik.MoveToContent();
+                Assert.True(czytnik.IterujPodelementy("Produkt", sub => nazwy.Add(sub.GetAttribute("Nazwa"))));
+            }
+            Assert.Equal(new[] { "A", "B" }, nazwy);
+        }
+
+        [Fact]
+        public void DIDWracaZXml()
+        {
+            var dokument = new XmlDocument();
+            XmlNode zamowienie = dokument.AppendChild(dokument.CreateElement("Zamowienie"));
+            Assert.True(new DID(123, 7).Eksportuj(zamowienie));
+            Assert.True(new DID(124, 8).Eksportuj(zamowienie));
+            Assert.Equal("<Zamowienie><DID OID=\"124\" LID=\"8\" /></Zamowienie>", dokument.OuterXml);
+
+            var zWezla = new DID();
+            Assert.True(zWezla.Importuj(zamowienie));
+            Assert.Equal(124, zWezla.Oid);
+            Assert.Equal(8, zWezla.Lid);
+
+            var zCzytnika = new DID();
+            using (var czytnik = XmlReader.Create(new StringReader(dokument.OuterXml)))
+                Assert.True(zCzytnika.Importuj(czytnik));
+            Assert.Equal(124, zCzytnika.Oid);
+            Assert.Equal(8, zCzytnika.Lid);
+
+            Assert.False(new DID().Importuj(dokument.CreateElement("Zamowienie")));
+            Assert.Equal(0, new DID(0, 5).Lid);
+        }
+    }
+}
