@@ -18,6 +18,7 @@ namespace Testy
         public const string KontoChronione = "chroniona@test.local", HasloKontaChronionego = "tajne";
         public int PortSmtp, PortPop3;
         private Process _Serwer;
+        private string _Dane;
 
         public SerwerPocztyFixture()
         {
@@ -42,7 +43,7 @@ namespace Testy
                 budowanie.WaitForExit();
                 Assert.Equal(0, budowanie.ExitCode);
             }
-            string dane = Path.Combine(Path.GetTempPath(), "poczta" + Guid.NewGuid().ToString("N"));
+            string dane = _Dane = Path.Combine(Path.GetTempPath(), "poczta" + Guid.NewGuid().ToString("N"));
             _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --smtp 0 --pop3 0 --data \"{1}\" --konto {2}:{3}",
                 Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerPoczty.dll"), dane, KontoChronione, HasloKontaChronionego))
             { UseShellExecute = false, RedirectStandardOutput = true });
@@ -56,7 +57,9 @@ namespace Testy
 
         public void Dispose()
         {
-            if (_Serwer != null && !_Serwer.HasExited) _Serwer.Kill();
+            if (_Serwer == null) return;
+            if (!_Serwer.HasExited) { _Serwer.Kill(); _Serwer.WaitForExit(); }
+            if (Directory.Exists(_Dane)) Directory.Delete(_Dane, true);
         }
     }
 
