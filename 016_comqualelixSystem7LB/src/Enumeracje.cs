@@ -30,6 +30,11 @@ namespace com.qualelix.System7.LB
         Reklamacja = 2,
     }
 
+    public enum HarmonogramyRealizacjiEnum
+    {
+        RealizacjaPodRealnyObciazony = 0,
+    }
+
     public enum KrokiUKP
     {
         LBW = 0,
@@ -92,6 +97,7 @@ namespace com.qualelix.System7.LB
         Otwarty = 0,
         DoTestowania = 1,
         Zamkniety = 2,
+        Poprawiony = 3,
     }
 
     public enum StanInwentaryzacjiSurowcaNPW
@@ -115,6 +121,7 @@ namespace com.qualelix.System7.LB
         WyslaneDoZK = 9,
         OdebranePrzezZK = 10,
         Zablokowane = 11,
+        PrzyjRejZamowienia = 12,
     }
 
     public enum StanRealizacjiOperacji
@@ -178,6 +185,11 @@ namespace com.qualelix.System7.LB
         Powielanie = 0,
         Odbicie = 1,
         Rozciaganie = 2,
+    }
+
+    public enum TrybyRealizacjiEnum
+    {
+        Klucze = 0,
     }
 
     public enum TypAktualizacjiWersjiReceptury

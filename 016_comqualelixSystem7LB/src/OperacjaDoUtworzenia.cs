@@ -194,6 +194,18 @@ namespace com.qualelix.System7.LB
         }
 
         /// <summary>
+        /// Wczytanie danych z podanego węzła XML: te same atrybuty co w Importuj(XmlReader).
+        /// </summary>
+        /// <param name="_xml">Węzeł do importu</param>
+        /// <returns>True jeśli zadanie wykonane z powodzeniem</returns>
+        public Boolean Importuj(XmlNode _xml)
+        {
+            XmlReader xml = new XmlNodeReader(_xml);
+            xml.Read();
+            return Importuj(xml);
+        }
+
+        /// <summary>
         /// Name of the XML element that this object is written to and read from.
         /// </summary>
         public String NazwaWezlaXML

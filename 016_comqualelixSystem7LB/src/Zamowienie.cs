@@ -139,7 +139,7 @@ namespace com.qualelix.System7.LB {
         
         private Cenniki.CennikKrotki _CennikUslug;
         
-        protected Obiekt.Statusy.StatusyWykonaniaEnum _StatusWykonania = Obiekt.Statusy.StatusyWykonaniaEnum.NieRozliczona;
+        protected Obiekt.Statusy.StatusyWykonaniaEnum _StatusWykonania = Obiekt.Statusy.StatusyWykonaniaEnum.enSWZamowienie;
         
         private int _TrybRealizacji = (int)(TrybyRealizacjiEnum.Klucze);
         

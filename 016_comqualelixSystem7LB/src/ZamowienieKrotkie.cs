@@ -283,7 +283,7 @@ namespace com.qualelix.System7.LB
         }
 
         // ilvl="0"
-        protected StatusyWykonaniaEnum _StatusWykonania = StatusyWykonaniaEnum.Zrealizowane;
+        protected StatusyWykonaniaEnum _StatusWykonania = StatusyWykonaniaEnum.enSWWykonany;
 
         public virtual StatusyWykonaniaEnum StatusWykonania
         {
