@@ -14,6 +14,7 @@ using System.Linq;
 using com.qualelix.KUpdate.Plugin;
 using System.Windows.Forms;
 using com.qualelix.System7.IntegratorUslug;
+using Funkcje = com.qualelix.System7.IntegratorUslug.Funkcje;
 using System.Data;
 using com.qualelix.KUpdate;
 using System.Data.OleDb;

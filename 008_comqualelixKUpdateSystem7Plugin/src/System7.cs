@@ -2904,7 +2904,7 @@ namespace com.qualelix.KUpdate.System7Plugin
                 if (odpowiedzLogowania.OK)
                 {
                     var odp = Task.Run(() => klient.DajLicencjeUzytkownika()).Result;
-                    if (odp.StatusOperacji != System.Net.HttpStatusCode.OK)
+                    if (odp.StatusOperacji != StatusOperacji.OK)
                     {
                         throw new InvalidOperationException(odp.Blad);
                     }

@@ -23,6 +23,11 @@ namespace com.qualelix.tools.Komunikaty
         {
         }
 
+        public Komunikat(String _pfK)
+            : this(_pfK, null, enPoziomKomunikatu.Release)
+        {
+        }
+
         public enPoziomKomunikatu PoziomKomunikatu
         {
             get { return _PoziomKomunikatu; }

@@ -9,7 +9,7 @@ namespace com.qualelix.tools.Komunikaty
     public class KomunikatPytanie : Komunikat
     {
         public enum enWariantOdpowiedzi { TakNie = 0 };
-        public enum enOdpowiedz { Brak = 0, Tak = 1, Nie = 2 }
+        public enum enOdpowiedz { Brak = 0, Tak = 1, Nie = 2, PowtorzInstalacje = 3 }
 
         protected enWariantOdpowiedzi _WariantOdpowiedzi = enWariantOdpowiedzi.TakNie;
         /// <summary>
