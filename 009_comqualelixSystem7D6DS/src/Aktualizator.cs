@@ -322,7 +322,7 @@ namespace com.qualelix.System7.D6.DS
                                     _adapterPT.SelectCommand.Transaction = transaction;
                                     _adapterPT.UpdateCommand = _aktualizatorD6.UpdateCommand(connection);
                                     _adapterPT.UpdateCommand.Transaction = transaction;
-                                    _adapterPT.RowUpdating += new FbRowUpdatingEventHandler(adapter_RowUpdating);
+                                    _adapterPT.RowUpdating += new EventHandler<FbRowUpdatingEventArgs>(adapter_RowUpdating);
                                     _NumerOstatniegoRekordu = 0;
                                     _Komunikaty = _pfD;
                                     // Loads the current target rows into _taD6, inside the
@@ -444,7 +444,7 @@ namespace com.qualelix.System7.D6.DS
                                     // the transaction. A failure here triggers the outer rollback
                                     // and the last-record dump.
                                     _adapterPT.Update(_taD6);
-                                    _adapterPT.RowUpdating -= new FbRowUpdatingEventHandler(adapter_RowUpdating);
+                                    _adapterPT.RowUpdating -= new EventHandler<FbRowUpdatingEventArgs>(adapter_RowUpdating);
                                     _taD6.Clear();
                                     // Some source tables are kept after use because later targets
                                     // in _Tabele may still read them.

@@ -240,7 +240,7 @@ namespace com.qualelix.System7.D6.DS {
                return false;
            }
            foreach(var fbParam in this._Parameters) {
-               _pfC.Parameters.Add(fbParam);
+               _pfC.Parameters.Add((FbParameter)((ICloneable)fbParam).Clone());
            }
 
            return true;

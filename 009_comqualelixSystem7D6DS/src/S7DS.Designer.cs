@@ -2,15 +2,7 @@ namespace com.qualelix.System7.D6.DS {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("S7DS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class S7DS : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class D6Ed_UstawieniaBazyDanychDataTable : global::System.Data.TypedTableBase<D6Ed_UstawieniaBazyDanychRow> {
             
             private global::System.Data.DataColumn columnUid;

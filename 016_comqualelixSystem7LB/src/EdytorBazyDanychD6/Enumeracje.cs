@@ -19,6 +19,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
     public enum EnumTypMocowania : short
     {
+        enInsideCornerPoint = 0,
         enProportional = 1,
         enMinMargin = 2,
     }
