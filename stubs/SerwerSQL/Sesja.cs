@@ -1,0 +1,306 @@
+// Stand-in for a SQL Server instance: one client connection (pre-login, Login7, SQL batch, RPC, transactions).
+using System;
+using System.Collections.Generic;
+using System.Net.Sockets;
+using System.Text;
+
+namespace SerwerSQL
+{
+    sealed class Sesja
+    {
+        static int _ostatniSpid = 50;
+        readonly TcpClient _klient;
+        readonly Serwer _serwer;
+        readonly CzytnikTds _we;
+        readonly PisarzTds _wy;
+        public readonly int Spid;
+        byte[] _wersjaTds = { 0x74, 0x00, 0x00, 0x04 };
+        Wykonawca _wyk;
+
+        public Sesja(TcpClient k, Serwer s)
+        {
+            _klient = k; _serwer = s;
+            var st = k.GetStream();
+            _we = new CzytnikTds(st); _wy = new PisarzTds(st);
+            Spid = System.Threading.Interlocked.Increment(ref _ostatniSpid);
+        }
+
+        public void Obsluz()
+        {
+            try
+            {
+                while (_we.Czytaj(out byte typ, out byte status, out byte[] dane))
+                {
+                    switch (typ)
+                    {
+                        case 0x12: PreLogin(); break;
+                        case 0x10: if (!Login7(dane)) return; break;
+                        case 0x01: Wsad(dane, status); break;
+                        case 0x03: Rpc(dane, status); break;
+                        case 0x0E: MenedzerTransakcji(dane, status); break;
+                        case 0x06: _wy.Done(0xFD, PisarzTds.DONE_ATTN, 0, 0); _wy.Wyslij(); break;
+                        default:
+                            _wy.Komunikat(true, 4002, 1, 16, "The incoming tabular data stream (TDS) protocol stream is incorrect.", _serwer.NazwaSerwera);
+                            _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0); _wy.Wyslij(); break;
+                    }
+                }
+            }
+            catch (Exception e) { Console.Error.WriteLine("session " + Spid + ": " + e); }
+            finally { _wyk?.Zamknij(); _klient.Close(); }
+        }
+
+        void PreLogin()
+        {
+            // VERSION, ENCRYPTION (NOT_SUP), INSTOPT, THREADID, MARS; options header then data
+            var opcje = new List<(byte, byte[])>
+            {
+                (0, new byte[] { 15, 0, 0x07, 0xD0, 0, 0 }),
+                (1, new byte[] { 2 }),
+                (2, new byte[] { 0 }),
+                (3, new byte[] { 0, 0, 0, 0 }),
+                (4, new byte[] { 0 }),
+            };
+            int off = opcje.Count * 5 + 1;
+            foreach (var (t, d) in opcje) { _wy.B(t); _wy.B((byte)(off >> 8)); _wy.B((byte)off); _wy.B(0); _wy.B((byte)d.Length); off += d.Length; }
+            _wy.B(0xFF);
+            foreach (var (_, d) in opcje) _wy.Bajty(d);
+            _wy.Wyslij();
+        }
+
+        static string Pole(byte[] d, int poz, bool haslo = false)
+        {
+            int of = BitConverter.ToUInt16(d, poz), n = BitConverter.ToUInt16(d, poz + 2);
+            if (n == 0) return "";
+            var b = new byte[n * 2];
+            Array.Copy(d, of, b, 0, b.Length);
+            if (haslo) for (int i = 0; i < b.Length; i++) { int x = b[i] ^ 0xA5; b[i] = (byte)(((x & 0x0F) << 4) | (x >> 4)); }
+            return Encoding.Unicode.GetString(b);
+        }
+
+        bool Login7(byte[] d)
+        {
+            _wersjaTds = new[] { d[7], d[6], d[5], d[4] };
+            int pakiet = BitConverter.ToInt32(d, 8);
+            bool rozszerzenia = (d[27] & 0x10) != 0;
+            string uzytk = Pole(d, 40), haslo = Pole(d, 44, true), baza = Pole(d, 68);
+            bool zintegrowane = (d[25] & 0x80) != 0;
+            string blad = _serwer.SprawdzLogin(zintegrowane ? null : uzytk, haslo);
+            if (blad != null)
+            {
+                _wy.Komunikat(true, 18456, 1, 14, blad, _serwer.NazwaSerwera);
+                _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0); _wy.Wyslij();
+                return false;
+            }
+            if (string.IsNullOrEmpty(baza)) baza = "master";
+            if (!_serwer.BazaIstnieje(baza))
+            {
+                _wy.Komunikat(true, 4060, 1, 11, $"Cannot open database \"{baza}\" requested by the login. The login failed.", _serwer.NazwaSerwera);
+                _wy.Komunikat(true, 18456, 1, 14, $"Login failed for user '{uzytk}'.", _serwer.NazwaSerwera);
+                _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0); _wy.Wyslij();
+                return false;
+            }
+            if (pakiet >= 512 && pakiet <= 32767) _wy.RozmiarPakietu = pakiet;
+            _wyk = new Wykonawca(_serwer, this, _wy, baza, zintegrowane ? Environment.UserName : uzytk);
+            _wy.EnvString(1, baza, "master");
+            _wy.Komunikat(false, 5701, 2, 0, $"Changed database context to '{baza}'.", _serwer.NazwaSerwera);
+            _wy.EnvString(2, "us_english", "");
+            _wy.Komunikat(false, 5703, 1, 0, "Changed language setting to us_english.", _serwer.NazwaSerwera);
+            _wy.EnvBajty(7, PisarzTds.Kolacja, null);
+            _wy.EnvString(4, _wy.RozmiarPakietu.ToString(), _wy.RozmiarPakietu.ToString());
+            _wy.TokenZDlugoscia(0xAD, p =>
+            {
+                p.B(1); p.Bajty(_wersjaTds); p.BVarchar("Microsoft SQL Server"); p.Bajty(new byte[] { 15, 0, 0x07, 0xD0 });
+            });
+            if (rozszerzenia) { _wy.B(0xAE); _wy.B(0xFF); }
+            _wy.Done(0xFD, 0, 0, 0);
+            _wy.Wyslij();
+            return true;
+        }
+
+        /// <summary>Skips ALL_HEADERS (TDS 7.2+) and returns the offset after them.</summary>
+        static int PoNaglowkach(byte[] d)
+        {
+            if (d.Length < 4) return 0;
+            int n = BitConverter.ToInt32(d, 0);
+            return (n >= 4 && n <= d.Length) ? n : 0;
+        }
+
+        void Reset(byte status) { if ((status & 0x08) != 0 || (status & 0x10) != 0) _wyk.ResetPolaczenia(); }
+
+        void Wsad(byte[] d, byte status)
+        {
+            Reset(status);
+            int o = PoNaglowkach(d);
+            string sql = Encoding.Unicode.GetString(d, o, d.Length - o);
+            _wyk.WykonajWsad(sql, null, false);
+            _wy.Wyslij();
+        }
+
+        void MenedzerTransakcji(byte[] d, byte status)
+        {
+            Reset(status);
+            int o = PoNaglowkach(d);
+            int typ = BitConverter.ToUInt16(d, o);
+            switch (typ)
+            {
+                case 5: _wyk.TranBegin(); break;
+                case 7: _wyk.TranKoniec(true); break;
+                case 8: _wyk.TranKoniec(false); break;
+                case 9: break; // save point: accepted
+                default:
+                    _wy.Komunikat(true, 40517, 1, 16, "Distributed transactions are not supported by this server.", _serwer.NazwaSerwera);
+                    break;
+            }
+            _wy.Done(0xFD, 0, 0, 0);
+            _wy.Wyslij();
+        }
+
+        void Rpc(byte[] d, byte status)
+        {
+            Reset(status);
+            int o = PoNaglowkach(d);
+            var r = new CzytnikRpc(d, o);
+            string nazwa;
+            int dl = r.U16();
+            if (dl == 0xFFFF)
+            {
+                int id = r.U16();
+                nazwa = id switch { 10 => "sp_executesql", 11 => "sp_prepare", 12 => "sp_execute", 13 => "sp_prepexec", 15 => "sp_unprepare", 1 => "sp_cursor", _ => "proc#" + id };
+            }
+            else nazwa = r.Ucs2(dl);
+            r.U16(); // option flags
+            var parametry = new List<(string nazwa, object wartosc)>();
+            while (!r.Koniec && r.Podglad() != 0x80 && r.Podglad() != 0xFF && r.Podglad() != 0xFE)
+            {
+                string pn = r.Ucs2(r.B());
+                r.B(); // status flags
+                parametry.Add((pn, r.Wartosc()));
+            }
+            if (nazwa.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
+            {
+                string sql = parametry.Count > 0 ? Convert.ToString(parametry[0].wartosc) : "";
+                var zmienne = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                for (int i = 2; i < parametry.Count; i++) zmienne[parametry[i].nazwa] = parametry[i].wartosc;
+                _wyk.WykonajWsad(sql, zmienne, true);
+            }
+            else
+            {
+                // a stored procedure called by name: run it as "EXEC name @p = value, ..."
+                var zmienne = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                var sb = new StringBuilder("EXEC " + nazwa);
+                for (int i = 0; i < parametry.Count; i++)
+                {
+                    string pn = string.IsNullOrEmpty(parametry[i].nazwa) ? "@__p" + i : parametry[i].nazwa;
+                    zmienne["@__rpc" + i] = parametry[i].wartosc;
+                    sb.Append(i == 0 ? " " : ", ").Append(pn).Append(" = @__rpc").Append(i);
+                }
+                _wyk.WykonajWsad(sb.ToString(), zmienne, true);
+            }
+            _wy.Wyslij();
+        }
+    }
+
+    /// <summary>Reads RPC parameter values (TYPE_INFO + value) as CLR objects.</summary>
+    sealed class CzytnikRpc
+    {
+        readonly byte[] _d; int _o;
+        public CzytnikRpc(byte[] d, int o) { _d = d; _o = o; }
+        public bool Koniec => _o >= _d.Length;
+        public byte Podglad() => _d[_o];
+        public byte B() => _d[_o++];
+        public int U16() { int v = BitConverter.ToUInt16(_d, _o); _o += 2; return v; }
+        public int I32() { int v = BitConverter.ToInt32(_d, _o); _o += 4; return v; }
+        public string Ucs2(int znaki) { var s = Encoding.Unicode.GetString(_d, _o, znaki * 2); _o += znaki * 2; return s; }
+        byte[] Bajty(int n) { var b = new byte[n]; Array.Copy(_d, _o, b, 0, n); _o += n; return b; }
+
+        byte[] Plp()
+        {
+            ulong calk = BitConverter.ToUInt64(_d, _o); _o += 8;
+            if (calk == ulong.MaxValue) return null;
+            var ms = new System.IO.MemoryStream();
+            while (true) { int n = I32(); if (n == 0) break; ms.Write(_d, _o, n); _o += n; }
+            return ms.ToArray();
+        }
+
+        public object Wartosc()
+        {
+            byte typ = B();
+            switch (typ)
+            {
+                case 0x26: case 0x6D: case 0x68: case 0x6F: case 0x6E: case 0x24: // INTN FLTN BITN DATETIMN MONEYN GUID
+                    {
+                        B(); int n = B();
+                        if (n == 0) return null;
+                        var b = Bajty(n);
+                        switch (typ)
+                        {
+                            case 0x26: return n == 1 ? b[0] : n == 2 ? BitConverter.ToInt16(b, 0) : n == 4 ? BitConverter.ToInt32(b, 0) : (object)BitConverter.ToInt64(b, 0);
+                            case 0x6D: return n == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
+                            case 0x68: return b[0] != 0;
+                            case 0x6F:
+                                if (n == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2));
+                                return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0));
+                            case 0x6E:
+                                long m = n == 4 ? BitConverter.ToInt32(b, 0) : ((long)BitConverter.ToInt32(b, 0) << 32) | BitConverter.ToUInt32(b, 4);
+                                return m / 10000m;
+                            default: return new Guid(b);
+                        }
+                    }
+                case 0x30: return B(); // tinyint fixed
+                case 0x34: return (short)U16();
+                case 0x38: return I32();
+                case 0x7F: { long v = BitConverter.ToInt64(_d, _o); _o += 8; return v; }
+                case 0x32: return B() != 0;
+                case 0x6A: case 0x6C: // DECIMALN / NUMERICN
+                    {
+                        B(); B(); int skala = B(); int n = B();
+                        if (n == 0) return null;
+                        int znak = B();
+                        var b = Bajty(n - 1);
+                        var v = new System.Numerics.BigInteger(b, isUnsigned: true);
+                        decimal w = (decimal)v / (decimal)Math.Pow(10, skala);
+                        return znak == 1 ? w : -w;
+                    }
+                case 0x28: { B(); int n = B(); if (n == 0) return null; var b = Bajty(3); int dni = b[0] | b[1] << 8 | b[2] << 16; return new DateTime(1, 1, 1).AddDays(dni); }
+                case 0x2A: case 0x29: case 0x2B: // DATETIME2, TIME, DATETIMEOFFSET
+                    {
+                        int skala = B(); int n = B();
+                        if (n == 0) return null;
+                        var b = Bajty(n);
+                        int lc = typ == 0x2A ? n - 3 : typ == 0x2B ? n - 5 : n;
+                        long t = 0; for (int i = lc - 1; i >= 0; i--) t = (t << 8) | b[i];
+                        for (int i = skala; i < 7; i++) t *= 10;
+                        if (typ == 0x29) return new TimeSpan(t);
+                        int dni = b[lc] | b[lc + 1] << 8 | b[lc + 2] << 16;
+                        return new DateTime(1, 1, 1).AddDays(dni).AddTicks(t);
+                    }
+                case 0xE7: case 0xA7: case 0xEF: case 0xAF: // NVARCHAR VARCHAR NCHAR CHAR
+                    {
+                        int max = U16(); Bajty(5);
+                        bool uni = typ == 0xE7 || typ == 0xEF;
+                        byte[] b;
+                        if (max == 0xFFFF) b = Plp();
+                        else { int n = U16(); b = n == 0xFFFF ? null : Bajty(n); }
+                        if (b == null) return null;
+                        return uni ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
+                    }
+                case 0xA5: case 0xAD: // VARBINARY BINARY
+                    {
+                        int max = U16();
+                        if (max == 0xFFFF) return Plp();
+                        int n = U16(); return n == 0xFFFF ? null : Bajty(n);
+                    }
+                case 0x63: case 0x23: case 0x22: // NTEXT TEXT IMAGE
+                    {
+                        I32(); if (typ != 0x22) Bajty(5);
+                        int n = I32(); if (n == -1) return null;
+                        var b = Bajty(n);
+                        return typ == 0x63 ? Encoding.Unicode.GetString(b) : typ == 0x23 ? Encoding.Latin1.GetString(b) : (object)b;
+                    }
+                case 0xF1: // XML
+                    { B(); return Encoding.Unicode.GetString(Plp() ?? new byte[0]); }
+                default: throw new NotSupportedException("RPC parameter type 0x" + typ.ToString("X2"));
+            }
+        }
+    }
+}

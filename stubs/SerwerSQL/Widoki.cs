@@ -1,0 +1,130 @@
+// Stand-in for a SQL Server instance: catalog views (sys.*, INFORMATION_SCHEMA.*) as SQLite temp views and tables.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Data.Sqlite;
+
+namespace SerwerSQL
+{
+    static class Widoki
+    {
+        const string Obiekty = @"SELECT rowid AS object_id, name,
+  CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' WHEN 'trigger' THEN 'TR' ELSE 'IX' END AS type,
+  CASE type WHEN 'table' THEN 'USER_TABLE' WHEN 'view' THEN 'VIEW' WHEN 'trigger' THEN 'SQL_TRIGGER' ELSE 'INDEX' END AS type_desc,
+  1 AS schema_id, 0 AS parent_object_id, 0 AS is_ms_shipped, '2020-01-01 00:00:00.000' AS create_date, '2020-01-01 00:00:00.000' AS modify_date
+FROM main.sqlite_master WHERE type IN ('table', 'view', 'trigger') AND name NOT LIKE 'sqlite\_%' ESCAPE '\' AND name NOT LIKE '\_\_%' ESCAPE '\'
+UNION ALL SELECT 1000000 + rowid, nazwa, typ,
+  CASE typ WHEN 'P' THEN 'SQL_STORED_PROCEDURE' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'TR' THEN 'SQL_TRIGGER' ELSE 'SQL_TABLE_VALUED_FUNCTION' END,
+  1, 0, 0, '2020-01-01 00:00:00.000', '2020-01-01 00:00:00.000' FROM main.__procedury";
+
+        public static readonly string Systemowe = $@"
+CREATE TEMP VIEW IF NOT EXISTS sys_objects AS {Obiekty};
+CREATE TEMP VIEW IF NOT EXISTS sys_all_objects AS SELECT * FROM sys_objects;
+CREATE TEMP VIEW IF NOT EXISTS sysobjects AS SELECT object_id AS id, name, type AS xtype, type, 1 AS uid FROM sys_objects;
+CREATE TEMP VIEW IF NOT EXISTS sys_tables AS SELECT * FROM sys_objects WHERE type = 'U';
+CREATE TEMP VIEW IF NOT EXISTS sys_views AS SELECT * FROM sys_objects WHERE type = 'V';
+CREATE TEMP VIEW IF NOT EXISTS sys_procedures AS SELECT * FROM sys_objects WHERE type = 'P';
+CREATE TEMP VIEW IF NOT EXISTS sys_triggers AS SELECT * FROM sys_objects WHERE type = 'TR';
+CREATE TEMP VIEW IF NOT EXISTS sys_schemas AS SELECT 1 AS schema_id, 'dbo' AS name, 1 AS principal_id;
+CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT t.rowid AS object_id, i.name, i.rowid AS index_id FROM main.sqlite_master i JOIN main.sqlite_master t ON t.name = i.tbl_name AND t.type = 'table' WHERE i.type = 'index';
+CREATE TEMP VIEW IF NOT EXISTS sys_columns AS SELECT m.rowid AS object_id, p.name AS name, p.cid + 1 AS column_id, p.type AS type_name,
+  CASE WHEN p.""notnull"" THEN 0 ELSE 1 END AS is_nullable, CASE WHEN p.pk = 1 AND upper(p.type) = 'INTEGER' THEN 1 ELSE 0 END AS is_identity
+  FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE '\_\_%' ESCAPE '\';
+CREATE TEMP VIEW IF NOT EXISTS syscolumns AS SELECT object_id AS id, name, column_id AS colid FROM sys_columns;
+CREATE TEMP VIEW IF NOT EXISTS information_schema_tables AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,
+  CASE type WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sys_objects WHERE type IN ('U', 'V');
+CREATE TEMP VIEW IF NOT EXISTS information_schema_columns AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION,
+  p.dflt_value AS COLUMN_DEFAULT, CASE WHEN p.""notnull"" THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
+  lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE,
+  CASE WHEN instr(p.type, '(') > 0 AND upper(p.type) LIKE '%CHAR%' THEN CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH
+  FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE '\_\_%' ESCAPE '\' AND m.name NOT LIKE 'sqlite\_%' ESCAPE '\';
+CREATE TEMP VIEW IF NOT EXISTS information_schema_routines AS SELECT nazwa AS ROUTINE_NAME, 'dbo' AS ROUTINE_SCHEMA, CASE typ WHEN 'P' THEN 'PROCEDURE' ELSE 'FUNCTION' END AS ROUTINE_TYPE FROM main.__procedury;
+";
+
+        // server-wide catalog: filled from the server's state when a statement names it
+        static readonly Dictionary<string, string> Serwerowe = new(StringComparer.OrdinalIgnoreCase)
+        {
+            ["sys_databases"] = "name, database_id, create_date, state, state_desc, user_access, user_access_desc, compatibility_level, collation_name, recovery_model_desc, owner_sid",
+            ["sysdatabases"] = "name, dbid, crdate, filename",
+            ["sys_servers"] = "server_id, name, product, provider, data_source, is_linked",
+            ["sys_server_principals"] = "principal_id, name, type, type_desc, default_database_name, is_disabled",
+            ["sys_sql_logins"] = "principal_id, name, type, type_desc, default_database_name, is_disabled",
+            ["syslogins"] = "sid, name, dbname, loginname",
+            ["sys_database_principals"] = "principal_id, name, type, type_desc, default_schema_name",
+            ["sysusers"] = "uid, name, islogin",
+            ["sys_database_role_members"] = "role_principal_id, member_principal_id, role_name, member_name",
+            ["sys_configurations"] = "configuration_id, name, value, value_in_use",
+            ["sys_master_files"] = "database_id, file_id, type, type_desc, name, physical_name, size",
+            ["sys_database_files"] = "file_id, type, type_desc, name, physical_name, size",
+        };
+
+        public static IEnumerable<string> SerwerowePotrzebne(string sql)
+        {
+            if (!sql.Contains("sys", StringComparison.OrdinalIgnoreCase)) yield break;
+            foreach (var n in Serwerowe.Keys)
+                if (Leksyka.Tokeny(sql).Any(x => x.Ident && x.W.Equals(n, StringComparison.OrdinalIgnoreCase))) yield return n;
+        }
+
+        public static void Odswiez(Wykonawca w, SqliteConnection c, string nazwa)
+        {
+            var s = w.Serwer;
+            var wiersze = new List<object[]>();
+            var bazy = s.Bazy();
+            string Plik(string b) => s.PlikBazy(b);
+            switch (nazwa.ToLowerInvariant())
+            {
+                case "sys_databases":
+                    for (int i = 0; i < bazy.Length; i++) wiersze.Add(new object[] { bazy[i], i + 1, "2020-01-01 00:00:00.000", 0, "ONLINE", 0, "MULTI_USER", 150, "SQL_Latin1_General_CP1_CI_AS", "SIMPLE", new byte[] { 1 } });
+                    break;
+                case "sysdatabases":
+                    for (int i = 0; i < bazy.Length; i++) wiersze.Add(new object[] { bazy[i], i + 1, "2020-01-01 00:00:00.000", Plik(bazy[i]) });
+                    break;
+                case "sys_master_files":
+                    for (int i = 0; i < bazy.Length; i++) { wiersze.Add(new object[] { i + 1, 1, 0, "ROWS", bazy[i], Plik(bazy[i]), 1024 }); wiersze.Add(new object[] { i + 1, 2, 1, "LOG", bazy[i] + "_log", Plik(bazy[i]) + "-journal", 128 }); }
+                    break;
+                case "sys_database_files":
+                    wiersze.Add(new object[] { 1, 0, "ROWS", w.Baza, Plik(w.Baza), 1024 }); wiersze.Add(new object[] { 2, 1, "LOG", w.Baza + "_log", Plik(w.Baza) + "-journal", 128 });
+                    break;
+                case "sys_servers":
+                    wiersze.Add(new object[] { 0, s.NazwaSerwera, "SQL Server", "SQLNCLI", s.NazwaSerwera, 0 });
+                    foreach (var r in s.MasterWiersze("SELECT nazwa, produkt, dostawca, opis FROM __serwery")) wiersze.Add(new object[] { wiersze.Count, r[0], r[1], r[2], r[3], 1 });
+                    break;
+                case "sys_server_principals": case "sys_sql_logins":
+                    foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, domyslna_baza FROM __loginy")) wiersze.Add(new object[] { r[0], r[1], "S", "SQL_LOGIN", r[2] ?? "master", 0 });
+                    if (!wiersze.Any(x => "sa".Equals((string)x[1], StringComparison.OrdinalIgnoreCase))) wiersze.Add(new object[] { 1, "sa", "S", "SQL_LOGIN", "master", 0 });
+                    foreach (var rola in new[] { "sysadmin", "dbcreator", "public" }) wiersze.Add(new object[] { 100 + wiersze.Count, rola, "R", "SERVER_ROLE", null, 0 });
+                    break;
+                case "syslogins":
+                    foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, domyslna_baza FROM __loginy")) wiersze.Add(new object[] { r[0], r[1], r[2] ?? "master", r[1] });
+                    break;
+                case "sys_database_principals": case "sysusers":
+                    {
+                        var uz = s.MasterWiersze("SELECT rowid, nazwa FROM __uzytkownicy WHERE baza = @p0", w.Baza);
+                        bool dp = nazwa.Equals("sys_database_principals", StringComparison.OrdinalIgnoreCase);
+                        foreach (var (id, nz) in new[] { (1L, "dbo"), (2L, "guest"), (16384L, "db_owner"), (16385L, "db_accessadmin"), (16390L, "db_datareader"), (16391L, "db_datawriter") })
+                            wiersze.Add(dp ? new object[] { id, nz, id > 16000 ? "R" : "S", id > 16000 ? "DATABASE_ROLE" : "SQL_USER", "dbo" } : new object[] { id, nz, id > 16000 ? 0 : 1 });
+                        foreach (var r in uz) wiersze.Add(dp ? new object[] { 100 + (long)r[0], r[1], "S", "SQL_USER", "dbo" } : new object[] { 100 + (long)r[0], r[1], 1 });
+                        break;
+                    }
+                case "sys_database_role_members":
+                    foreach (var r in s.MasterWiersze("SELECT rola, czlonek FROM __role WHERE baza = @p0", w.Baza)) wiersze.Add(new object[] { 0, 0, r[0], r[1] });
+                    break;
+                case "sys_configurations":
+                    foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, wartosc FROM __konfiguracja")) wiersze.Add(new object[] { r[0], r[1], r[2], r[2] });
+                    break;
+            }
+            var kolumny = Serwerowe[nazwa];
+            using var k = c.CreateCommand();
+            k.CommandText = $"DROP TABLE IF EXISTS temp.{nazwa}; CREATE TEMP TABLE {nazwa} ({kolumny});";
+            k.ExecuteNonQuery();
+            int n = kolumny.Split(',').Length;
+            k.CommandText = $"INSERT INTO temp.{nazwa} VALUES ({string.Join(",", Enumerable.Range(0, n).Select(i => "@p" + i))})";
+            foreach (var r in wiersze)
+            {
+                k.Parameters.Clear();
+                for (int i = 0; i < n; i++) k.Parameters.AddWithValue("@p" + i, r[i] ?? DBNull.Value);
+                k.ExecuteNonQuery();
+            }
+        }
+    }
+}
