@@ -1,7 +1,8 @@
 // Stand-in for a SQL Server instance: start-up, the TCP listener, the SQL Browser answer and the server-wide state.
 //
 // dotnet run --project stubs/SerwerSQL -- --port 14330 --data /tmp/sqldata [--instance System7[,OTHER]]
-//     [--browser-port 1434] [--sa-password secret] [--host 127.0.0.1]
+//     [--browser-port 1434] [--sa-password secret] [--host 127.0.0.1[,machine]]
+// "machine" adds the addresses the machine name resolves to, for "MachineName\\Instance" data sources.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -46,20 +47,32 @@ namespace SerwerSQL
             if (instancje != null) s.Instancje = instancje.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries);
             Directory.CreateDirectory(s.Katalog);
             s.PrzygotujMaster(haslo);
-            var adres = IPAddress.Parse(host);
-            var nasluch = new TcpListener(adres, port);
-            nasluch.Start();
-            if (portPrzegladarki > 0)
+            // --host takes a comma-separated list; "machine" stands for the addresses the machine name resolves to
+            var adresy = host.Split(',', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries)
+                .SelectMany(h => h.Equals("machine", StringComparison.OrdinalIgnoreCase)
+                    ? Dns.GetHostAddresses(Environment.MachineName).Where(a => a.AddressFamily == AddressFamily.InterNetwork)
+                    : new[] { IPAddress.Parse(h) }).Distinct().ToList();
+            var nasluchy = new List<TcpListener>();
+            foreach (var adres in adresy)
             {
-                try { new Thread(() => s.Przegladarka(adres, portPrzegladarki, port)) { IsBackground = true }.Start(); }
-                catch (Exception e) { Console.Error.WriteLine("SQL Browser not started: " + e.Message); }
+                var nasluch = new TcpListener(adres, port);
+                nasluch.Start();
+                nasluchy.Add(nasluch);
+                if (portPrzegladarki > 0) { var a = adres; new Thread(() => s.Przegladarka(a, portPrzegladarki, port)) { IsBackground = true }.Start(); }
             }
-            Console.WriteLine($"SerwerSQL listening on {host}:{port}, browser UDP {portPrzegladarki}, instance {string.Join(",", s.Instancje)}, data {s.Katalog}");
+            Console.WriteLine($"SerwerSQL listening on {string.Join(", ", adresy)} port {port}, browser UDP {portPrzegladarki}, instance {string.Join(",", s.Instancje)}, data {s.Katalog}");
+            foreach (var nasluch in nasluchy.Skip(1)) { var n = nasluch; new Thread(() => s.Przyjmuj(n)) { IsBackground = true }.Start(); }
+            s.Przyjmuj(nasluchy[0]);
+            return 0;
+        }
+
+        void Przyjmuj(TcpListener nasluch)
+        {
             while (true)
             {
                 var k = nasluch.AcceptTcpClient();
                 k.NoDelay = true;
-                new Thread(() => new Sesja(k, s).Obsluz()) { IsBackground = true }.Start();
+                new Thread(() => new Sesja(k, this).Obsluz()) { IsBackground = true }.Start();
             }
         }
 
@@ -75,6 +88,7 @@ namespace SerwerSQL
                 byte[] d;
                 try { d = udp.Receive(ref nadawca); } catch { continue; }
                 if (d.Length == 0) continue;
+                if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine($"browser: {nadawca} {d[0]:X2} {Encoding.ASCII.GetString(d, 1, d.Length - 1)}");
                 IEnumerable<string> wybrane;
                 if (d[0] == 0x04) // CLNT_UCAST_INST: instance name, NUL-terminated
                 {
