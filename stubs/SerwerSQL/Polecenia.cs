@@ -113,6 +113,25 @@ namespace SerwerSQL
                         Uruchom(sql);
                         break;
                     }
+                case "sp_tablecollations_100": case "sp_tablecollations_90": case "sp_tablecollations":
+                    {
+                        string tab = S(0, "@object").Split('.').Last().Trim('[', ']');
+                        var wiersze = new List<object[]>();
+                        using (var k = _c.CreateCommand())
+                        {
+                            k.CommandText = "SELECT cid + 1, name, type FROM pragma_table_info(@t)";
+                            k.Parameters.AddWithValue("@t", tab);
+                            using var r = k.ExecuteReader();
+                            while (r.Read())
+                            {
+                                bool tekst = r.GetString(2).ToUpperInvariant().Contains("CHAR") || r.GetString(2).ToUpperInvariant().Contains("TEXT");
+                                object kol = tekst ? PisarzTds.Kolacja : null; object nazwa = tekst ? "SQL_Latin1_General_CP1_CI_AS" : null;
+                                wiersze.Add(new object[] { r.GetInt64(0), r.GetString(1), kol, nazwa });
+                            }
+                        }
+                        WyslijWiersze(new[] { "colid", "name", "tds_collation_100", "collation_100" }, new[] { "int", "nvarchar", "varbinary", "nvarchar" }, wiersze);
+                        break;
+                    }
                 case "sp_addlinkedsrvlogin": case "sp_droplinkedsrvlogin": case "sp_serveroption": case "sp_changedbowner": case "sp_defaultdb":
                 case "sp_dboption": case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty": case "sp_settriggerorder":
                 case "sp_msforeachtable": case "sp_fulltext_database": case "sp_detach_db": case "sp_attach_db": case "sp_dbcmptlevel": case "sp_updatestats":

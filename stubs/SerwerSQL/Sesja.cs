@@ -17,6 +17,8 @@ namespace SerwerSQL
         byte[] _wersjaTds = { 0x74, 0x00, 0x00, 0x04 };
         Wykonawca _wyk;
 
+        static readonly bool Debug = Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null;
+
         public Sesja(TcpClient k, Serwer s)
         {
             _klient = k; _serwer = s;
@@ -31,6 +33,7 @@ namespace SerwerSQL
             {
                 while (_we.Czytaj(out byte typ, out byte status, out byte[] dane))
                 {
+                    if (Debug) Console.WriteLine($"[{Spid}] packet 0x{typ:X2} status {status} {dane.Length} bytes" + (typ == 1 ? ": " + Encoding.Unicode.GetString(dane, PoNaglowkach(dane), dane.Length - PoNaglowkach(dane)) : ""));
                     switch (typ)
                     {
                         case 0x12: PreLogin(); break;
@@ -38,6 +41,7 @@ namespace SerwerSQL
                         case 0x01: Wsad(dane, status); break;
                         case 0x03: Rpc(dane, status); break;
                         case 0x0E: MenedzerTransakcji(dane, status); break;
+                        case 0x07: _wyk.WczytajBulk(new CzytnikRpc(dane, 0)); _wy.Wyslij(); break;
                         case 0x06: _wy.Done(0xFD, PisarzTds.DONE_ATTN, 0, 0); _wy.Wyslij(); break;
                         default:
                             _wy.Komunikat(true, 4002, 1, 16, "The incoming tabular data stream (TDS) protocol stream is incorrect.", _serwer.NazwaSerwera);
@@ -222,14 +226,39 @@ namespace SerwerSQL
             return ms.ToArray();
         }
 
-        public object Wartosc()
+        public object Wartosc() => Wartosc(Typ());
+
+        /// <summary>TYPE_INFO: type byte, max length, precision, scale (collation skipped).</summary>
+        public (byte typ, int dl, int prec, int skala) Typ()
         {
             byte typ = B();
             switch (typ)
             {
+                case 0x26: case 0x6D: case 0x68: case 0x6F: case 0x6E: case 0x24: return (typ, B(), 0, 0);
+                case 0x30: return (typ, 1, 0, 0);
+                case 0x34: return (typ, 2, 0, 0);
+                case 0x38: case 0x3B: case 0x3A: case 0x7A: return (typ, 4, 0, 0);
+                case 0x7F: case 0x3E: case 0x3D: case 0x3C: return (typ, 8, 0, 0);
+                case 0x32: return (typ, 1, 0, 0);
+                case 0x6A: case 0x6C: { int n = B(); int p = B(); int s = B(); return (typ, n, p, s); }
+                case 0x28: return (typ, 3, 0, 0);
+                case 0x2A: case 0x29: case 0x2B: return (typ, 0, 0, B());
+                case 0xE7: case 0xA7: case 0xEF: case 0xAF: { int max = U16(); Bajty(5); return (typ, max, 0, 0); }
+                case 0xA5: case 0xAD: return (typ, U16(), 0, 0);
+                case 0x63: case 0x23: case 0x22: { int n = I32(); if (typ != 0x22) Bajty(5); return (typ, n, 0, 0); }
+                case 0xF1: { int schemat = B(); if (schemat != 0) { Ucs2(B()); Ucs2(B()); Ucs2(U16()); } return (typ, -1, 0, 0); }
+                default: throw new NotSupportedException("TDS type 0x" + typ.ToString("X2"));
+            }
+        }
+
+        public object Wartosc((byte typ, int dl, int prec, int skala) t)
+        {
+            byte typ = t.typ;
+            switch (typ)
+            {
                 case 0x26: case 0x6D: case 0x68: case 0x6F: case 0x6E: case 0x24: // INTN FLTN BITN DATETIMN MONEYN GUID
                     {
-                        B(); int n = B();
+                        int n = B();
                         if (n == 0) return null;
                         var b = Bajty(n);
                         switch (typ)
@@ -237,70 +266,82 @@ namespace SerwerSQL
                             case 0x26: return n == 1 ? b[0] : n == 2 ? BitConverter.ToInt16(b, 0) : n == 4 ? BitConverter.ToInt32(b, 0) : (object)BitConverter.ToInt64(b, 0);
                             case 0x6D: return n == 4 ? BitConverter.ToSingle(b, 0) : BitConverter.ToDouble(b, 0);
                             case 0x68: return b[0] != 0;
-                            case 0x6F:
-                                if (n == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2));
-                                return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0));
-                            case 0x6E:
-                                long m = n == 4 ? BitConverter.ToInt32(b, 0) : ((long)BitConverter.ToInt32(b, 0) << 32) | BitConverter.ToUInt32(b, 4);
-                                return m / 10000m;
+                            case 0x6F: return Data(b, n);
+                            case 0x6E: return Pieniadze(b, n);
                             default: return new Guid(b);
                         }
                     }
-                case 0x30: return B(); // tinyint fixed
+                case 0x30: return B();
                 case 0x34: return (short)U16();
                 case 0x38: return I32();
                 case 0x7F: { long v = BitConverter.ToInt64(_d, _o); _o += 8; return v; }
                 case 0x32: return B() != 0;
+                case 0x3B: return BitConverter.ToSingle(Bajty(4), 0);
+                case 0x3E: return BitConverter.ToDouble(Bajty(8), 0);
+                case 0x3D: return Data(Bajty(8), 8);
+                case 0x3A: return Data(Bajty(4), 4);
+                case 0x3C: return Pieniadze(Bajty(8), 8);
+                case 0x7A: return Pieniadze(Bajty(4), 4);
                 case 0x6A: case 0x6C: // DECIMALN / NUMERICN
                     {
-                        B(); B(); int skala = B(); int n = B();
+                        int n = B();
                         if (n == 0) return null;
                         int znak = B();
                         var b = Bajty(n - 1);
                         var v = new System.Numerics.BigInteger(b, isUnsigned: true);
-                        decimal w = (decimal)v / (decimal)Math.Pow(10, skala);
+                        decimal w = (decimal)v / (decimal)Math.Pow(10, t.skala);
                         return znak == 1 ? w : -w;
                     }
-                case 0x28: { B(); int n = B(); if (n == 0) return null; var b = Bajty(3); int dni = b[0] | b[1] << 8 | b[2] << 16; return new DateTime(1, 1, 1).AddDays(dni); }
+                case 0x28: { int n = B(); if (n == 0) return null; var b = Bajty(3); int dni = b[0] | b[1] << 8 | b[2] << 16; return new DateTime(1, 1, 1).AddDays(dni); }
                 case 0x2A: case 0x29: case 0x2B: // DATETIME2, TIME, DATETIMEOFFSET
                     {
-                        int skala = B(); int n = B();
+                        int n = B();
                         if (n == 0) return null;
                         var b = Bajty(n);
                         int lc = typ == 0x2A ? n - 3 : typ == 0x2B ? n - 5 : n;
-                        long t = 0; for (int i = lc - 1; i >= 0; i--) t = (t << 8) | b[i];
-                        for (int i = skala; i < 7; i++) t *= 10;
-                        if (typ == 0x29) return new TimeSpan(t);
+                        long tk = 0; for (int i = lc - 1; i >= 0; i--) tk = (tk << 8) | b[i];
+                        for (int i = t.skala; i < 7; i++) tk *= 10;
+                        if (typ == 0x29) return new TimeSpan(tk);
                         int dni = b[lc] | b[lc + 1] << 8 | b[lc + 2] << 16;
-                        return new DateTime(1, 1, 1).AddDays(dni).AddTicks(t);
+                        return new DateTime(1, 1, 1).AddDays(dni).AddTicks(tk);
                     }
                 case 0xE7: case 0xA7: case 0xEF: case 0xAF: // NVARCHAR VARCHAR NCHAR CHAR
                     {
-                        int max = U16(); Bajty(5);
                         bool uni = typ == 0xE7 || typ == 0xEF;
                         byte[] b;
-                        if (max == 0xFFFF) b = Plp();
+                        if (t.dl == 0xFFFF) b = Plp();
                         else { int n = U16(); b = n == 0xFFFF ? null : Bajty(n); }
                         if (b == null) return null;
                         return uni ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b);
                     }
                 case 0xA5: case 0xAD: // VARBINARY BINARY
                     {
-                        int max = U16();
-                        if (max == 0xFFFF) return Plp();
+                        if (t.dl == 0xFFFF) return Plp();
                         int n = U16(); return n == 0xFFFF ? null : Bajty(n);
                     }
                 case 0x63: case 0x23: case 0x22: // NTEXT TEXT IMAGE
                     {
-                        I32(); if (typ != 0x22) Bajty(5);
-                        int n = I32(); if (n == -1) return null;
+                        int ptr = B(); if (ptr == 0) return null;
+                        Bajty(ptr); Bajty(8); // text pointer, timestamp
+                        int n = I32();
                         var b = Bajty(n);
                         return typ == 0x63 ? Encoding.Unicode.GetString(b) : typ == 0x23 ? Encoding.Latin1.GetString(b) : (object)b;
                     }
-                case 0xF1: // XML
-                    { B(); return Encoding.Unicode.GetString(Plp() ?? new byte[0]); }
-                default: throw new NotSupportedException("RPC parameter type 0x" + typ.ToString("X2"));
+                case 0xF1: return Plp() is byte[] x ? Encoding.Unicode.GetString(x) : null;
+                default: throw new NotSupportedException("TDS type 0x" + typ.ToString("X2"));
             }
+        }
+
+        static DateTime Data(byte[] b, int n)
+        {
+            if (n == 4) return new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(b, 0)).AddMinutes(BitConverter.ToUInt16(b, 2));
+            return new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(b, 0)).AddMilliseconds(Math.Round(BitConverter.ToUInt32(b, 4) * 10 / 3.0));
+        }
+
+        static decimal Pieniadze(byte[] b, int n)
+        {
+            long m = n == 4 ? BitConverter.ToInt32(b, 0) : ((long)BitConverter.ToInt32(b, 0) << 32) | BitConverter.ToUInt32(b, 4);
+            return m / 10000m;
         }
     }
 }

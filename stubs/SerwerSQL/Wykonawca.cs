@@ -26,7 +26,8 @@ namespace SerwerSQL
         public string Login { get; }
         readonly string _bazaLogowania;
         SqliteConnection _c;
-        bool _nocount, _rpc, _bladWsadu;
+        bool _nocount, _rpc, _bladWsadu, _fmtOnly, _browse;
+        string _bulkTabela;
         int _tranCount, _wTry, _glebokosc;
         long _rowcount, _tranId;
         int _error;
@@ -227,6 +228,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                     if (Nast(1).R == RodzajTok.Zmienna && !Nast(1).W.StartsWith("@@") && (Nast(2).Znak("=") || Nast(2).W.EndsWith("="))) { Przypisz(t.GetRange(od, @do - od)); return; }
                     break;
                 case "INSERT":
+                    if (Nast(1).Jest("BULK")) { int j = od + 2; _bulkTabela = Nazwa(t, ref j, @do); return; }
                     if (!Nast(1).Jest("INTO")) { var l = t.GetRange(od, @do - od); l.Insert(1, new Tok(RodzajTok.Slowo, "INTO")); Sql(l); return; }
                     break;
                 case "DELETE":
@@ -266,6 +268,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
         void Sql(List<Tok> t)
         {
             string pierwszy = t.Count > 0 ? t[0].U : "";
+            if (_fmtOnly && pierwszy != "SELECT" && pierwszy != "WITH") return;
             string sql = pierwszy == "CREATE" && t.Count > 1 && t[1].Jest("TABLE") ? Instrukcja.Tabela(_tl, t) : _tl.NaSqlite(t);
             using var k = Polecenie(sql);
             using var r = k.ExecuteReader();
@@ -293,8 +296,31 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             var dekl = new string[r.FieldCount];
             var wiersze = new List<object[]>();
             for (int i = 0; i < nazwy.Length; i++) nazwy[i] = r.GetName(i);
+            Kolumna[] schemat = null;
+            if (_browse || _fmtOnly)
+            {
+                schemat = new Kolumna[nazwy.Length];
+                try
+                {
+                    var st = r.GetSchemaTable();
+                    for (int i = 0; i < nazwy.Length; i++)
+                    {
+                        var w = st.Rows[i];
+                        T Pole<T>(string n) => st.Columns.Contains(n) && w[n] is T v ? v : default;
+                        var tab = Pole<string>("BaseTableName");
+                        schemat[i] = new Kolumna
+                        {
+                            Null = !(Pole<bool?>("AllowDBNull") == false), Ident = Pole<bool?>("IsAutoIncrement") == true, Klucz = Pole<bool?>("IsKey") == true,
+                            Tabela = string.IsNullOrEmpty(tab) ? null : tab, Bazowa = Pole<string>("BaseColumnName"),
+                        };
+                        if (schemat[i].Tabela != null && schemat[i].Bazowa != null)
+                            schemat[i].Nazwa = Convert.ToString(Skalar("SELECT type FROM pragma_table_info(@t) WHERE name = @c", ("@t", schemat[i].Tabela), ("@c", schemat[i].Bazowa)));
+                    }
+                }
+                catch (Exception e) { Console.Error.WriteLine("schema: " + e.Message); schemat = null; }
+            }
             bool pierwszy = true;
-            while (r.Read())
+            while (!_fmtOnly && r.Read())
             {
                 if (pierwszy) { for (int i = 0; i < dekl.Length; i++) dekl[i] = Deklaracja(r, i); pierwszy = false; }
                 var w = new object[r.FieldCount];
@@ -302,15 +328,21 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                 wiersze.Add(w);
             }
             if (pierwszy) for (int i = 0; i < dekl.Length; i++) dekl[i] = Deklaracja(r, i);
-            WyslijWiersze(nazwy, dekl, wiersze);
+            if (schemat != null) for (int i = 0; i < dekl.Length; i++) if (!string.IsNullOrEmpty(schemat[i]?.Nazwa)) dekl[i] = schemat[i].Nazwa;
+            WyslijWiersze(nazwy, dekl, wiersze, schemat);
         }
 
         static string Deklaracja(SqliteDataReader r, int i) { try { return r.GetDataTypeName(i); } catch { return null; } }
 
-        public void WyslijWiersze(string[] nazwy, string[] dekl, List<object[]> wiersze)
+        public void WyslijWiersze(string[] nazwy, string[] dekl, List<object[]> wiersze, Kolumna[] schemat = null)
         {
             var kol = Wyniki.Przygotuj(nazwy, dekl, wiersze);
+            if (schemat != null)
+                for (int i = 0; i < kol.Count; i++)
+                    if (schemat[i] != null) { kol[i].Null = schemat[i].Null; kol[i].Ident = schemat[i].Ident; kol[i].Klucz = schemat[i].Klucz; kol[i].Tabela = schemat[i].Tabela; kol[i].Bazowa = schemat[i].Bazowa; }
+            if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine("  columns: " + string.Join(", ", kol.Select(k => $"{k.Nazwa} {k.Typ} null={k.Null} id={k.Ident} key={k.Klucz} tab={k.Tabela}")));
             Wyniki.Metadane(_wy, kol);
+            if (_browse) Wyniki.Przegladanie(_wy, kol);
             foreach (var w in wiersze) Wyniki.Wiersz(_wy, kol, w);
             _rowcount = wiersze.Count;
             Done(PisarzTds.DONE_COUNT, 0xC1, wiersze.Count);
@@ -366,6 +398,8 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                 return;
             }
             if (k.Jest("NOCOUNT")) _nocount = t[od + 1].Jest("ON");
+            if (k.Jest("FMTONLY")) _fmtOnly = t[od + 1].Jest("ON");
+            if (k.Jest("NO_BROWSETABLE")) _browse = t[od + 1].Jest("ON");
             // other SET options (ANSI_NULLS, QUOTED_IDENTIFIER, IDENTITY_INSERT, XACT_ABORT, DATEFORMAT...) are accepted
         }
 
@@ -483,6 +517,54 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             try { var t = Leksyka.Tokeny(cialo); Blok(t, 0, t.Count); return null; }
             catch (Powrot) { return zm.TryGetValue("@@__zwrot", out var v) ? DoSqlite(v) : null; }
             finally { _zm = stare; _wTry = wt; }
+        }
+
+        /// <summary>BulkLoad message (after INSERT BULK): the client's COLMETADATA and ROW tokens go into the table.</summary>
+        public void WczytajBulk(CzytnikRpc r)
+        {
+            var kolumny = new List<(string nazwa, (byte typ, int dl, int prec, int skala) typ)>();
+            long ile = 0;
+            bool wlasnaTran = _tranCount == 0;
+            try
+            {
+                if (_bulkTabela == null) throw new BladSql(4022, "Bulk load data was expected but not sent. The batch will be terminated.");
+                if (wlasnaTran) Uruchom("BEGIN");
+                SqliteCommand k = null;
+                while (!r.Koniec)
+                {
+                    byte tok = r.B();
+                    if (tok == 0x81)
+                    {
+                        int n = r.U16();
+                        for (int i = 0; i < n; i++)
+                        {
+                            r.I32(); r.U16();
+                            var typ = r.Typ();
+                            if (typ.typ == 0x63 || typ.typ == 0x23 || typ.typ == 0x22) { int cz = r.B(); for (int j = 0; j < cz; j++) r.Ucs2(r.U16()); }
+                            kolumny.Add((r.Ucs2(r.B()), typ));
+                        }
+                        k = _c.CreateCommand();
+                        k.CommandText = $"INSERT INTO \"{_bulkTabela}\" ({string.Join(", ", kolumny.Select(x => "\"" + x.nazwa + "\""))}) VALUES ({string.Join(", ", kolumny.Select((x, i) => "@p" + i))})";
+                    }
+                    else if (tok == 0xD1)
+                    {
+                        k.Parameters.Clear();
+                        for (int i = 0; i < kolumny.Count; i++) k.Parameters.AddWithValue("@p" + i, DoSqlite(r.Wartosc(kolumny[i].typ)));
+                        k.ExecuteNonQuery(); ile++;
+                    }
+                    else break; // DONE
+                }
+                k?.Dispose();
+                if (wlasnaTran) Uruchom("COMMIT");
+                _wy.Done(0xFD, PisarzTds.DONE_COUNT, 0, ile);
+            }
+            catch (Exception e)
+            {
+                if (wlasnaTran) try { Uruchom("ROLLBACK"); } catch { }
+                Zglos(e);
+                _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0);
+            }
+            _bulkTabela = null;
         }
 
         // used by the functions module to run a stored function body

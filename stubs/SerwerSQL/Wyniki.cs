@@ -15,7 +15,10 @@ namespace SerwerSQL
         public string Nazwa;
         public TypKol Typ;
         public int Dlugosc; // nvarchar chars / varbinary bytes; -1 = MAX
-        public int Skala;
+        public int Skala, Precyzja = 38;
+        // browse-mode / FMTONLY details from the SQLite schema
+        public bool Null = true, Ident, Klucz;
+        public string Tabela, Bazowa;
     }
 
     static class Wyniki
@@ -60,6 +63,11 @@ namespace SerwerSQL
                 if (k.Typ == TypKol.NVarChar) { int m = wiersze.Select(w => (w[c] as string)?.Length ?? 0).DefaultIfEmpty(0).Max(); k.Dlugosc = m > 4000 ? -1 : 4000; }
                 if (k.Typ == TypKol.VarBinary) { int m = wiersze.Select(w => (w[c] as byte[])?.Length ?? 0).DefaultIfEmpty(0).Max(); k.Dlugosc = m > 8000 ? -1 : 8000; }
                 if (k.Typ == TypKol.Decimal) k.Skala = Math.Min(10, wiersze.Select(w => w[c] is decimal m ? (decimal.GetBits(m)[3] >> 16) & 0xFF : 0).DefaultIfEmpty(0).Max());
+                // declared sizes, e.g. "decimal(18, 2)" or "nvarchar(20)", when the full declaration is known
+                var rozm = System.Text.RegularExpressions.Regex.Match(deklaracje[c] ?? "", @"\(\s*(\d+|MAX)\s*(?:,\s*(\d+)\s*)?\)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                if (rozm.Success && k.Typ == TypKol.Decimal) { k.Precyzja = Math.Min(38, int.Parse(rozm.Groups[1].Value)); k.Skala = rozm.Groups[2].Success ? int.Parse(rozm.Groups[2].Value) : 0; }
+                if (rozm.Success && (k.Typ == TypKol.NVarChar || k.Typ == TypKol.VarBinary) && k.Dlugosc >= 0)
+                    k.Dlugosc = rozm.Groups[1].Value.Equals("MAX", StringComparison.OrdinalIgnoreCase) ? -1 : Math.Min(k.Dlugosc, int.Parse(rozm.Groups[1].Value));
                 kol.Add(k);
             }
             return kol;
@@ -118,7 +126,7 @@ namespace SerwerSQL
             p.B(0x81); p.U16(kol.Count);
             foreach (var k in kol)
             {
-                p.I32(0); p.U16(0x0001 | 0x0008);
+                p.I32(0); p.U16((k.Null ? 0x0001 : 0) | 0x0008 | (k.Ident ? 0x0010 : 0));
                 switch (k.Typ)
                 {
                     case TypKol.Int: p.B(0x26); p.B(4); break;
@@ -127,7 +135,7 @@ namespace SerwerSQL
                     case TypKol.TinyInt: p.B(0x26); p.B(1); break;
                     case TypKol.Bit: p.B(0x68); p.B(1); break;
                     case TypKol.Float: p.B(0x6D); p.B(8); break;
-                    case TypKol.Decimal: p.B(0x6A); p.B(17); p.B(38); p.B((byte)k.Skala); break;
+                    case TypKol.Decimal: p.B(0x6A); p.B(17); p.B((byte)k.Precyzja); p.B((byte)k.Skala); break;
                     case TypKol.DateTime: p.B(0x6F); p.B(8); break;
                     case TypKol.Guid: p.B(0x24); p.B(16); break;
                     case TypKol.NVarChar: p.B(0xE7); p.U16(k.Dlugosc < 0 ? 0xFFFF : k.Dlugosc * 2); p.Bajty(PisarzTds.Kolacja); break;
@@ -135,6 +143,25 @@ namespace SerwerSQL
                 }
                 p.BVarchar(k.Nazwa);
             }
+        }
+
+        /// <summary>TABNAME and COLINFO tokens (browse mode, asked for by CommandBehavior.KeyInfo).</summary>
+        public static void Przegladanie(PisarzTds p, List<Kolumna> kol)
+        {
+            var tabele = kol.Where(k => k.Tabela != null).Select(k => k.Tabela).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
+            p.TokenZDlugoscia(0xA4, w => { foreach (var t in tabele) { w.B(1); w.UsVarchar(t); } });
+            p.TokenZDlugoscia(0xA5, w =>
+            {
+                for (int c = 0; c < kol.Count; c++)
+                {
+                    var k = kol[c];
+                    bool inna = k.Bazowa != null && k.Bazowa != k.Nazwa;
+                    w.B((byte)(c + 1));
+                    w.B((byte)(k.Tabela == null ? 0 : tabele.FindIndex(x => x.Equals(k.Tabela, StringComparison.OrdinalIgnoreCase)) + 1));
+                    w.B((byte)((k.Klucz ? 0x08 : 0) | (k.Tabela == null ? 0x04 : 0) | (inna ? 0x20 : 0)));
+                    if (inna) w.BVarchar(k.Bazowa);
+                }
+            });
         }
 
         public static void Wiersz(PisarzTds p, List<Kolumna> kol, object[] w)
