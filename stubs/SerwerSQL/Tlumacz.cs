@@ -287,6 +287,10 @@ namespace SerwerSQL
                     koniec = Leksyka.Zamkniecie(t, i + 1); return Tekst(new Tok(RodzajTok.Tekst, _w.Login));
                 case "HOST_NAME": koniec = Leksyka.Zamkniecie(t, i + 1); return Tekst(new Tok(RodzajTok.Tekst, Environment.MachineName));
                 case "SCOPE_IDENTITY": case "IDENT_CURRENT": koniec = Leksyka.Zamkniecie(t, i + 1); return "last_insert_rowid()";
+                case "ERROR_NUMBER": case "ERROR_MESSAGE": case "ERROR_SEVERITY": case "ERROR_STATE": case "ERROR_LINE": case "ERROR_PROCEDURE":
+                    koniec = Leksyka.Zamkniecie(t, i + 1); return _w.BladWCatch(n);
+                case "SCHEMA_NAME": koniec = Leksyka.Zamkniecie(t, i + 1); return "'dbo'";
+                case "SCHEMA_ID": case "USER_ID": case "SUSER_ID": koniec = Leksyka.Zamkniecie(t, i + 1); return "1";
                 case "IS_SRVROLEMEMBER": case "IS_MEMBER": case "HAS_DBACCESS": koniec = Leksyka.Zamkniecie(t, i + 1); return "1";
                 case "DATEADD": case "DATEDIFF": case "DATEPART": case "DATENAME":
                     {

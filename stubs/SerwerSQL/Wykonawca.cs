@@ -174,7 +174,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                             catch (BladSql b)
                             {
                                 _wTry--; _error = b.Numer;
-                                _zm["@@__blad_numer"] = (long)b.Numer; _zm["@@__blad_tekst"] = b.Message;
+                                _zm["@@__blad_numer"] = (long)b.Numer; _zm["@@__blad_tekst"] = b.Message; _zm["@@__blad_klasa"] = (long)b.Klasa; _zm["@@__blad_stan"] = (long)b.Stan;
                                 if (lapEnd > 0) Blok(t, end + 4, lapEnd);
                                 return;
                             }
@@ -295,7 +295,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             var nazwy = new string[r.FieldCount];
             var dekl = new string[r.FieldCount];
             var wiersze = new List<object[]>();
-            for (int i = 0; i < nazwy.Length; i++) nazwy[i] = r.GetName(i);
+            for (int i = 0; i < nazwy.Length; i++) nazwy[i] = Wyniki.Nazwa(r.GetName(i));
             Kolumna[] schemat = null;
             if (_browse || _fmtOnly)
             {
@@ -469,6 +469,13 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             "@@DBTS" => "1",
             _ => "NULL",
         };
+
+        public string BladWCatch(string funkcja)
+        {
+            string klucz = funkcja switch { "ERROR_NUMBER" => "@@__blad_numer", "ERROR_MESSAGE" => "@@__blad_tekst", "ERROR_SEVERITY" => "@@__blad_klasa", "ERROR_STATE" => "@@__blad_stan", "ERROR_LINE" => "@@__blad_linia", _ => "" };
+            if (!_zm.TryGetValue(klucz, out var v) || v == null) return "NULL";
+            return v is string s ? Tlumacz.Tekst(new Tok(RodzajTok.Tekst, s)) : Convert.ToString(v, CultureInfo.InvariantCulture);
+        }
 
         public string Wlasciwosc(string nazwa) => nazwa.ToUpperInvariant() switch
         {

@@ -23,6 +23,12 @@ namespace SerwerSQL
 
     static class Wyniki
     {
+        static readonly System.Text.RegularExpressions.Regex DataTekst = new(@"^\d{4}-\d\d-\d\d \d\d:\d\d:\d\d\.\d{3}$");
+        static readonly System.Text.RegularExpressions.Regex GuidTekst = new(@"^[0-9A-F]{8}-[0-9A-F]{4}-[0-9A-F]{4}-[0-9A-F]{4}-[0-9A-F]{12}$");
+
+        /// <summary>SQL Server leaves a column without an alias unnamed; SQLite names it after the expression.</summary>
+        public static string Nazwa(string n) => n.IndexOfAny(new[] { '(', ')', ' ', '*', '+', '-', '/', '\'', '@', '|' }) >= 0 ? "" : n;
+
         /// <summary>The SQL Server type for a column from its declared SQLite type, or null to infer from the values.</summary>
         static TypKol? ZDeklaracji(string dekl)
         {
@@ -52,7 +58,10 @@ namespace SerwerSQL
                     wart.Count == 0 ? (deklaracje[c]?.ToUpperInvariant() == "TEXT" ? TypKol.NVarChar : TypKol.Int) :
                     wart.All(v => v is long) ? TypKol.Int :
                     wart.All(v => v is long || v is double) ? TypKol.Float :
-                    wart.All(v => v is byte[]) ? TypKol.VarBinary : TypKol.NVarChar);
+                    wart.All(v => v is byte[]) ? TypKol.VarBinary :
+                    // text made by date and id functions (GETDATE(), DATEADD, NEWID()) keeps its SQL Server type
+                    wart.All(v => v is string s && DataTekst.IsMatch(s)) ? TypKol.DateTime :
+                    wart.All(v => v is string s && GuidTekst.IsMatch(s)) ? TypKol.Guid : TypKol.NVarChar);
                 if (typ == TypKol.Int && wart.Any(v => v is long l && (l > int.MaxValue || l < int.MinValue))) typ = TypKol.BigInt;
                 var k = new Kolumna { Nazwa = nazwy[c], Typ = typ };
                 if (!wiersze.All(w => Zamien(k, ref w[c], true)))
