@@ -33,28 +33,104 @@ namespace SerwerSQL
             {
                 while (_we.Czytaj(out byte typ, out byte status, out byte[] dane))
                 {
-                    if (Debug) Console.WriteLine($"[{Spid}] packet 0x{typ:X2} status {status} {dane.Length} bytes" + (typ == 1 ? ": " + Encoding.Unicode.GetString(dane, PoNaglowkach(dane), dane.Length - PoNaglowkach(dane)) : ""));
-                    switch (typ)
-                    {
-                        case 0x12: PreLogin(); break;
-                        case 0x10: if (!Login7(dane)) return; break;
-                        case 0x01: Wsad(dane, status); break;
-                        case 0x03: Rpc(dane, status); break;
-                        case 0x0E: MenedzerTransakcji(dane, status); break;
-                        case 0x07: _wyk.WczytajBulk(new CzytnikRpc(dane, 0)); _wy.Wyslij(); break;
-                        case 0x06: _wy.Done(0xFD, PisarzTds.DONE_ATTN, 0, 0); _wy.Wyslij(); break;
-                        default:
-                            _wy.Komunikat(true, 4002, 1, 16, "The incoming tabular data stream (TDS) protocol stream is incorrect.", _serwer.NazwaSerwera);
-                            _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0); _wy.Wyslij(); break;
-                    }
+                    if (!Przetworz(typ, status, dane)) return;
+                    if (typ == 0x10 && _mars) { ObsluzMars(); return; }
                 }
             }
             catch (Exception e) { Console.Error.WriteLine("session " + Spid + ": " + e); }
             finally { _wyk?.Zamknij(); _klient.Close(); }
         }
 
-        void PreLogin()
+        bool Przetworz(byte typ, byte status, byte[] dane)
         {
+            if (Debug) Console.WriteLine($"[{Spid}] packet 0x{typ:X2} status {status} {dane.Length} bytes" + (typ == 1 ? ": " + Encoding.Unicode.GetString(dane, PoNaglowkach(dane), dane.Length - PoNaglowkach(dane)) : ""));
+            switch (typ)
+            {
+                case 0x12: PreLogin(dane); break;
+                case 0x10: return Login7(dane);
+                case 0x01: Wsad(dane, status); break;
+                case 0x03: Rpc(dane, status); break;
+                case 0x0E: MenedzerTransakcji(dane, status); break;
+                case 0x07: _wyk.WczytajBulk(new CzytnikRpc(dane, 0)); _wy.Wyslij(); break;
+                case 0x06: _wy.Done(0xFD, PisarzTds.DONE_ATTN, 0, 0); _wy.Wyslij(); break;
+                default:
+                    _wy.Komunikat(true, 4002, 1, 16, "The incoming tabular data stream (TDS) protocol stream is incorrect.", _serwer.NazwaSerwera);
+                    _wy.Done(0xFD, PisarzTds.DONE_ERROR, 0, 0); _wy.Wyslij(); break;
+            }
+            return true;
+        }
+
+        // ---------------- MARS: Session Multiplex Protocol (SMP) frames around TDS packets ----------------
+
+        bool _mars;
+
+        sealed class Kanal { public System.IO.MemoryStream Bufor = new(); public uint Wyslane, Odebrane; }
+
+        void ObsluzMars()
+        {
+            var st = _klient.GetStream();
+            var kanaly = new Dictionary<int, Kanal>();
+            var h = new byte[16];
+            void Wyslij(int sid, byte flagi, byte[] dane)
+            {
+                var k = kanaly[sid];
+                if (flagi == 0x08) k.Wyslane++;
+                var p = new byte[16 + (dane?.Length ?? 0)];
+                p[0] = 0x53; p[1] = flagi;
+                BitConverter.GetBytes((ushort)sid).CopyTo(p, 2);
+                BitConverter.GetBytes(p.Length).CopyTo(p, 4);
+                BitConverter.GetBytes(k.Wyslane).CopyTo(p, 8);
+                BitConverter.GetBytes(k.Odebrane + 64).CopyTo(p, 12);
+                dane?.CopyTo(p, 16);
+                st.Write(p, 0, p.Length);
+            }
+            bool Czytaj(byte[] b, int n) { int o = 0; while (o < n) { int r = st.Read(b, o, n - o); if (r <= 0) return false; o += r; } return true; }
+            while (Czytaj(h, 16))
+            {
+                if (h[0] != 0x53) throw new System.IO.InvalidDataException("SMP frame expected");
+                byte flagi = h[1];
+                int sid = BitConverter.ToUInt16(h, 2), dl = BitConverter.ToInt32(h, 4);
+                uint nr = BitConverter.ToUInt32(h, 8);
+                var dane = new byte[dl - 16];
+                if (!Czytaj(dane, dane.Length)) return;
+                if ((flagi & 0x01) != 0) { kanaly[sid] = new Kanal(); continue; }          // SYN
+                if ((flagi & 0x04) != 0) { kanaly.Remove(sid); continue; }                // FIN
+                if ((flagi & 0x08) == 0 || !kanaly.TryGetValue(sid, out var kanal)) continue; // ACK
+                kanal.Odebrane = nr;
+                kanal.Bufor.Write(dane, 0, dane.Length);
+                Wyslij(sid, 0x02, null); // ACK: opens the window for the client's next packets
+                // whole TDS messages (packets up to EOM) waiting in this channel
+                while (true)
+                {
+                    var buf = kanal.Bufor.ToArray();
+                    int o = 0; bool cala = false;
+                    var wiad = new System.IO.MemoryStream();
+                    byte typ = 0, status = 0;
+                    while (o + 8 <= buf.Length)
+                    {
+                        int n = (buf[o + 2] << 8) | buf[o + 3];
+                        if (o + n > buf.Length) break;
+                        typ = buf[o]; status |= buf[o + 1];
+                        wiad.Write(buf, o + 8, n - 8);
+                        o += n;
+                        if ((buf[o - n + 1] & 0x01) != 0) { cala = true; break; }
+                    }
+                    if (!cala) break;
+                    kanal.Bufor = new System.IO.MemoryStream();
+                    kanal.Bufor.Write(buf, o, buf.Length - o);
+                    _wy.Nadawca = p => Wyslij(sid, 0x08, p);
+                    try { Przetworz(typ, status, wiad.ToArray()); }
+                    finally { _wy.Nadawca = null; }
+                    st.Flush();
+                }
+            }
+        }
+
+        void PreLogin(byte[] d)
+        {
+            // the client's options: token, offset (BE), length (BE) ... 0xFF; MARS is token 4
+            for (int i = 0; i + 4 < d.Length && d[i] != 0xFF; i += 5)
+                if (d[i] == 4) { int of = (d[i + 1] << 8) | d[i + 2]; _mars = of < d.Length && d[of] == 1; }
             // VERSION, ENCRYPTION (NOT_SUP), INSTOPT, THREADID, MARS; options header then data
             var opcje = new List<(byte, byte[])>
             {
@@ -62,12 +138,12 @@ namespace SerwerSQL
                 (1, new byte[] { 2 }),
                 (2, new byte[] { 0 }),
                 (3, new byte[] { 0, 0, 0, 0 }),
-                (4, new byte[] { 0 }),
+                (4, new byte[] { (byte)(_mars ? 1 : 0) }),
             };
             int off = opcje.Count * 5 + 1;
-            foreach (var (t, d) in opcje) { _wy.B(t); _wy.B((byte)(off >> 8)); _wy.B((byte)off); _wy.B(0); _wy.B((byte)d.Length); off += d.Length; }
+            foreach (var (t, w) in opcje) { _wy.B(t); _wy.B((byte)(off >> 8)); _wy.B((byte)off); _wy.B(0); _wy.B((byte)w.Length); off += w.Length; }
             _wy.B(0xFF);
-            foreach (var (_, d) in opcje) _wy.Bajty(d);
+            foreach (var (_, w) in opcje) _wy.Bajty(w);
             _wy.Wyslij();
         }
 

@@ -53,6 +53,8 @@ namespace SerwerSQL
         readonly Stream _s;
         readonly MemoryStream _b = new MemoryStream();
         public int RozmiarPakietu = 4096;
+        /// <summary>Sends one finished TDS packet; set for MARS, where packets travel inside SMP frames.</summary>
+        public Action<byte[]> Nadawca;
         public PisarzTds(Stream s) { _s = s; }
 
         public void B(byte v) => _b.WriteByte(v);
@@ -87,7 +89,7 @@ namespace SerwerSQL
                 p[2] = (byte)((n + 8) >> 8); p[3] = (byte)(n + 8);
                 p[6] = (byte)nr++;
                 Array.Copy(dane, o, p, 8, n);
-                _s.Write(p, 0, p.Length);
+                if (Nadawca != null) Nadawca(p); else _s.Write(p, 0, p.Length);
                 o += n;
             } while (o < dane.Length);
             _s.Flush();

@@ -435,7 +435,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
         public void TranBegin()
         {
             if (_tranCount++ > 0) return;
-            Uruchom("BEGIN");
+            Uruchom("BEGIN IMMEDIATE"); // the write lock up front: two writers wait for each other instead of failing at commit
             _tranId = DateTime.UtcNow.Ticks ^ _sesja.Spid;
             _wy.EnvBajty(8, BitConverter.GetBytes(_tranId), null);
         }
