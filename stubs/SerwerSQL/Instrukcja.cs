@@ -95,6 +95,58 @@ namespace SerwerSQL
             return @do;
         }
 
+        /// <summary>UPDATE a SET ... FROM T a [JOIN X x ON c]... WHERE w  ->  UPDATE T AS a SET ... [FROM X x] WHERE c AND w (SQLite form).</summary>
+        public static List<Tok> UpdateFrom(List<Tok> t)
+        {
+            var n = Tlumacz.Nazwy(t);
+            int g = 0, from = -1, set = -1;
+            for (int j = 0; j < n.Count; j++)
+            {
+                if (n[j].Znak("(")) g++; else if (n[j].Znak(")")) g--;
+                else if (g == 0 && n[j].Jest("SET") && set < 0) set = j;
+                else if (g == 0 && n[j].Jest("FROM") && set > 0) { from = j; break; }
+            }
+            if (from < 0 || set != 2) return t;
+            string alias = n[1].W;
+            int i = from + 1;
+            var tabela = n[i]; i++;
+            if (i < n.Count && n[i].Jest("AS")) i++;
+            string alias2 = i < n.Count && n[i].Ident && !n[i].Jest("WHERE") && !n[i].Jest("JOIN") && !n[i].Jest("INNER") ? n[i++].W : tabela.W;
+            if (!alias.Equals(alias2, StringComparison.OrdinalIgnoreCase) && !alias.Equals(tabela.W, StringComparison.OrdinalIgnoreCase)) return t;
+            var zrodla = new List<Tok>(); var warunki = new List<List<Tok>>(); List<Tok> gdzie = null;
+            while (i < n.Count)
+            {
+                if (n[i].Jest("INNER")) { i++; continue; }
+                if (n[i].Jest("JOIN"))
+                {
+                    i++;
+                    if (zrodla.Count > 0) zrodla.Add(new Tok(RodzajTok.Znak, ","));
+                    while (i < n.Count && !n[i].Jest("ON")) zrodla.Add(n[i++]);
+                    i++;
+                    var w = new List<Tok>(); g = 0;
+                    while (i < n.Count && !(g == 0 && (n[i].Jest("JOIN") || n[i].Jest("INNER") || n[i].Jest("WHERE")))) { if (n[i].Znak("(")) g++; else if (n[i].Znak(")")) g--; w.Add(n[i++]); }
+                    warunki.Add(w);
+                    continue;
+                }
+                if (n[i].Jest("WHERE")) { gdzie = n.GetRange(i + 1, n.Count - i - 1); break; }
+                return t; // LEFT JOIN, comma lists...: left as is
+            }
+            var wyn = new List<Tok> { n[0], tabela, new Tok(RodzajTok.Slowo, "AS"), new Tok(RodzajTok.Nazwa, alias) };
+            var ustaw = n.GetRange(set, from - set);
+            for (int k = ustaw.Count - 4; k >= 0; k--) // SET a.col = ... -> SET col = ... (SQLite takes no qualifier there)
+                if ((ustaw[k].Jest("SET") || ustaw[k].Znak(",")) && ustaw[k + 1].Ident && ustaw[k + 2].Znak(".") && k + 4 < ustaw.Count && ustaw[k + 4].Znak("="))
+                    ustaw.RemoveRange(k + 1, 2);
+            wyn.AddRange(ustaw);
+            if (zrodla.Count > 0) { wyn.Add(new Tok(RodzajTok.Slowo, "FROM")); wyn.AddRange(zrodla); }
+            if (gdzie != null) warunki.Add(gdzie);
+            for (int k = 0; k < warunki.Count; k++)
+            {
+                wyn.Add(new Tok(RodzajTok.Slowo, k == 0 ? "WHERE" : "AND"));
+                wyn.Add(new Tok(RodzajTok.Znak, "(")); wyn.AddRange(warunki[k]); wyn.Add(new Tok(RodzajTok.Znak, ")"));
+            }
+            return wyn;
+        }
+
         static readonly HashSet<string> Pomijane = new(StringComparer.OrdinalIgnoreCase) { "CLUSTERED", "NONCLUSTERED", "ROWGUIDCOL", "SPARSE", "FILESTREAM" };
 
         /// <summary>CREATE TABLE for SQLite: IDENTITY -> INTEGER PRIMARY KEY AUTOINCREMENT, text columns COLLATE NOCASE, storage options dropped.</summary>

@@ -361,7 +361,7 @@ namespace SerwerSQL
                         while (j < @do)
                         {
                             string nazwa = Nazwa(t, ref j, @do);
-                            if (!nazwa.StartsWith("#")) { using var k = Polecenie($"DROP {co} {(ifExists ? "IF EXISTS " : "")}\"{nazwa}\""); k.ExecuteNonQuery(); }
+                            using (var k = Polecenie($"DROP {co} {(ifExists ? "IF EXISTS " : "")}{(nazwa.StartsWith("#") ? "temp." : "")}\"{nazwa}\"")) k.ExecuteNonQuery();
                             if (j < @do && t[j].Znak(",")) j++;
                         }
                         return true;

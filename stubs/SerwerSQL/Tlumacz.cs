@@ -229,7 +229,7 @@ namespace SerwerSQL
         {
             RodzajTok.Nazwa => "\"" + k.W.Replace("\"", "\"\"") + "\"",
             RodzajTok.Tekst => "'" + k.W.Replace("'", "''") + "'",
-            _ => k.W,
+            _ => k.W.StartsWith("#") ? "\"" + k.W + "\"" : k.W,
         };
 
         static string Typ(List<Tok> typ)

@@ -225,6 +225,21 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                     if (Ddl(t, od, @do)) return;
                     break;
                 case "SELECT":
+                    {
+                        // SELECT ... INTO t FROM ... -> CREATE [TEMP] TABLE t AS SELECT ...
+                        int g = 0, into = -1;
+                        for (int j = od; j < @do; j++) { if (t[j].Znak("(")) g++; else if (t[j].Znak(")")) g--; else if (g == 0 && t[j].Jest("INTO")) { into = j; break; } }
+                        if (into > 0 && into + 1 < @do)
+                        {
+                            int j = into + 1;
+                            string cel = Nazwa(t, ref j, @do);
+                            var sel = t.GetRange(od, into - od).Concat(t.GetRange(j, @do - j)).ToList();
+                            using var k2 = Polecenie($"CREATE {(cel.StartsWith("#") ? "TEMP " : "")}TABLE \"{cel}\" AS {_tl.NaSqlite(sel)}");
+                            _rowcount = k2.ExecuteNonQuery();
+                            Done(PisarzTds.DONE_COUNT, 0xC1, Math.Max(0, _rowcount));
+                            return;
+                        }
+                    }
                     if (Nast(1).R == RodzajTok.Zmienna && !Nast(1).W.StartsWith("@@") && (Nast(2).Znak("=") || Nast(2).W.EndsWith("="))) { Przypisz(t.GetRange(od, @do - od)); return; }
                     break;
                 case "INSERT":
@@ -268,8 +283,11 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
         void Sql(List<Tok> t)
         {
             string pierwszy = t.Count > 0 ? t[0].U : "";
+            if (pierwszy == "CREATE" && t.Count > 2 && t[1].Jest("TABLE") && t[2].W.StartsWith("#")) t.Insert(1, new Tok(RodzajTok.Slowo, "TEMP"));
+            if (pierwszy == "UPDATE") t = Instrukcja.UpdateFrom(t);
             if (_fmtOnly && pierwszy != "SELECT" && pierwszy != "WITH") return;
-            string sql = pierwszy == "CREATE" && t.Count > 1 && t[1].Jest("TABLE") ? Instrukcja.Tabela(_tl, t) : _tl.NaSqlite(t);
+            string sql = pierwszy == "CREATE" && t.Count > 1 && (t[1].Jest("TABLE") || t[2].Jest("TABLE")) ? Instrukcja.Tabela(_tl, t) : _tl.NaSqlite(t);
+            if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine("  sqlite: " + sql);
             using var k = Polecenie(sql);
             using var r = k.ExecuteReader();
             do
@@ -504,7 +522,13 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             var czesci = Leksyka.Tokeny(nazwa).Where(x => x.Ident).ToList();
             if (czesci.Count == 0) return "NULL";
             string n = czesci[^1].W;
-            if (n.StartsWith("#")) return "NULL";
+            if (n.StartsWith("#"))
+            {
+                using var kt = _c.CreateCommand();
+                kt.CommandText = "SELECT rowid FROM sqlite_temp_master WHERE name = @n COLLATE NOCASE";
+                kt.Parameters.AddWithValue("@n", n);
+                return kt.ExecuteScalar() is long id ? (-id).ToString() : "NULL";
+            }
             string baza = czesci.Count >= 3 ? czesci[0].W : null;
             if (baza != null && !baza.Equals(Baza, StringComparison.OrdinalIgnoreCase)) return "NULL";
             using var k = _c.CreateCommand();
