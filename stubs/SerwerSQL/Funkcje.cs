@@ -38,8 +38,45 @@ namespace SerwerSQL
             _ => 0,
         };
 
+        /// <summary>T-SQL LIKE pattern (%, _, [set], [^set], ESCAPE) as a case-insensitive regular expression.</summary>
+        static System.Text.RegularExpressions.Regex Wzorzec(string w, char? esc)
+        {
+            var sb = new System.Text.StringBuilder("^");
+            for (int i = 0; i < w.Length; i++)
+            {
+                char z = w[i];
+                if (esc != null && z == esc && i + 1 < w.Length) { sb.Append(System.Text.RegularExpressions.Regex.Escape(w[++i].ToString())); continue; }
+                if (z == '%') sb.Append(".*");
+                else if (z == '_') sb.Append('.');
+                else if (z == '[' && w.IndexOf(']', i + 1) > i + 1)
+                {
+                    int k = w.IndexOf(']', i + 1);
+                    string zb = w.Substring(i + 1, k - i - 1);
+                    sb.Append('[').Append(zb.StartsWith("^") ? "^" + zb.Substring(1).Replace("\\", "\\\\") : zb.Replace("\\", "\\\\")).Append(']');
+                    i = k;
+                }
+                else sb.Append(System.Text.RegularExpressions.Regex.Escape(z.ToString()));
+            }
+            return new System.Text.RegularExpressions.Regex(sb.Append('$').ToString(), System.Text.RegularExpressions.RegexOptions.IgnoreCase | System.Text.RegularExpressions.RegexOptions.Singleline | System.Text.RegularExpressions.RegexOptions.CultureInvariant);
+        }
+
+        static readonly Dictionary<(string, char?), System.Text.RegularExpressions.Regex> Wzorce = new();
+
+        static object Like(object wzorzec, object tekst, object esc)
+        {
+            if (wzorzec == null || tekst == null) return null;
+            string w = Convert.ToString(wzorzec, Ci); char? e = esc is string s && s.Length > 0 ? s[0] : null;
+            System.Text.RegularExpressions.Regex r;
+            lock (Wzorce) { if (!Wzorce.TryGetValue((w, e), out r)) { r = Wzorzec(w, e); if (Wzorce.Count < 1000) Wzorce[(w, e)] = r; } }
+            return r.IsMatch(Convert.ToString(tekst, Ci)) ? 1L : 0L;
+        }
+
         public static void Zarejestruj(SqliteConnection c, Wykonawca w)
         {
+            // SQL Server compares text case-insensitively (also beyond ASCII: Ł = ł) and knows [ ] sets in LIKE
+            c.CreateCollation("NOCASE", (a, b) => CultureInfo.InvariantCulture.CompareInfo.Compare(a, b, CompareOptions.IgnoreCase));
+            c.CreateFunction("like", (object wz, object t) => Like(wz, t, null), isDeterministic: true);
+            c.CreateFunction("like", (object wz, object t, object e) => Like(wz, t, e), isDeterministic: true);
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             c.CreateFunction("getdate", () => Tekst(DateTime.Now));
             c.CreateFunction("tsql_charindex", (object[] a) =>
