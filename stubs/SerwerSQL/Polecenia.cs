@@ -239,6 +239,7 @@ namespace SerwerSQL
                             if (nazwa.Equals(Baza, StringComparison.OrdinalIgnoreCase)) throw new BladSql(3702, $"Cannot drop database \"{nazwa}\" because it is currently in use.");
                             if (new[] { "master", "tempdb", "model", "msdb" }.Contains(nazwa.ToLowerInvariant())) throw new BladSql(3708, $"Cannot drop the database '{nazwa}' because it is a system database.");
                             foreach (var sufiks in new[] { "", "-journal", "-wal", "-shm" }) File.Delete(Serwer.PlikBazy(nazwa) + sufiks);
+                            Serwer.NowePokolenie(nazwa);
                             Serwer.Master("DELETE FROM __uzytkownicy WHERE baza = @p0", nazwa);
                         }
                         return true;
@@ -252,6 +253,7 @@ namespace SerwerSQL
                         {
                             string nowa = t[m + 3].W;
                             File.Move(Serwer.PlikBazy(nazwa), Serwer.PlikBazy(nowa));
+                            Serwer.NowePokolenie(nazwa); Serwer.NowePokolenie(nowa);
                             _wy.Komunikat(false, 5022, 1, 0, $"The database name '{nowa}' has been set.", Serwer.NazwaSerwera);
                         }
                         return true; // SET SINGLE_USER / MULTI_USER / RECOVERY / COLLATE ...: accepted
@@ -507,6 +509,7 @@ namespace SerwerSQL
                         }
                         string docel = Serwer.PlikBazy(istniejaca ?? cel);
                         Kopiuj(plik, docel);
+                        Serwer.NowePokolenie(istniejaca ?? cel);
                         using (var c = Serwer.Otworz(istniejaca ?? cel)) { using var k = c.CreateCommand(); k.CommandText = "UPDATE __info SET wartosc = @b WHERE klucz = 'nazwa'"; k.Parameters.AddWithValue("@b", istniejaca ?? cel); k.ExecuteNonQuery(); }
                         long strony = Math.Max(1, new FileInfo(docel).Length / 8192);
                         _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{istniejaca ?? cel}', file '{zKopii}' on file 1.", Serwer.NazwaSerwera);

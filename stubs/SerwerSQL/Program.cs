@@ -110,6 +110,11 @@ namespace SerwerSQL
 
         // ---------------- databases ----------------
 
+        /// <summary>Bumped when a database's file is dropped, restored over or renamed: sessions holding it reopen it.</summary>
+        readonly System.Collections.Concurrent.ConcurrentDictionary<string, int> _pokolenia = new(StringComparer.OrdinalIgnoreCase);
+        public int Pokolenie(string baza) => _pokolenia.GetValueOrDefault(baza);
+        public void NowePokolenie(string baza) => _pokolenia.AddOrUpdate(baza, 1, (_, v) => v + 1);
+
         public string PlikBazy(string nazwa) => Path.Combine(Katalog, nazwa + ".sqlite");
 
         public string[] Bazy()

@@ -41,9 +41,12 @@ namespace SerwerSQL
             Polacz();
         }
 
+        int _pokolenie;
+
         void Polacz()
         {
             _c?.Dispose();
+            _pokolenie = Serwer.Pokolenie(Baza);
             _c = Serwer.Otworz(Baza);
             Funkcje.Zarejestruj(_c, this);
             Uruchom(@"CREATE TABLE IF NOT EXISTS __procedury (nazwa TEXT PRIMARY KEY COLLATE NOCASE, typ TEXT, tekst TEXT);
@@ -58,8 +61,9 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
         public void ResetPolaczenia()
         {
             if (_tranCount > 0) { try { Uruchom("ROLLBACK"); } catch { } _tranCount = 0; }
-            _nocount = false;
-            if (!Baza.Equals(_bazaLogowania, StringComparison.OrdinalIgnoreCase) && Serwer.BazaIstnieje(_bazaLogowania)) { Baza = _bazaLogowania; Polacz(); }
+            _nocount = false; _fmtOnly = false; _browse = false;
+            if (Serwer.BazaIstnieje(_bazaLogowania)) Baza = _bazaLogowania;
+            Polacz();
         }
 
         int Uruchom(string sql, params (string, object)[] p)
@@ -76,6 +80,12 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
         {
             _zm = zmienne ?? new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
             _rpc = rpc; _bladWsadu = false; _glebokosc = 0;
+            if (Serwer.Pokolenie(Baza) != _pokolenie)
+            {
+                // the database was dropped, restored or renamed meanwhile: reopen it, or fall back to master
+                if (Serwer.BazaIstnieje(Baza)) Polacz();
+                else { string stara = Baza; Baza = "master"; Polacz(); _wy.EnvString(1, Baza, stara); }
+            }
             try
             {
                 foreach (var wsad in Leksyka.Wsady(sql))
