@@ -55,6 +55,7 @@ namespace SerwerSQL
                 var po = t[j - 1];
                 string u = k.U;
                 if (u == "WITH") continue;
+                if (u == "IF" && (s == "DROP" || alter) && j + 1 < @do && t[j + 1].Jest("EXISTS") && po.R == RodzajTok.Slowo && !Poczatki.Contains(po.W)) continue; // DROP TABLE IF EXISTS
                 if (u == "SELECT")
                 {
                     if (po.Jest("UNION") || po.Jest("ALL") || po.Jest("EXCEPT") || po.Jest("INTERSECT") || po.Jest("AS") || po.Jest("FOR")) { bylSelect = true; continue; }

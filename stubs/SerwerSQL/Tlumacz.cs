@@ -211,6 +211,7 @@ namespace SerwerSQL
                     if (k.Jest("SUBSTRING")) { wy.Add("SUBSTR"); continue; }
                     if (k.Jest("CHARINDEX") || k.Jest("LEFT") || k.Jest("RIGHT")) { wy.Add("tsql_" + k.W.ToLowerInvariant()); continue; }
                 }
+                if (k.R == RodzajTok.Liczba && k.W.Length > 2 && (k.W[1] == 'x' || k.W[1] == 'X')) { wy.Add("X'" + (k.W.Length % 2 == 1 ? "0" : "") + k.W.Substring(2) + "'"); continue; } // 0x0102 is binary in T-SQL
                 if (k.R == RodzajTok.Zmienna && k.W.StartsWith("@@")) { wy.Add(_w.ZmiennaSystemowa(k.W)); continue; }
                 if (k.Jest("GETDATE") || k.Jest("CURRENT_TIMESTAMP")) { wy.Add(Teraz); if (funkcja) i = Lekyka_Zam(t, i + 1); continue; }
                 wy.Add(Tekst(k));

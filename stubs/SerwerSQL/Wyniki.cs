@@ -39,6 +39,7 @@ namespace SerwerSQL
             if (d.Contains("TINYINT")) return TypKol.TinyInt;
             if (d.Contains("INT")) return TypKol.Int;
             if (d == "BIT" || d == "BOOLEAN") return TypKol.Bit;
+            if (d.Contains("TIMESTAMP") || d.Contains("ROWVERSION")) return TypKol.VarBinary;
             if (d.Contains("DATE") || d.Contains("TIME")) return TypKol.DateTime;
             if (d.Contains("DECIMAL") || d.Contains("NUMERIC") || d.Contains("MONEY")) return TypKol.Decimal;
             if (d.Contains("FLOAT") || d.Contains("DOUBLE")) return TypKol.Float;
@@ -66,7 +67,7 @@ namespace SerwerSQL
                 var k = new Kolumna { Nazwa = nazwy[c], Typ = typ };
                 if (!wiersze.All(w => Zamien(k, ref w[c], true)))
                 {
-                    k.Typ = typ == TypKol.VarBinary ? TypKol.VarBinary : TypKol.NVarChar;
+                    k.Typ = TypKol.NVarChar; // values that don't fit the declared type go out as text
                 }
                 foreach (var w in wiersze) Zamien(k, ref w[c], false);
                 if (k.Typ == TypKol.NVarChar) { int m = wiersze.Select(w => (w[c] as string)?.Length ?? 0).DefaultIfEmpty(0).Max(); k.Dlugosc = m > 4000 ? -1 : 4000; }
