@@ -66,6 +66,8 @@ namespace SerwerSQL
         public void BVarchar(string s) { s = s ?? ""; B((byte)s.Length); Ucs2(s); }
         public void UsVarchar(string s) { s = s ?? ""; U16(s.Length); Ucs2(s); }
         public long Pozycja => _b.Length;
+        /// <summary>Drops what was written after a mark (a result set that failed half-way).</summary>
+        public void Cofnij(long znacznik) => _b.SetLength(znacznik);
 
         /// <summary>Token with a 2-byte length before its body.</summary>
         public void TokenZDlugoscia(byte token, Action<PisarzTds> tresc)

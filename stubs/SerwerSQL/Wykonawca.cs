@@ -369,9 +369,14 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                 for (int i = 0; i < kol.Count; i++)
                     if (schemat[i] != null) { kol[i].Null = schemat[i].Null; kol[i].Ident = schemat[i].Ident; kol[i].Klucz = schemat[i].Klucz; kol[i].Tabela = schemat[i].Tabela; kol[i].Bazowa = schemat[i].Bazowa; }
             if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine("  columns: " + string.Join(", ", kol.Select(k => $"{k.Nazwa} {k.Typ} null={k.Null} id={k.Ident} key={k.Klucz} tab={k.Tabela}")));
-            Wyniki.Metadane(_wy, kol);
-            if (_browse) Wyniki.Przegladanie(_wy, kol);
-            foreach (var w in wiersze) Wyniki.Wiersz(_wy, kol, w);
+            long znacznik = _wy.Pozycja;
+            try
+            {
+                Wyniki.Metadane(_wy, kol);
+                if (_browse) Wyniki.Przegladanie(_wy, kol);
+                foreach (var w in wiersze) Wyniki.Wiersz(_wy, kol, w);
+            }
+            catch { _wy.Cofnij(znacznik); throw; }
             _rowcount = wiersze.Count;
             Done(PisarzTds.DONE_COUNT, 0xC1, wiersze.Count);
         }
