@@ -235,6 +235,19 @@ namespace SerwerSQL
             _wy.Wyslij();
         }
 
+        static Type TypClr(byte typ, int dl) => typ switch
+        {
+            0x26 => dl == 1 ? typeof(byte) : dl == 2 ? typeof(short) : dl == 4 ? typeof(int) : typeof(long),
+            0x38 => typeof(int), 0x7F => typeof(long), 0x34 => typeof(short), 0x30 => typeof(byte),
+            0x68 or 0x32 => typeof(bool),
+            0x6D or 0x3E or 0x3B => typeof(double),
+            0x6F or 0x3D or 0x3A or 0x2A or 0x28 => typeof(DateTime),
+            0x6A or 0x6C or 0x6E or 0x3C or 0x7A => typeof(decimal),
+            0x24 => typeof(Guid),
+            0xA5 or 0xAD or 0x22 => typeof(byte[]),
+            _ => typeof(string),
+        };
+
         void Rpc(byte[] d, byte status)
         {
             Reset(status);
@@ -250,12 +263,17 @@ namespace SerwerSQL
             else nazwa = r.Ucs2(dl);
             r.U16(); // option flags
             var parametry = new List<(string nazwa, object wartosc)>();
+            var wyjscia = new List<(int nr, string nazwa, Type typ)>();
             while (!r.Koniec && r.Podglad() != 0x80 && r.Podglad() != 0xFF && r.Podglad() != 0xFE)
             {
                 string pn = r.Ucs2(r.B());
-                r.B(); // status flags
-                parametry.Add((pn, r.Wartosc()));
+                byte flagi = r.B(); // 0x01: output (by reference)
+                var typ = r.Typ();
+                var w = r.Wartosc(typ);
+                if ((flagi & 0x01) != 0) wyjscia.Add((parametry.Count, pn, TypClr(typ.typ, typ.dl)));
+                parametry.Add((pn, w));
             }
+            _wyk.Wyjscia = wyjscia;
             if (nazwa.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
                 string sql = parametry.Count > 0 ? Convert.ToString(parametry[0].wartosc) : "";

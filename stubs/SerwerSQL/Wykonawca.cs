@@ -42,6 +42,8 @@ namespace SerwerSQL
         }
 
         int _pokolenie;
+        /// <summary>Output parameters of the RPC being run: ordinal, name, the client's type.</summary>
+        public List<(int nr, string nazwa, Type typ)> Wyjscia;
 
         void Polacz()
         {
@@ -95,7 +97,14 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                 }
             }
             catch (Exception e) { Zglos(e); }
-            if (rpc) { _wy.B(0x79); _wy.I32(0); _wy.Done(0xFE, _bladWsadu ? PisarzTds.DONE_ERROR : 0, 0xE0, 0); }
+            if (rpc)
+            {
+                _wy.B(0x79); _wy.I32(0);
+                foreach (var (nr, nazwa, typ) in Wyjscia ?? new List<(int, string, Type)>())
+                    Wyniki.WartoscZwracana(_wy, nr, nazwa, typ, _zm.TryGetValue(nazwa, out var v) ? v : null);
+                Wyjscia = null;
+                _wy.Done(0xFE, _bladWsadu ? PisarzTds.DONE_ERROR : 0, 0xE0, 0);
+            }
             else _wy.Done(0xFD, _bladWsadu ? PisarzTds.DONE_ERROR : 0, 0, 0);
         }
 

@@ -137,22 +137,40 @@ namespace SerwerSQL
             foreach (var k in kol)
             {
                 p.I32(0); p.U16((k.Null ? 0x0001 : 0) | 0x0008 | (k.Ident ? 0x0010 : 0));
-                switch (k.Typ)
-                {
-                    case TypKol.Int: p.B(0x26); p.B(4); break;
-                    case TypKol.BigInt: p.B(0x26); p.B(8); break;
-                    case TypKol.SmallInt: p.B(0x26); p.B(2); break;
-                    case TypKol.TinyInt: p.B(0x26); p.B(1); break;
-                    case TypKol.Bit: p.B(0x68); p.B(1); break;
-                    case TypKol.Float: p.B(0x6D); p.B(8); break;
-                    case TypKol.Decimal: p.B(0x6A); p.B(17); p.B((byte)k.Precyzja); p.B((byte)k.Skala); break;
-                    case TypKol.DateTime: p.B(0x6F); p.B(8); break;
-                    case TypKol.Guid: p.B(0x24); p.B(16); break;
-                    case TypKol.NVarChar: p.B(0xE7); p.U16(k.Dlugosc < 0 ? 0xFFFF : k.Dlugosc * 2); p.Bajty(PisarzTds.Kolacja); break;
-                    case TypKol.VarBinary: p.B(0xA5); p.U16(k.Dlugosc < 0 ? 0xFFFF : k.Dlugosc); break;
-                }
+                TypInfo(p, k);
                 p.BVarchar(k.Nazwa);
             }
+        }
+
+        static void TypInfo(PisarzTds p, Kolumna k)
+        {
+            switch (k.Typ)
+            {
+                case TypKol.Int: p.B(0x26); p.B(4); break;
+                case TypKol.BigInt: p.B(0x26); p.B(8); break;
+                case TypKol.SmallInt: p.B(0x26); p.B(2); break;
+                case TypKol.TinyInt: p.B(0x26); p.B(1); break;
+                case TypKol.Bit: p.B(0x68); p.B(1); break;
+                case TypKol.Float: p.B(0x6D); p.B(8); break;
+                case TypKol.Decimal: p.B(0x6A); p.B(17); p.B((byte)k.Precyzja); p.B((byte)k.Skala); break;
+                case TypKol.DateTime: p.B(0x6F); p.B(8); break;
+                case TypKol.Guid: p.B(0x24); p.B(16); break;
+                case TypKol.NVarChar: p.B(0xE7); p.U16(k.Dlugosc < 0 ? 0xFFFF : k.Dlugosc * 2); p.Bajty(PisarzTds.Kolacja); break;
+                case TypKol.VarBinary: p.B(0xA5); p.U16(k.Dlugosc < 0 ? 0xFFFF : k.Dlugosc); break;
+            }
+        }
+
+        /// <summary>RETURNVALUE token for an output parameter of an RPC.</summary>
+        public static void WartoscZwracana(PisarzTds p, int nr, string nazwa, Type typ, object v)
+        {
+            string dekl = typ == typeof(int) ? "int" : typ == typeof(long) ? "bigint" : typ == typeof(short) ? "smallint" : typ == typeof(byte) ? "tinyint" :
+                typ == typeof(bool) ? "bit" : typ == typeof(DateTime) ? "datetime" : typ == typeof(decimal) ? "decimal(38,10)" : typ == typeof(double) || typ == typeof(float) ? "float" :
+                typ == typeof(Guid) ? "uniqueidentifier" : typ == typeof(byte[]) ? "varbinary(max)" : "nvarchar(max)";
+            var wiersz = new object[] { Wykonawca.DoSqlite(v) is DBNull ? null : Wykonawca.DoSqlite(v) };
+            var k = Przygotuj(new[] { nazwa }, new[] { dekl }, new List<object[]> { wiersz })[0];
+            p.B(0xAC); p.U16(nr); p.BVarchar(nazwa); p.B(1); p.I32(0); p.U16(0x0009);
+            TypInfo(p, k);
+            Wartosc(p, k, wiersz[0]);
         }
 
         /// <summary>TABNAME and COLINFO tokens (browse mode, asked for by CommandBehavior.KeyInfo).</summary>
@@ -177,9 +195,12 @@ namespace SerwerSQL
         public static void Wiersz(PisarzTds p, List<Kolumna> kol, object[] w)
         {
             p.B(0xD1);
-            for (int c = 0; c < kol.Count; c++)
+            for (int c = 0; c < kol.Count; c++) Wartosc(p, kol[c], w[c]);
+        }
+
+        static void Wartosc(PisarzTds p, Kolumna k, object v)
+        {
             {
-                var k = kol[c]; var v = w[c];
                 switch (k.Typ)
                 {
                     case TypKol.Int: case TypKol.BigInt: case TypKol.SmallInt: case TypKol.TinyInt:
