@@ -68,7 +68,7 @@ namespace SerwerSQL
                 if (nazwa != null) { var z = arg.FirstOrDefault(x => nazwa.Equals(x.nazwa, StringComparison.OrdinalIgnoreCase)); if (z.nazwa != null) return z.wartosc; }
                 return n < arg.Count && (arg[n].nazwa == null || nazwa == null) ? arg[n].wartosc : (n < arg.Count ? arg[n].wartosc : null);
             }
-            string S(int n, string nazwa = null) => Convert.ToString(A(n, nazwa), CultureInfo.InvariantCulture);
+            string S(int n, string nazwa = null) => A(n, nazwa) is object o ? Convert.ToString(o, CultureInfo.InvariantCulture) : null;
             switch (proc.ToLowerInvariant())
             {
                 case "sp_executesql":
@@ -130,6 +130,20 @@ namespace SerwerSQL
                             }
                         }
                         WyslijWiersze(new[] { "colid", "name", "tds_collation_100", "collation_100" }, new[] { "int", "nvarchar", "varbinary", "nvarchar" }, wiersze);
+                        break;
+                    }
+                case "sp_columns_managed": // SqlConnection.GetSchema("Columns")
+                    {
+                        using var k = _c.CreateCommand();
+                        k.CommandText = @"SELECT TABLE_CATALOG, TABLE_SCHEMA, TABLE_NAME, COLUMN_NAME, ORDINAL_POSITION, COLUMN_DEFAULT, IS_NULLABLE, DATA_TYPE,
+  CHARACTER_MAXIMUM_LENGTH, CHARACTER_MAXIMUM_LENGTH * 2 AS CHARACTER_OCTET_LENGTH, NULL AS NUMERIC_PRECISION, NULL AS NUMERIC_PRECISION_RADIX, NULL AS NUMERIC_SCALE,
+  NULL AS DATETIME_PRECISION, NULL AS CHARACTER_SET_CATALOG, NULL AS CHARACTER_SET_SCHEMA, NULL AS CHARACTER_SET_NAME, NULL AS COLLATION_CATALOG,
+  0 AS IS_SPARSE, 0 AS IS_COLUMN_SET, 0 AS IS_FILESTREAM FROM information_schema_columns
+  WHERE (@t IS NULL OR TABLE_NAME = @t) AND (@c IS NULL OR COLUMN_NAME = @c) ORDER BY TABLE_NAME, ORDINAL_POSITION";
+                        k.Parameters.AddWithValue("@t", (object)S(2, "@Table") ?? DBNull.Value);
+                        k.Parameters.AddWithValue("@c", (object)S(3, "@Column") ?? DBNull.Value);
+                        using var r = k.ExecuteReader();
+                        WyslijZbior(r);
                         break;
                     }
                 case "sp_addlinkedsrvlogin": case "sp_droplinkedsrvlogin": case "sp_serveroption": case "sp_changedbowner": case "sp_defaultdb":

@@ -277,6 +277,7 @@ namespace SerwerSQL
             if (nazwa.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
             {
                 string sql = parametry.Count > 0 ? Convert.ToString(parametry[0].wartosc) : "";
+                if (Debug) Console.WriteLine($"[{Spid}] sp_executesql: {sql}");
                 var zmienne = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                 for (int i = 2; i < parametry.Count; i++) zmienne[parametry[i].nazwa] = parametry[i].wartosc;
                 _wyk.WykonajWsad(sql, zmienne, true);

@@ -114,6 +114,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             _bladWsadu = true; _error = b.Numer;
             _wy.Komunikat(true, b.Numer, b.Stan, b.Klasa, b.Message, Serwer.NazwaSerwera);
             if (b.Klasa >= 11 && !(e is BladSql)) Console.Error.WriteLine("SQL error: " + e.Message);
+            else if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine($"  error {b.Numer}: {b.Message}");
         }
 
         static BladSql Mapuj(Exception e)
