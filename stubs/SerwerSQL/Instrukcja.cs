@@ -31,8 +31,9 @@ namespace SerwerSQL
             if (s == "BEGIN" && i + 1 < @do && !(t[i + 1].Jest("TRAN") || t[i + 1].Jest("TRANSACTION") || t[i + 1].Jest("DISTRIBUTED")))
             {
                 int e = KoniecBloku(t, i, @do);
-                if (t[i + 1].Jest("TRY") && e + 2 < @do && t[e + 2].Jest("BEGIN")) e = KoniecBloku(t, e + 2, @do);
-                return Math.Min(@do, e + 2);
+                if (!t[i + 1].Jest("TRY")) return Math.Min(@do, e + 1);
+                if (e + 2 < @do && t[e + 2].Jest("BEGIN")) e = KoniecBloku(t, e + 2, @do);
+                return Math.Min(@do, e + 2); // END CATCH
             }
             if ((s == "CREATE" || s == "ALTER") && i + 1 < @do)
             {

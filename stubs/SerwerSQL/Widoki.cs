@@ -8,12 +8,12 @@ namespace SerwerSQL
 {
     static class Widoki
     {
-        const string Obiekty = @"SELECT rowid AS object_id, name,
+        const string Obiekty = @"SELECT rowid AS object_id, name COLLATE NOCASE AS name,
   CASE type WHEN 'table' THEN 'U' WHEN 'view' THEN 'V' WHEN 'trigger' THEN 'TR' ELSE 'IX' END AS type,
   CASE type WHEN 'table' THEN 'USER_TABLE' WHEN 'view' THEN 'VIEW' WHEN 'trigger' THEN 'SQL_TRIGGER' ELSE 'INDEX' END AS type_desc,
   1 AS schema_id, 0 AS parent_object_id, 0 AS is_ms_shipped, '2020-01-01 00:00:00.000' AS create_date, '2020-01-01 00:00:00.000' AS modify_date
 FROM main.sqlite_master WHERE type IN ('table', 'view', 'trigger') AND name NOT LIKE 'sqlite\_%' ESCAPE '\' AND name NOT LIKE '\_\_%' ESCAPE '\'
-UNION ALL SELECT 1000000 + rowid, nazwa, typ,
+UNION ALL SELECT 1000000 + rowid, nazwa COLLATE NOCASE, typ,
   CASE typ WHEN 'P' THEN 'SQL_STORED_PROCEDURE' WHEN 'FN' THEN 'SQL_SCALAR_FUNCTION' WHEN 'TR' THEN 'SQL_TRIGGER' ELSE 'SQL_TABLE_VALUED_FUNCTION' END,
   1, 0, 0, '2020-01-01 00:00:00.000', '2020-01-01 00:00:00.000' FROM main.__procedury";
 
@@ -26,14 +26,14 @@ CREATE TEMP VIEW IF NOT EXISTS sys_views AS SELECT * FROM sys_objects WHERE type
 CREATE TEMP VIEW IF NOT EXISTS sys_procedures AS SELECT * FROM sys_objects WHERE type = 'P';
 CREATE TEMP VIEW IF NOT EXISTS sys_triggers AS SELECT * FROM sys_objects WHERE type = 'TR';
 CREATE TEMP VIEW IF NOT EXISTS sys_schemas AS SELECT 1 AS schema_id, 'dbo' AS name, 1 AS principal_id;
-CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT t.rowid AS object_id, i.name, i.rowid AS index_id FROM main.sqlite_master i JOIN main.sqlite_master t ON t.name = i.tbl_name AND t.type = 'table' WHERE i.type = 'index';
-CREATE TEMP VIEW IF NOT EXISTS sys_columns AS SELECT m.rowid AS object_id, p.name AS name, p.cid + 1 AS column_id, p.type AS type_name,
+CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT t.rowid AS object_id, i.name COLLATE NOCASE AS name, i.rowid AS index_id FROM main.sqlite_master i JOIN main.sqlite_master t ON t.name = i.tbl_name AND t.type = 'table' WHERE i.type = 'index';
+CREATE TEMP VIEW IF NOT EXISTS sys_columns AS SELECT m.rowid AS object_id, p.name COLLATE NOCASE AS name, p.cid + 1 AS column_id, p.type AS type_name,
   CASE WHEN p.""notnull"" THEN 0 ELSE 1 END AS is_nullable, CASE WHEN p.pk = 1 AND upper(p.type) = 'INTEGER' THEN 1 ELSE 0 END AS is_identity
   FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE '\_\_%' ESCAPE '\';
 CREATE TEMP VIEW IF NOT EXISTS syscolumns AS SELECT object_id AS id, name, column_id AS colid FROM sys_columns;
-CREATE TEMP VIEW IF NOT EXISTS information_schema_tables AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name AS TABLE_NAME,
+CREATE TEMP VIEW IF NOT EXISTS information_schema_tables AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE NOCASE AS TABLE_NAME,
   CASE type WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sys_objects WHERE type IN ('U', 'V');
-CREATE TEMP VIEW IF NOT EXISTS information_schema_columns AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name AS TABLE_NAME, p.name AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION,
+CREATE TEMP VIEW IF NOT EXISTS information_schema_columns AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, m.name COLLATE NOCASE AS TABLE_NAME, p.name COLLATE NOCASE AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION,
   p.dflt_value AS COLUMN_DEFAULT, CASE WHEN p.""notnull"" THEN 'NO' ELSE 'YES' END AS IS_NULLABLE,
   lower(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE p.type END) AS DATA_TYPE,
   CASE WHEN instr(p.type, '(') > 0 AND upper(p.type) LIKE '%CHAR%' THEN CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END AS CHARACTER_MAXIMUM_LENGTH
@@ -115,7 +115,7 @@ CREATE TEMP VIEW IF NOT EXISTS information_schema_routines AS SELECT nazwa AS RO
             }
             var kolumny = Serwerowe[nazwa];
             using var k = c.CreateCommand();
-            k.CommandText = $"DROP TABLE IF EXISTS temp.{nazwa}; CREATE TEMP TABLE {nazwa} ({kolumny});";
+            k.CommandText = $"DROP TABLE IF EXISTS temp.{nazwa}; CREATE TEMP TABLE {nazwa} ({string.Join(", ", kolumny.Split(',').Select(x => x.Trim().Contains("name") ? x + " COLLATE NOCASE" : x))});";
             k.ExecuteNonQuery();
             int n = kolumny.Split(',').Length;
             k.CommandText = $"INSERT INTO temp.{nazwa} VALUES ({string.Join(",", Enumerable.Range(0, n).Select(i => "@p" + i))})";
