@@ -132,7 +132,7 @@ namespace SerwerSQL
         {
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = PlikBazy(baza), Pooling = false, DefaultTimeout = 30 }.ToString());
             c.Open();
-            using (var k = c.CreateCommand()) { k.CommandText = "PRAGMA busy_timeout = 10000; PRAGMA case_sensitive_like = OFF;"; k.ExecuteNonQuery(); }
+            using (var k = c.CreateCommand()) { k.CommandText = "PRAGMA busy_timeout = 10000; PRAGMA synchronous = OFF;"; k.ExecuteNonQuery(); } // a stand-in: speed over durability
             return c;
         }
 
