@@ -451,6 +451,7 @@ namespace SerwerSQL
             string baza = Serwer.NazwaBazy(t[od + 2].W) ?? throw new BladSql(911, $"Database '{t[od + 2].W}' does not exist. Make sure that the name is entered correctly.");
             string plik = Dysk(t, od, @do);
             if (plik == null) throw new BladSql(102, "Incorrect syntax near 'BACKUP'.", 15);
+            string poczatek = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
             try
             {
                 if (File.Exists(plik)) File.Delete(plik);
@@ -462,6 +463,7 @@ namespace SerwerSQL
                 throw new BladSql(3013, "BACKUP DATABASE is terminating abnormally.", 16, 1);
             }
             long strony = Math.Max(1, new FileInfo(plik).Length / 8192);
+            Serwer.Master("INSERT INTO __kopie VALUES (@p0, @p1, @p2, @p3, @p4)", baza, Path.GetFullPath(plik), poczatek, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), new FileInfo(plik).Length);
             _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{baza}', file '{baza}' on file 1.", Serwer.NazwaSerwera);
             _wy.Komunikat(false, 3014, 1, 0, $"BACKUP DATABASE successfully processed {strony} pages in 0.010 seconds ({strony * 8192 / 1048576.0 / 0.01:0.000} MB/sec).", Serwer.NazwaSerwera);
         }

@@ -146,6 +146,7 @@ namespace SerwerSQL
 CREATE TABLE IF NOT EXISTS __uzytkownicy (baza TEXT COLLATE NOCASE, nazwa TEXT COLLATE NOCASE, login TEXT COLLATE NOCASE, PRIMARY KEY (baza, nazwa));
 CREATE TABLE IF NOT EXISTS __role (baza TEXT COLLATE NOCASE, rola TEXT COLLATE NOCASE, czlonek TEXT COLLATE NOCASE, PRIMARY KEY (baza, rola, czlonek));
 CREATE TABLE IF NOT EXISTS __serwery (nazwa TEXT PRIMARY KEY COLLATE NOCASE, produkt TEXT, dostawca TEXT, opis TEXT);
+CREATE TABLE IF NOT EXISTS __kopie (baza TEXT COLLATE NOCASE, plik TEXT, poczatek TEXT, koniec TEXT, rozmiar INTEGER);
 CREATE TABLE IF NOT EXISTS __konfiguracja (nazwa TEXT PRIMARY KEY COLLATE NOCASE, wartosc INTEGER);
 SELECT sqlite_version();";
             SqliteVersion = Convert.ToString(k.ExecuteScalar());

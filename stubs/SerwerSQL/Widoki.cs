@@ -55,12 +55,14 @@ CREATE TEMP VIEW IF NOT EXISTS information_schema_routines AS SELECT nazwa AS RO
             ["sys_database_role_members"] = "role_principal_id, member_principal_id, role_name, member_name",
             ["sys_configurations"] = "configuration_id, name, value, value_in_use",
             ["sys_master_files"] = "database_id, file_id, type, type_desc, name, physical_name, size",
+            ["backupset"] = "backup_set_id, database_name, backup_start_date, backup_finish_date, type, name, backup_size, server_name, media_set_id",
+            ["backupmediafamily"] = "media_set_id, physical_device_name, device_type",
             ["sys_database_files"] = "file_id, type, type_desc, name, physical_name, size",
         };
 
         public static IEnumerable<string> SerwerowePotrzebne(string sql)
         {
-            if (!sql.Contains("sys", StringComparison.OrdinalIgnoreCase)) yield break;
+            if (!sql.Contains("sys", StringComparison.OrdinalIgnoreCase) && !sql.Contains("backup", StringComparison.OrdinalIgnoreCase)) yield break;
             foreach (var n in Serwerowe.Keys)
                 if (Leksyka.Tokeny(sql).Any(x => x.Ident && x.W.Equals(n, StringComparison.OrdinalIgnoreCase))) yield return n;
         }
@@ -108,6 +110,12 @@ CREATE TEMP VIEW IF NOT EXISTS information_schema_routines AS SELECT nazwa AS RO
                     }
                 case "sys_database_role_members":
                     foreach (var r in s.MasterWiersze("SELECT rola, czlonek FROM __role WHERE baza = @p0", w.Baza)) wiersze.Add(new object[] { 0, 0, r[0], r[1] });
+                    break;
+                case "backupset":
+                    foreach (var r in s.MasterWiersze("SELECT rowid, baza, poczatek, koniec, rozmiar FROM __kopie")) wiersze.Add(new object[] { r[0], r[1], r[2], r[3], "D", r[1] + "-Full Database Backup", r[4], s.NazwaSerwera, r[0] });
+                    break;
+                case "backupmediafamily":
+                    foreach (var r in s.MasterWiersze("SELECT rowid, plik FROM __kopie")) wiersze.Add(new object[] { r[0], r[1], 2 });
                     break;
                 case "sys_configurations":
                     foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, wartosc FROM __konfiguracja")) wiersze.Add(new object[] { r[0], r[1], r[2], r[2] });
