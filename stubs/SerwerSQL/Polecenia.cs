@@ -240,6 +240,22 @@ namespace SerwerSQL
             {
                 case "CREATE DATABASE":
                     if (Serwer.BazaIstnieje(n1)) throw new BladSql(1801, $"Database '{n1}' already exists. Choose a different database name.");
+                    if (t.Skip(od).Take(@do - od).Any(x => x.Jest("ATTACH") || x.Jest("ATTACH_REBUILD_LOG")))
+                    {
+                        // FOR ATTACH: only a file this server wrote (SQLite) can be attached
+                        int f = t.FindIndex(od, x => x.Jest("FILENAME"));
+                        string plik = f > 0 && f + 2 < @do ? t[f + 2].W : null;
+                        bool sqlite = plik != null && File.Exists(plik) && new string(File.ReadAllBytes(plik).Take(15).Select(b => (char)b).ToArray()) == "SQLite format 3";
+                        if (!sqlite)
+                        {
+                            _wy.Komunikat(true, 5120, 101, 16, $"Unable to open the physical file \"{plik}\". Operating system error 2: \"2(The system cannot find the file specified.)\".", Serwer.NazwaSerwera);
+                            throw new BladSql(1813, $"Could not open new database '{n1}'. CREATE DATABASE is aborted.", 16, 2);
+                        }
+                        Kopiuj(plik, Serwer.PlikBazy(n1));
+                        Serwer.NowePokolenie(n1);
+                        using (var c = Serwer.Otworz(n1)) { using var k = c.CreateCommand(); k.CommandText = "CREATE TABLE IF NOT EXISTS __info (klucz TEXT PRIMARY KEY, wartosc TEXT); INSERT OR REPLACE INTO __info VALUES ('nazwa', @b);"; k.Parameters.AddWithValue("@b", n1); k.ExecuteNonQuery(); }
+                        return true;
+                    }
                     lock (Serwer.Blokada) { using var c = Serwer.Otworz(n1); using var k = c.CreateCommand(); k.CommandText = "CREATE TABLE IF NOT EXISTS __info (klucz TEXT PRIMARY KEY, wartosc TEXT); INSERT OR REPLACE INTO __info VALUES ('nazwa', @b);"; k.Parameters.AddWithValue("@b", n1); k.ExecuteNonQuery(); }
                     return true;
                 case "DROP DATABASE":
