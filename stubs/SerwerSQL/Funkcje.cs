@@ -20,6 +20,15 @@ namespace SerwerSQL
             return null;
         }
 
+        static DateTime? DataTekst(string s) => s.Length >= 19 && s[4] == '-' && s[10] == ' ' && DateTime.TryParse(s, Ci, DateTimeStyles.None, out var d) ? d : null;
+
+        static object Liczba(string s)
+        {
+            if (long.TryParse(s.Trim(), NumberStyles.Integer, Ci, out long l)) return l;
+            if (double.TryParse(s.Trim(), NumberStyles.Float, Ci, out double d)) return d;
+            throw new BladSql(245, $"Conversion failed when converting the nvarchar value '{s}' to data type int.");
+        }
+
         static string Tekst(DateTime? d) => d?.ToString("yyyy-MM-dd HH:mm:ss.fff", Ci);
 
         static long Czesc(string czesc, DateTime d) => czesc switch
@@ -77,6 +86,18 @@ namespace SerwerSQL
             c.CreateCollation("NOCASE", (a, b) => CultureInfo.InvariantCulture.CompareInfo.Compare(a, b, CompareOptions.IgnoreCase));
             c.CreateFunction("like", (object wz, object t) => Like(wz, t, null), isDeterministic: true);
             c.CreateFunction("like", (object wz, object t, object e) => Like(wz, t, e), isDeterministic: true);
+            // T-SQL +: strings join, numbers add, a string next to a number is read as a number, datetime + n adds days
+            c.CreateFunction<object, object, object>("tsql_plus", (object a, object b) =>
+            {
+                if (a == null || b == null) return null;
+                if (a is string sa && b is string sb) return sa + sb;
+                if (a is byte[] ba && b is byte[] bb) return ba.Concat(bb).ToArray();
+                if (a is string da && DataTekst(da) is DateTime d1 && !(b is string)) return Tekst(d1.AddDays(Convert.ToDouble(b, Ci)));
+                if (b is string db && DataTekst(db) is DateTime d2 && !(a is string)) return Tekst(d2.AddDays(Convert.ToDouble(a, Ci)));
+                object x = a is string s1 ? Liczba(s1) : a, y = b is string s2 ? Liczba(s2) : b;
+                if (x is long lx && y is long ly) return lx + ly;
+                return Convert.ToDouble(x, Ci) + Convert.ToDouble(y, Ci);
+            }, isDeterministic: true);
             c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant());
             c.CreateFunction("getdate", () => Tekst(DateTime.Now));
             c.CreateFunction("tsql_charindex", (object[] a) =>

@@ -44,13 +44,16 @@ namespace SerwerSQL
             }
             bool update = s == "UPDATE", alter = s == "ALTER", insert = s == "INSERT", create = s == "CREATE", with = s == "WITH", declare = s == "DECLARE";
             bool bylSet = false, bylSelect = s == "SELECT", bylValues = false;
-            int g = 0;
+            int g = 0, przypadki = 0;
             for (int j = i + 1; j < @do; j++)
             {
                 var k = t[j];
                 if (k.Znak("(")) { g++; continue; }
                 if (k.Znak(")")) { g--; continue; }
                 if (g > 0) continue;
+                if (k.Jest("CASE")) { przypadki++; continue; }           // CASE ... ELSE ... END inside the statement
+                if (przypadki > 0 && k.Jest("END")) { przypadki--; continue; }
+                if (przypadki > 0 && k.Jest("ELSE")) continue;
                 if (k.Znak(";")) return j;
                 if (k.R != RodzajTok.Slowo || !Poczatki.Contains(k.W)) { if (k.Jest("VALUES")) bylValues = true; continue; }
                 var po = t[j - 1];
@@ -75,10 +78,13 @@ namespace SerwerSQL
         /// <summary>End of an IF/WHILE condition: the first statement keyword at depth 0.</summary>
         public static int KoniecWarunku(List<Tok> t, int i, int @do)
         {
-            int g = 0;
+            int g = 0, przypadki = 0;
             for (int j = i; j < @do; j++)
             {
                 if (t[j].Znak("(")) g++; else if (t[j].Znak(")")) g--;
+                else if (g == 0 && t[j].Jest("CASE")) przypadki++;
+                else if (g == 0 && przypadki > 0 && t[j].Jest("END")) przypadki--;
+                else if (g == 0 && przypadki > 0 && t[j].Jest("ELSE")) { }
                 else if (g == 0 && t[j].R == RodzajTok.Slowo && Poczatki.Contains(t[j].W) && !t[j].Jest("WITH") && j > i) return j;
             }
             return @do;

@@ -201,7 +201,6 @@ namespace SerwerSQL
                     i = Lekyka_Zam(t, i + 1); continue;
                 }
                 if (k.Jest("COLLATE") && i + 1 < t.Count) { wy.Add("COLLATE NOCASE"); i++; continue; }
-                if (k.Znak("+") && ((i > 0 && t[i - 1].R == RodzajTok.Tekst) || (i + 1 < t.Count && t[i + 1].R == RodzajTok.Tekst))) { wy.Add("||"); continue; }
                 if (funkcja)
                 {
                     var wynik = Funkcja(t, i, out int koniec);
@@ -217,7 +216,7 @@ namespace SerwerSQL
                 wy.Add(Tekst(k));
             }
             while (limity.Count > 0) wy.Add("LIMIT " + limity.Pop().limit);
-            return Zlacz(wy);
+            return Zlacz(Plusy(wy));
         }
 
         static int Lekyka_Zam(List<Tok> t, int i) => Leksyka.Zamkniecie(t, i);
@@ -225,6 +224,64 @@ namespace SerwerSQL
         public const string Teraz = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
         static string Zlacz(List<string> wy) => string.Join(" ", wy);
+
+        static readonly HashSet<string> Granice = new(StringComparer.OrdinalIgnoreCase)
+        {
+            ",", ";", "AS", "FROM", "WHERE", "AND", "OR", "NOT", "=", "<>", "!=", "<", ">", "<=", ">=", "!<", "!>", "THEN", "ELSE", "WHEN", "END",
+            "CASE", "SELECT", "DISTINCT", "ON", "SET", "IS", "IN", "LIKE", "BETWEEN", "ORDER", "GROUP", "BY", "HAVING", "UNION", "ALL", "EXCEPT",
+            "INTERSECT", "VALUES", "LIMIT", "ASC", "DESC", "||", "JOIN", "LEFT", "INNER", "OUTER", "CROSS", "ESCAPE", "COLLATE NOCASE", "DEFAULT",
+            "CHECK", "INTO", "UPDATE", "DELETE", "INSERT", "RETURN", "PRINT", "NULL", "EXISTS", "WITH", "OVER", "PARTITION",
+        };
+
+        /// <summary>
+        /// T-SQL "+" adds numbers and joins strings, decided by the values: a + b becomes tsql_plus(a, b) (SQLite's + only adds).
+        /// Paren groups are rewritten inside first; "+" and "-" are left-associative, * / % bind tighter (they stay inside the operands).
+        /// </summary>
+        static List<string> Plusy(List<string> s)
+        {
+            // items: single tokens or whole paren groups (with the function name before them)
+            var el = new List<List<string>>();
+            for (int i = 0; i < s.Count; i++)
+            {
+                if (s[i] == "(")
+                {
+                    int g = 0, j = i;
+                    for (; j < s.Count; j++) { if (s[j] == "(") g++; else if (s[j] == ")" && --g == 0) break; }
+                    var wnetrze = Plusy(s.GetRange(i + 1, Math.Max(0, Math.Min(j, s.Count) - i - 1)));
+                    var grupa = new List<string> { "(" }; grupa.AddRange(wnetrze); if (j < s.Count) grupa.Add(")");
+                    if (el.Count > 0 && el[^1].Count == 1 && !Granice.Contains(el[^1][0]) && el[^1][0] != "+" && el[^1][0] != "-" && el[^1][0] != "*" && el[^1][0] != "/" && el[^1][0] != "%")
+                        el[^1].AddRange(grupa); // function call: name(args)
+                    else el.Add(grupa);
+                    i = j;
+                    continue;
+                }
+                el.Add(new List<string> { s[i] });
+            }
+            bool Operand(List<string> e) => !(e.Count == 1 && (Granice.Contains(e[0]) || e[0] == "+" || e[0] == "-" || e[0] == "*" || e[0] == "/" || e[0] == "%"));
+            var wyn = new List<string>();
+            int a = 0;
+            while (a < el.Count)
+            {
+                if (!Operand(el[a]) && !(el[a][0] == "+" || el[a][0] == "-" || el[a][0] == "*" || el[a][0] == "/" || el[a][0] == "%")) { wyn.AddRange(el[a]); a++; continue; }
+                // a run of operands and arithmetic operators up to the next boundary
+                int b = a;
+                while (b < el.Count && (Operand(el[b]) || el[b][0] == "+" || el[b][0] == "-" || el[b][0] == "*" || el[b][0] == "/" || el[b][0] == "%")) b++;
+                var czesci = new List<List<string>> { new List<string>() }; var ops = new List<string>();
+                for (int k = a; k < b; k++)
+                {
+                    bool binarny = (el[k][0] == "+" || el[k][0] == "-") && el[k].Count == 1 && czesci[^1].Count > 0 && k > a && Operand(el[k - 1]);
+                    if (binarny) { ops.Add(el[k][0]); czesci.Add(new List<string>()); }
+                    else czesci[^1].AddRange(el[k]);
+                }
+                if (!ops.Contains("+")) { for (int k = a; k < b; k++) wyn.AddRange(el[k]); a = b; continue; }
+                string lewy = string.Join(" ", czesci[0]);
+                for (int k = 0; k < ops.Count; k++)
+                    lewy = ops[k] == "+" ? $"tsql_plus({lewy}, {string.Join(" ", czesci[k + 1])})" : $"({lewy} - {string.Join(" ", czesci[k + 1])})";
+                wyn.Add(lewy);
+                a = b;
+            }
+            return wyn;
+        }
 
         public static string Tekst(Tok k) => k.R switch
         {
