@@ -619,14 +619,29 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
                 using (var stream = File.Open(plik, FileMode.Open, FileAccess.Read))
                 {
                     // Binary Excel files (2.0-2003 format; *.xls)
-                    using (var reader = Excel.ExcelReaderFactory.CreateBinaryReader(stream))
+                    using (var reader = ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(stream))
                     {
-                        // The first row gives the column names. Tables[arkusz] is null when the
-                        // sheet does not exist.
-                        reader.IsFirstRowAsColumnNames = true;
-                        var result = reader.AsDataSet();
-                        var tabela = result.Tables[arkusz];
-                        return tabela;
+                        // The first row gives the column names. Null when the sheet does not exist.
+                        do
+                        {
+                            if (!string.Equals(reader.Name, arkusz, StringComparison.OrdinalIgnoreCase) || !reader.Read())
+                                continue;
+                            var tabela = new DataTable(reader.Name);
+                            for (int i = 0; i < reader.FieldCount; i++)
+                            {
+                                string nazwa = Convert.ToString(reader.GetValue(i));
+                                if (string.IsNullOrEmpty(nazwa) || tabela.Columns.Contains(nazwa)) nazwa = "Column" + i;
+                                tabela.Columns.Add(nazwa, typeof(object));
+                            }
+                            while (reader.Read())
+                            {
+                                object[] wartosci = new object[reader.FieldCount];
+                                for (int i = 0; i < wartosci.Length; i++) wartosci[i] = reader.GetValue(i) ?? DBNull.Value;
+                                tabela.Rows.Add(wartosci);
+                            }
+                            return tabela;
+                        } while (reader.NextResult());
+                        return null;
                     }
                 }
         }

@@ -1,0 +1,67 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using com.qualelix.tools.Procesy.BCP;
+using Xunit;
+
+namespace Testy
+{
+    /// <summary>
+    /// BCPWywolanie z zastępczym bcp (stubs/bcp, szukanym jako bcp.exe w bieżącym katalogu). Serwer z argumentu -S to tu
+    /// gniazdo, które przyjmuje połączenie i je zamyka: bcp dochodzi do niego i kończy się błędem serwera (kod 1).
+    /// Kopiowanie tabeli w obie strony potrzebuje serwera SQL.
+    /// </summary>
+    [Collection(Narzedzia017Kolekcja.Nazwa)]
+    public class BCPWywolanieTest
+    {
+        [Fact]
+        public void WywolujeBcpZArgumentamiTabeliPlikuISerwera()
+        {
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(katalog, "stubs", "bcp")))
+                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
+            string projekt = Path.Combine(katalog, "stubs", "bcp");
+            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                budowanie.StandardOutput.ReadToEnd();
+                budowanie.WaitForExit();
+                Assert.Equal(0, budowanie.ExitCode);
+            }
+
+            var serwer = new TcpListener(IPAddress.Loopback, 0);
+            serwer.Start();
+            int polaczen = 0;
+            var watek = new Thread(() =>
+            {
+                try { while (true) { serwer.AcceptTcpClient().Close(); Interlocked.Increment(ref polaczen); } }
+                catch (SocketException) { }
+            }) { IsBackground = true };
+            watek.Start();
+            string port = ((IPEndPoint)serwer.LocalEndpoint).Port.ToString();
+            string biezacy = Environment.CurrentDirectory;
+            try
+            {
+                Environment.CurrentDirectory = Path.Combine(projekt, "bin", "Debug", "net10.0");
+                var parametry = new BCPParametry("127.0.0.1," + port, "sa", "ha\"sło", "/tmp/Element dane.bcp", BCPParametry.enTryb.Out, "S7", "dbo", "Element");
+
+                Process bcp = BCPWywolanie.Wykonaj(parametry);
+
+                Assert.True(bcp.HasExited);
+                Assert.EndsWith("bcp.exe", bcp.StartInfo.FileName);
+                Assert.Equal("\"S7\".\"dbo\".\"Element\" out \"/tmp/Element dane.bcp\" -q -C RAW -k -E -h \"TABLOCK\" -N -S \"127.0.0.1," + port
+                    + "\" -U \"sa\" -P \"ha\\\"sło\"", bcp.StartInfo.Arguments);
+                Assert.Equal(1, bcp.ExitCode);
+                Assert.True(polaczen > 0);
+                Assert.Null(BCPWywolanie.Wykonaj(null));
+            }
+            finally
+            {
+                Environment.CurrentDirectory = biezacy;
+                serwer.Stop();
+            }
+        }
+    }
+}
