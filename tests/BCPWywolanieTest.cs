@@ -14,7 +14,7 @@ namespace Testy
     /// gniazdo, które przyjmuje połączenie i je zamyka: bcp dochodzi do niego i kończy się błędem serwera (kod 1).
     /// Kopiowanie tabeli w obie strony potrzebuje serwera SQL.
     /// </summary>
-    [Collection(Narzedzia017Kolekcja.Nazwa)]
+    [Collection(TestyPoKolei.Nazwa)]
     public class BCPWywolanieTest
     {
         [Fact]

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading.Tasks;
 using com.qualelix.Api.DTO;
 using com.qualelix.Api.Klient;
 using Xunit;
@@ -12,6 +13,7 @@ namespace Testy
     /// <summary>
     /// KlientApi przeciw zastępczemu serwerowi CR (stubs/SerwerCR) uruchomionemu tu na wolnym porcie, na kopii dane.json.
     /// </summary>
+    [Collection(TestyPoKolei.Nazwa)]
     public class KlientApiTest : IDisposable
     {
         private readonly Process _Serwer;
@@ -56,16 +58,16 @@ namespace Testy
         }
 
         [Fact]
-        public void LogujeSieIPobieraOdszyfrowaneDaneSvnProduktu()
+        public async Task LogujeSieIPobieraOdszyfrowaneDaneSvnProduktu()
         {
             var zlyKlient = new KlientApi(_AdresCR);
-            Assert.Equal(StatusOperacji.BladAutentykacji, zlyKlient.Zaloguj("zaklad1", "zle").Result.StatusOperacji);
+            Assert.Equal(StatusOperacji.BladAutentykacji, (await zlyKlient.Zaloguj("zaklad1", "zle")).StatusOperacji);
 
             var klient = new KlientApi(_AdresCR);
-            OdpowiedzApi logowanie = klient.Zaloguj("zaklad1", "Zaklad1!").Result;
+            OdpowiedzApi logowanie = await klient.Zaloguj("zaklad1", "Zaklad1!");
             Assert.True(logowanie.OK, logowanie.Blad);
 
-            DaneAutentykacyjneSvn dane = klient.DajDaneDoSvn(101, RodzajDostepu.OdczytZapis).Result;
+            DaneAutentykacyjneSvn dane = await klient.DajDaneDoSvn(101, RodzajDostepu.OdczytZapis);
 
             Assert.Equal(StatusOperacji.OK, dane.StatusOperacji);
             Assert.Equal(101, dane.Uid);

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace Testy
 {
+    [Collection(TestyPoKolei.Nazwa)]
     public class ProcessStarterTest
     {
         [Fact]

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Testy
 {
-    [Collection(Narzedzia017Kolekcja.Nazwa)]
+    [Collection(TestyPoKolei.Nazwa)]
     public class ZipShellHelperTest
     {
         [Fact]

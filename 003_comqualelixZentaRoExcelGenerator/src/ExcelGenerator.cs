@@ -637,7 +637,8 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
                             {
                                 object[] wartosci = new object[reader.FieldCount];
                                 for (int i = 0; i < wartosci.Length; i++) wartosci[i] = reader.GetValue(i) ?? DBNull.Value;
-                                tabela.Rows.Add(wartosci);
+                                // Rows with formatting only (no value) are left out.
+                                if (Array.Exists(wartosci, w => w != DBNull.Value)) tabela.Rows.Add(wartosci);
                             }
                             return tabela;
                         } while (reader.NextResult());
