@@ -47,7 +47,7 @@ namespace S7DBBHelper
                     {
                         Dane _l_daneSerwera = new Dane();
 
-                        S7DBBHelper.Instancja.OtwartePolaczenia.Add(_pfp, _l_daneSerwera);
+                        S7DBBHelper.Instancja.OtwartePolaczenia[_pfp] = _l_daneSerwera;
 
                         S7DBBHelper.Instancja.OdswiezBazyNaSerwerze(_l_kontekst, _pfkatAkt);
 
@@ -84,7 +84,7 @@ namespace S7DBBHelper
                 return false;
             }
 
-            Dane _l_daneSerwera = S7DBBHelper.Instancja.OtwartePolaczenia[_pfp];
+            Dane _l_daneSerwera; S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
 
             if (_l_daneSerwera != null)
             {
@@ -107,7 +107,7 @@ namespace S7DBBHelper
 
             if (_pfp != null)
             {
-                Dane _l_daneSerwera = S7DBBHelper.Instancja.OtwartePolaczenia[_pfp];
+                Dane _l_daneSerwera; S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
 
                 if (_l_daneSerwera != null)
                 {

@@ -182,6 +182,8 @@ namespace SerwerSQL
                     {
                         identity = d[0].W;
                         w.AddRange(new[] { new Tok(RodzajTok.Slowo, "INTEGER"), new Tok(RodzajTok.Slowo, "PRIMARY"), new Tok(RodzajTok.Slowo, "KEY"), new Tok(RodzajTok.Slowo, "AUTOINCREMENT") });
+                        // the declared type (int, bigint...) stays in the table's text for result columns: INTEGER /*bigint*/
+                        if (j < d.Count && !d[j].Jest("IDENTITY")) w.Add(new Tok(RodzajTok.Slowo, "/*" + d[j].W.Trim('[', ']', '"') + "*/"));
                         j++;
                         if (j < d.Count && d[j].Znak("(")) j = Leksyka.Zamkniecie(d, j) + 1;
                     }

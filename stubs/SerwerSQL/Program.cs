@@ -148,6 +148,7 @@ CREATE TABLE IF NOT EXISTS __role (baza TEXT COLLATE NOCASE, rola TEXT COLLATE N
 CREATE TABLE IF NOT EXISTS __serwery (nazwa TEXT PRIMARY KEY COLLATE NOCASE, produkt TEXT, dostawca TEXT, opis TEXT);
 CREATE TABLE IF NOT EXISTS __kopie (baza TEXT COLLATE NOCASE, plik TEXT, poczatek TEXT, koniec TEXT, rozmiar INTEGER);
 CREATE TABLE IF NOT EXISTS __konfiguracja (nazwa TEXT PRIMARY KEY COLLATE NOCASE, wartosc INTEGER);
+INSERT OR IGNORE INTO __konfiguracja VALUES ('show advanced options', 0), ('clr enabled', 0), ('Ad Hoc Distributed Queries', 0), ('xp_cmdshell', 0);
 SELECT sqlite_version();";
             SqliteVersion = Convert.ToString(k.ExecuteScalar());
             if (hasloSa != null)

@@ -27,9 +27,24 @@ CREATE TEMP VIEW IF NOT EXISTS sys_procedures AS SELECT * FROM sys_objects WHERE
 CREATE TEMP VIEW IF NOT EXISTS sys_triggers AS SELECT * FROM sys_objects WHERE type = 'TR';
 CREATE TEMP VIEW IF NOT EXISTS sys_schemas AS SELECT 1 AS schema_id, 'dbo' AS name, 1 AS principal_id;
 CREATE TEMP VIEW IF NOT EXISTS sys_indexes AS SELECT t.rowid AS object_id, i.name COLLATE NOCASE AS name, i.rowid AS index_id FROM main.sqlite_master i JOIN main.sqlite_master t ON t.name = i.tbl_name AND t.type = 'table' WHERE i.type = 'index';
-CREATE TEMP VIEW IF NOT EXISTS sys_columns AS SELECT m.rowid AS object_id, p.name COLLATE NOCASE AS name, p.cid + 1 AS column_id, p.type AS type_name,
-  CASE WHEN p.""notnull"" THEN 0 ELSE 1 END AS is_nullable, CASE WHEN p.pk = 1 AND upper(p.type) = 'INTEGER' THEN 1 ELSE 0 END AS is_identity
-  FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE '\_\_%' ESCAPE '\';
+CREATE TEMP VIEW IF NOT EXISTS sys_types AS SELECT column1 AS name, column2 AS system_type_id, column2 AS user_type_id, column3 AS max_length, column4 AS precision, column5 AS scale, 0 AS is_user_defined
+  FROM (VALUES ('bigint', 127, 8, 19, 0), ('int', 56, 4, 10, 0), ('smallint', 52, 2, 5, 0), ('tinyint', 48, 1, 3, 0), ('bit', 104, 1, 1, 0),
+  ('decimal', 106, 9, 18, 0), ('numeric', 108, 9, 18, 0), ('float', 62, 8, 53, 0), ('real', 59, 4, 24, 0), ('money', 60, 8, 19, 4),
+  ('datetime', 61, 8, 23, 3), ('date', 40, 3, 10, 0), ('datetime2', 42, 8, 27, 7), ('time', 41, 5, 16, 7), ('uniqueidentifier', 36, 16, 0, 0),
+  ('nvarchar', 231, 8000, 0, 0), ('varchar', 167, 8000, 0, 0), ('nchar', 239, 8000, 0, 0), ('char', 175, 8000, 0, 0), ('ntext', 99, 16, 0, 0),
+  ('text', 35, 16, 0, 0), ('varbinary', 165, 8000, 0, 0), ('binary', 173, 8000, 0, 0), ('image', 34, 16, 0, 0), ('xml', 241, -1, 0, 0), ('sql_variant', 98, 8016, 0, 0));
+CREATE TEMP VIEW IF NOT EXISTS sys_columns AS SELECT c.object_id, c.name, c.column_id, c.type_name, c.is_nullable, c.is_identity, ty.user_type_id, ty.system_type_id,
+  CASE WHEN ty.name IS NULL THEN 0 WHEN c.dlugosc IS NULL THEN CASE WHEN ty.name IN ('nvarchar', 'varchar', 'varbinary') AND c.nawias = 0 THEN -1 ELSE ty.max_length END
+    WHEN ty.name IN ('nvarchar', 'nchar') THEN 2 * c.dlugosc WHEN ty.name IN ('varchar', 'char', 'varbinary', 'binary') THEN c.dlugosc ELSE ty.max_length END AS max_length,
+  CASE WHEN ty.name IN ('decimal', 'numeric') AND c.dlugosc IS NOT NULL THEN c.dlugosc ELSE coalesce(ty.precision, 0) END AS precision,
+  CASE WHEN ty.name IN ('decimal', 'numeric') AND c.dlugosc IS NOT NULL THEN coalesce(c.skala, 0) ELSE coalesce(ty.scale, 0) END AS scale
+  FROM (SELECT m.rowid AS object_id, p.name COLLATE NOCASE AS name, p.cid + 1 AS column_id, p.type AS type_name,
+  CASE WHEN p.""notnull"" THEN 0 ELSE 1 END AS is_nullable, CASE WHEN p.pk = 1 AND upper(p.type) = 'INTEGER' THEN 1 ELSE 0 END AS is_identity,
+  lower(trim(CASE WHEN instr(p.type, '(') > 0 THEN substr(p.type, 1, instr(p.type, '(') - 1) ELSE replace(p.type, ' COLLATE NOCASE', '') END)) AS typ,
+  CASE WHEN instr(p.type, '(') > 0 THEN CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) END AS dlugosc,
+  CASE WHEN instr(p.type, ',') > 0 THEN CAST(substr(p.type, instr(p.type, ',') + 1) AS INTEGER) END AS skala, instr(p.type, '(') AS nawias
+  FROM main.sqlite_master m JOIN pragma_table_info(m.name) p WHERE m.type IN ('table', 'view') AND m.name NOT LIKE '\_\_%' ESCAPE '\') c
+  LEFT JOIN sys_types ty ON ty.name = CASE c.typ WHEN 'integer' THEN 'bigint' WHEN '' THEN 'sql_variant' ELSE c.typ END;
 CREATE TEMP VIEW IF NOT EXISTS syscolumns AS SELECT object_id AS id, name, column_id AS colid FROM sys_columns;
 CREATE TEMP VIEW IF NOT EXISTS information_schema_tables AS SELECT (SELECT wartosc FROM main.__info WHERE klucz = 'nazwa') AS TABLE_CATALOG, 'dbo' AS TABLE_SCHEMA, name COLLATE NOCASE AS TABLE_NAME,
   CASE type WHEN 'U' THEN 'BASE TABLE' ELSE 'VIEW' END AS TABLE_TYPE FROM sys_objects WHERE type IN ('U', 'V');

@@ -367,6 +367,30 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
             }
             if (pierwszy) for (int i = 0; i < dekl.Length; i++) dekl[i] = Deklaracja(r, i);
             if (schemat != null) for (int i = 0; i < dekl.Length; i++) if (!string.IsNullOrEmpty(schemat[i]?.Nazwa)) dekl[i] = schemat[i].Nazwa;
+            // a column that is a call of a scalar user function has the function's RETURNS type (SELECT dbo.F() of a bigint function is bigint)
+            for (int i = 0; i < dekl.Length; i++)
+            {
+                var f = System.Text.RegularExpressions.Regex.Match(r.GetName(i), @"^\s*""?(\w+)""?\s*\(");
+                if (f.Success && Skalar("SELECT tekst FROM __procedury WHERE nazwa = @n AND typ = 'FN'", ("@n", f.Groups[1].Value)) is string tekst)
+                {
+                    var typ = System.Text.RegularExpressions.Regex.Match(tekst, @"\bRETURNS\s+\[?(\w+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                    if (typ.Success) dekl[i] = typ.Groups[1].Value;
+                }
+            }
+            // an IDENTITY column is INTEGER in SQLite; its declared type is kept in the table's text (see Instrukcja.Tabela)
+            if (dekl.Any(x => "INTEGER".Equals(x, StringComparison.OrdinalIgnoreCase)))
+                try
+                {
+                    var st = r.GetSchemaTable();
+                    for (int i = 0; i < dekl.Length; i++)
+                        if ("INTEGER".Equals(dekl[i], StringComparison.OrdinalIgnoreCase) && st.Rows[i]["BaseTableName"] is string tab && st.Rows[i]["BaseColumnName"] is string kol
+                            && Skalar("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @t", ("@t", tab)) is string sql)
+                        {
+                            var m = System.Text.RegularExpressions.Regex.Match(sql, "\"" + System.Text.RegularExpressions.Regex.Escape(kol) + "\"\\s+INTEGER PRIMARY KEY AUTOINCREMENT /\\*(\\w+)\\*/", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                            if (m.Success) dekl[i] = m.Groups[1].Value;
+                        }
+                }
+                catch (Exception) { }
             WyslijWiersze(nazwy, dekl, wiersze, schemat);
         }
 
