@@ -6,6 +6,7 @@
 using System.Windows.Forms;
 
 using com.qualelix.KUpdate.Plugin;
+using Funkcje = com.qualelix.System7.IntegratorUslug.Funkcje;
 
 using DevExpress.XtraEditors;
 using System.ComponentModel;
