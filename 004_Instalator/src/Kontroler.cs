@@ -1456,8 +1456,9 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                 }
                 else
                 {
+                    // Mono has no WindowsPrincipal.UserClaims: read it by name, else all claims of the principal.
                     List<System.Security.Claims.Claim> listaClaimow
-                        = new List<System.Security.Claims.Claim>(principal.UserClaims);
+                        = new List<System.Security.Claims.Claim>((IEnumerable<System.Security.Claims.Claim>)typeof(WindowsPrincipal).GetProperty("UserClaims")?.GetValue(principal) ?? principal.Claims);
                     System.Security.Claims.Claim claimAdministratorUAC
                         = listaClaimow.Find(c => c.Value.Equals("S-1-5-32-544"));
                     if (claimAdministratorUAC != null)

@@ -18,7 +18,7 @@ namespace Instalator
         [STAThread]
         static void Main(string[] args)
         {
-            XmlConfigurator.Configure();
+            BasicConfigurator.Configure();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 

@@ -8,6 +8,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using com.qualelix.Api.DTO;
+using com.qualelix.KUpdate.Plugin;
+using com.qualelix.KUpdate.System7Plugin;
 using com.qualelix.System7.IntegratorUslug.Funkcje;
 
 namespace Instalator
@@ -108,6 +111,7 @@ namespace Instalator
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.ImportujZPliku, () => _Kontroler.ImportujFolderAplikacjiZPliku(ZaznaczonaLicencja));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.InformacjeOZmianach, () => _Kontroler.WyswietlInformacjeOZmianach(ZaznaczonaLicencja));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.FolderAplikacji, () => _Kontroler.OtworzFolderProduktu(ZaznaczonaLicencja));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.WyslijDoSVN, () => WyslijDoSVN(ZaznaczonaLicencja));
 
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Uruchom, () => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Aktualizuj, () => _Kontroler.PobierzProduktZSVNZPotwierdzeniemUzytkownika(ZaznaczonyProdukt, _Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt)));
@@ -124,6 +128,21 @@ namespace Instalator
             Controls.Add(listViewProdukty);
             Controls.Add(listBoxLicencje);
             Controls.Add(panelPrzyciskow);
+        }
+
+        /// <summary>
+        /// Zmienione pliki produktu licencji, wybrane w SVNCommitForm, idą do repozytorium z opisem zmian.
+        /// </summary>
+        private void WyslijDoSVN(Licencja licencja)
+        {
+            string adresSVN, loginSVN, hasloSVN;
+            System7.DajDaneSVN(_Kontroler.AdresSerweraCR, _Kontroler.Login, _Kontroler.Haslo, licencja.IdProduktu, RodzajDostepu.OdczytZapis, out adresSVN, out loginSVN, out hasloSVN);
+            string folderProduktu = PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, licencja.Rewizja);
+            using (SVNCommitForm commitForm = new SVNCommitForm(_Kontroler.DajPlikiDlaCommitSVN(loginSVN, hasloSVN, folderProduktu), folderProduktu))
+            {
+                if (commitForm.ShowDialog() == DialogResult.OK)
+                    _Kontroler.WykonajCommitSVN(commitForm.WybranePliki, loginSVN, hasloSVN, commitForm.OpisZmian);
+            }
         }
 
         private void DodajPrzycisk(FlowLayoutPanel panel, List<Button> grupa, KString tekst, Action akcja)
