@@ -416,7 +416,7 @@ namespace Testy
             Assert.False(S7DBBFasada.SkonfigurujSerwer(null));
         }
 
-        [Fact(Skip = "stubs/SerwerSQL has no sys.identity_columns, sys.key_constraints, sys.index_columns, sys.foreign_keys, sys.sql_modules... that SnapshotHelper.WykonajSnapshot reads")]
+        [Fact]
         public void KlonPrzezSnapshotMaTenSamSchematIDane()
         {
             string zrodlo = BazaZaktualizowana();

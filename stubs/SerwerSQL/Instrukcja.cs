@@ -164,7 +164,8 @@ namespace SerwerSQL
             int otw = t.FindIndex(x => x.Znak("("));
             if (otw < 0) return tl.NaSqlite(t);
             var defs = Leksyka.Argumenty(t, otw, out _);
-            string identity = null;
+            string identity = null, pkIdentity = null; // the IDENTITY column and the name of its PRIMARY KEY (kept as CONSTRAINT "name")
+            List<Tok> kolIdentity = null;
             var kolumny = new List<List<Tok>>();
             foreach (var d0 in defs)
             {
@@ -180,10 +181,12 @@ namespace SerwerSQL
                     bool ident = d.Any(x => x.Jest("IDENTITY"));
                     if (ident)
                     {
-                        identity = d[0].W;
+                        identity = d[0].W; kolIdentity = w;
                         w.AddRange(new[] { new Tok(RodzajTok.Slowo, "INTEGER"), new Tok(RodzajTok.Slowo, "PRIMARY"), new Tok(RodzajTok.Slowo, "KEY"), new Tok(RodzajTok.Slowo, "AUTOINCREMENT") });
-                        // the declared type (int, bigint...) stays in the table's text for result columns: INTEGER /*bigint*/
-                        if (j < d.Count && !d[j].Jest("IDENTITY")) w.Add(new Tok(RodzajTok.Slowo, "/*" + d[j].W.Trim('[', ']', '"') + "*/"));
+                        // the declared type (int, bigint...) and seed/increment stay in the table's text: INTEGER ... /*bigint IDENTITY(1,1)*/
+                        int id = d.FindIndex(x => x.Jest("IDENTITY"));
+                        var si = id + 1 < d.Count && d[id + 1].Znak("(") ? Leksyka.Argumenty(d, id + 1, out _).Select(a => string.Concat(a.Select(x => x.W))).ToList() : new List<string> { "1", "1" };
+                        if (j < d.Count && !d[j].Jest("IDENTITY")) w.Add(new Tok(RodzajTok.Slowo, "/*" + d[j].W.Trim('[', ']', '"') + $" IDENTITY({si[0]},{si[^1]})*/"));
                         j++;
                         if (j < d.Count && d[j].Znak("(")) j = Leksyka.Zamkniecie(d, j) + 1;
                     }
@@ -202,7 +205,8 @@ namespace SerwerSQL
                     {
                         if (d[j].Jest("COLLATE")) { j++; continue; }
                         if (ident && d[j].Jest("IDENTITY")) { if (j + 1 < d.Count && d[j + 1].Znak("(")) j = Leksyka.Zamkniecie(d, j + 1); continue; }
-                        if (ident && d[j].Jest("PRIMARY")) { j++; continue; }
+                        if (ident && d[j].Jest("CONSTRAINT") && j + 2 < d.Count && d[j + 2].Jest("PRIMARY")) { pkIdentity = d[j + 1].W; j += 3; continue; }
+                        if (ident && d[j].Jest("PRIMARY")) { pkIdentity ??= "PK__" + t[otw - 1].W; j++; continue; }
                         w.Add(d[j]);
                     }
                     kolumny.Add(w);
@@ -214,12 +218,13 @@ namespace SerwerSQL
                     {
                         int o = d.FindIndex(pk, x => x.Znak("("));
                         var a = o >= 0 ? Leksyka.Argumenty(d, o, out _) : null;
-                        if (a != null && a.Count == 1 && a[0][0].W.Equals(identity, StringComparison.OrdinalIgnoreCase)) continue;
+                        if (a != null && a.Count == 1 && a[0][0].W.Equals(identity, StringComparison.OrdinalIgnoreCase)) { pkIdentity = d[0].Jest("CONSTRAINT") ? d[1].W : "PK__" + t[otw - 1].W; continue; }
                         if (a != null) { d = d.Select(x => x.Jest("PRIMARY") ? new Tok(RodzajTok.Slowo, "UNIQUE") : x).Where(x => !x.Jest("KEY")).ToList(); }
                     }
                     kolumny.Add(d);
                 }
             }
+            if (pkIdentity != null) kolIdentity.InsertRange(2, new[] { new Tok(RodzajTok.Slowo, "CONSTRAINT"), new Tok(RodzajTok.Nazwa, pkIdentity) });
             var wyn = t.GetRange(0, otw + 1);
             for (int k = 0; k < kolumny.Count; k++) { if (k > 0) wyn.Add(new Tok(RodzajTok.Znak, ",")); wyn.AddRange(kolumny[k]); }
             wyn.Add(new Tok(RodzajTok.Znak, ")"));

@@ -212,6 +212,13 @@ namespace SerwerSQL
             return (par, string.Join(" ", cialo.Select(x => x.R == RodzajTok.Tekst ? "N" + x : x.ToString())));
         }
 
+        /// <summary>The T-SQL text of a module as sys.sql_modules gives it (ALTER recorded as CREATE).</summary>
+        static string Tekst(List<Tok> t, int od, int @do)
+        {
+            int alter = t[od].Jest("ALTER") ? 1 : 0;
+            return (alter == 1 ? "CREATE " : "") + string.Join(" ", t.GetRange(od + alter, @do - od - alter).Select(x => x.R == RodzajTok.Tekst ? "N" + x : x.ToString()));
+        }
+
         void NowyLogin(string nazwa, string haslo, string baza)
         {
             if (Serwer.Master("SELECT 1 FROM __loginy WHERE nazwa = @p0", nazwa) != null) throw new BladSql(15025, $"The server principal '{nazwa}' already exists.");
@@ -345,8 +352,7 @@ namespace SerwerSQL
                         string typ = co.StartsWith("PROC") ? "P" : co == "FUNCTION" ? (t.Skip(j).Take(@do - j).Any(x => x.Jest("TABLE")) ? "TF" : "FN") : "TR";
                         if (op == "CREATE" && Skalar("SELECT 1 FROM __procedury WHERE nazwa = @n", ("@n", nazwa)) != null)
                             throw new BladSql(2714, $"There is already an object named '{nazwa}' in the database.");
-                        string tekst = string.Join(" ", t.GetRange(od, @do - od).Select(x => x.R == RodzajTok.Tekst ? "N" + x : x.ToString()));
-                        Uruchom("INSERT OR REPLACE INTO __procedury VALUES (@n, @t, @x)", ("@n", nazwa), ("@t", typ), ("@x", tekst));
+                        Uruchom("INSERT OR REPLACE INTO __procedury VALUES (@n, @t, @x)", ("@n", nazwa), ("@t", typ), ("@x", Tekst(t, od, @do)));
                         if (typ == "FN") Funkcje.ZarejestrujUzytkownika(_c, this);
                         return true;
                     }
@@ -354,7 +360,7 @@ namespace SerwerSQL
                     {
                         int j = ifExists ? i + 3 : i + 1;
                         string nazwa = Nazwa(t, ref j, @do);
-                        if (Uruchom("DELETE FROM __procedury WHERE nazwa = @n", ("@n", nazwa)) == 0 && !ifExists)
+                        if (Uruchom("DELETE FROM __procedury WHERE nazwa = @n AND typ <> 'V'", ("@n", nazwa)) == 0 && !ifExists)
                             throw new BladSql(3701, $"Cannot drop the {co.ToLowerInvariant()} '{nazwa}', because it does not exist or you do not have permission.", 11, 5);
                         return true;
                     }
@@ -367,6 +373,7 @@ namespace SerwerSQL
                         if (op == "ALTER") Uruchom($"DROP VIEW IF EXISTS \"{nazwa}\"");
                         using var k = Polecenie($"CREATE VIEW \"{nazwa}\" " + _tl.NaSqlite(l));
                         k.ExecuteNonQuery();
+                        Uruchom("INSERT OR REPLACE INTO __procedury VALUES (@n, 'V', @x)", ("@n", nazwa), ("@x", Tekst(t, od, @do)));
                         return true;
                     }
                 case "CREATE INDEX":
@@ -394,6 +401,7 @@ namespace SerwerSQL
                         {
                             string nazwa = Nazwa(t, ref j, @do);
                             using (var k = Polecenie($"DROP {co} {(ifExists ? "IF EXISTS " : "")}{(nazwa.StartsWith("#") ? "temp." : "")}\"{nazwa}\"")) k.ExecuteNonQuery();
+                            if (co == "VIEW") Uruchom("DELETE FROM __procedury WHERE nazwa = @n AND typ = 'V'", ("@n", nazwa));
                             if (j < @do && t[j].Znak(",")) j++;
                         }
                         return true;

@@ -386,7 +386,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                         if ("INTEGER".Equals(dekl[i], StringComparison.OrdinalIgnoreCase) && st.Rows[i]["BaseTableName"] is string tab && st.Rows[i]["BaseColumnName"] is string kol
                             && Skalar("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @t", ("@t", tab)) is string sql)
                         {
-                            var m = System.Text.RegularExpressions.Regex.Match(sql, "\"" + System.Text.RegularExpressions.Regex.Escape(kol) + "\"\\s+INTEGER PRIMARY KEY AUTOINCREMENT /\\*(\\w+)\\*/", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                            var m = System.Text.RegularExpressions.Regex.Match(sql, "\"" + System.Text.RegularExpressions.Regex.Escape(kol) + "\"\\s+INTEGER (?:CONSTRAINT \"(?:[^\"]|\"\")*\" )?PRIMARY KEY AUTOINCREMENT /\\*(\\w+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                             if (m.Success) dekl[i] = m.Groups[1].Value;
                         }
                 }
