@@ -95,7 +95,7 @@ namespace SharpSvn
             {
                 return null;
             }
-            var wynik = Run(new List<string> { "info", "--xml", SvnTarget.EscapePeg(path) }, null);
+            var wynik = Run(new List<string> { "info", "--xml", SvnTarget.LocalPath(path) }, null);
             if (wynik.ExitCode != 0)
             {
                 // Not a working copy (E155007), not versioned (W155010/E155010, with E200009).
@@ -264,7 +264,7 @@ namespace SharpSvn
             {
                 throw new ArgumentNullException("path");
             }
-            var wynik = Run(new List<string> { "cleanup", SvnTarget.EscapePeg(path) }, null);
+            var wynik = Run(new List<string> { "cleanup", SvnTarget.LocalPath(path) }, null);
             return CheckResult(wynik, true);
         }
 
@@ -276,7 +276,7 @@ namespace SharpSvn
                 throw new ArgumentNullException("path");
             }
             statuses = new Collection<SvnStatusEventArgs>();
-            var wynik = Run(new List<string> { "status", "--xml", SvnTarget.EscapePeg(path) }, null);
+            var wynik = Run(new List<string> { "status", "--xml", SvnTarget.LocalPath(path) }, null);
             CheckResult(wynik, true);
 
             foreach (XElement entry in XDocument.Parse(wynik.Output).Root.Descendants("entry"))
@@ -298,7 +298,7 @@ namespace SharpSvn
             {
                 throw new ArgumentNullException("path");
             }
-            var wynik = Run(new List<string> { "add", SvnTarget.EscapePeg(path) }, null);
+            var wynik = Run(new List<string> { "add", SvnTarget.LocalPath(path) }, null);
             return CheckResult(wynik, true);
         }
 
@@ -322,7 +322,7 @@ namespace SharpSvn
             {
                 argumenty.Add("--keep-local");
             }
-            argumenty.Add(SvnTarget.EscapePeg(path));
+            argumenty.Add(SvnTarget.LocalPath(path));
             var wynik = Run(argumenty, null);
             return CheckResult(wynik, args.ThrowOnError);
         }
@@ -349,7 +349,7 @@ namespace SharpSvn
             string plikOpisu = Path.GetTempFileName();
             try
             {
-                File.WriteAllText(plikCelow, string.Join("\n", paths.Select(SvnTarget.EscapePeg)) + "\n", bezBom);
+                File.WriteAllText(plikCelow, string.Join("\n", paths.Select(SvnTarget.LocalPath)) + "\n", bezBom);
                 File.WriteAllText(plikOpisu, args.LogMessage ?? string.Empty, bezBom);
                 var wynik = Run(new List<string>
                 {

@@ -53,6 +53,15 @@ namespace SharpSvn
         {
             return target.IndexOf('@') >= 0 ? target + "@" : target;
         }
+
+        /// <summary>
+        /// A local path for svn: on Unix the Windows separators the project writes become '/', as MONO_IOMAP reads
+        /// them for the managed file calls (svn itself would take a backslash as part of the name); then EscapePeg.
+        /// </summary>
+        internal static string LocalPath(string path)
+        {
+            return EscapePeg(System.IO.Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path);
+        }
     }
 
     public class SvnUriTarget : SvnTarget
@@ -105,7 +114,7 @@ namespace SharpSvn
 
         internal override string TargetName
         {
-            get { return EscapePeg(_Path); }
+            get { return LocalPath(_Path); }
         }
     }
 
