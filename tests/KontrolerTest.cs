@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+
 using com.qualelix.System7.IntegratorUslug.Funkcje;
+using FirebirdSql.Data.FirebirdClient;
 using Instalator;
 using Xunit;
 
@@ -78,6 +81,72 @@ namespace Testy
             File.Delete(skrot);
             Assert.Contains("Arguments=41 " + kontroler.Login, linie);
             Assert.Contains(linie, l => l.StartsWith("TargetPath=") && l.Length > "TargetPath=".Length);
+        }
+
+        /// <summary>
+        /// Kopia bazy Designera 6.9 (plik Firebird) robiona przez gbak z katalogu produktu (Aktualizator\fbbin\gbak.exe):
+        /// tu gbak.exe to dowiązanie do gbak z Debianowego firebird3.0-utils. Program kopii nie odtwarza; że kopia jest
+        /// pełna, sprawdza odtworzenie jej tym samym gbak.
+        /// </summary>
+        [Fact]
+        public void KopiaBazyD6PrzezGbakOdtwarzaSieZDanymi()
+        {
+            Licencja licencja = new Licencja() { Nazwa = "Designer 6.9", IdProduktu = 9169, KodLicencji = "/D6/PRD", TypBazyDanych = "D6", DataWaznosci = DateTime.Today.AddDays(30) };
+            string fbbin = Path.Combine(com.qualelix.KUpdate.Plugin.PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, 3), "Aktualizator", "fbbin");
+            Directory.CreateDirectory(fbbin);
+            string gbak = Path.Combine(fbbin, "gbak.exe").Replace('\\', '/');
+            Polecenie("ln", "-sf /usr/bin/gbak \"" + gbak + "\"");
+
+            string katalog = Path.Combine(Path.GetTempPath(), "d6kopia" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(katalog);
+            Polecenie("chmod", "777 \"" + katalog + "\"");   // plik bazy tworzy serwer (użytkownik firebird)
+            string baza = Path.Combine(katalog, "D6.fdb");
+            var csb = new FbConnectionStringBuilder("DataSource=127.0.0.1;Port=3050;User=SYSDBA;Password=masterkey;Charset=WIN1250;Dialect=3;Pooling=false") { Database = baza };
+            try
+            {
+                FbConnection.CreateDatabase(csb.ToString(), 8192, false, true);
+                using (var c = new FbConnection(csb.ToString()))
+                {
+                    c.Open();
+                    new FbCommand("create table mg_magazyny (kod varchar(10), nazwa varchar(50))", c).ExecuteNonQuery();
+                    new FbCommand("insert into mg_magazyny values ('MAG', 'Magazyn główny')", c).ExecuteNonQuery();
+                }
+                Produkt produkt = new Produkt("Designer", 3, "127.0.0.1", baza, "D6", 51, "2001", licencja.IdProduktu);
+                Kontroler kontroler = UruchomZProduktami(licencja, produkt);
+
+                Assert.Empty(Okna.ZamykajDialogi(() => kontroler.WykonajBackupBazyDanychD6(licencja, produkt, false)));
+
+                string kopia = Assert.Single(Directory.GetFiles(katalog, "D6.fdb.*.fbk"));
+                Assert.True(new FileInfo(kopia).Length > 0);
+                // odtworzenie kopii do nowego pliku przez serwer
+                string odtworzona = Path.Combine(katalog, "Odtworzona.fdb");
+                Polecenie("/usr/bin/gbak", string.Format("-c -user SYSDBA -password masterkey \"{0}\" \"127.0.0.1:{1}\"", kopia, odtworzona));
+                csb.Database = odtworzona;
+                using (var c = new FbConnection(csb.ToString()))
+                {
+                    c.Open();
+                    Assert.Equal("Magazyn główny", new FbCommand("select nazwa from mg_magazyny where kod = 'MAG'", c).ExecuteScalar());
+                }
+            }
+            finally
+            {
+                FbConnection.ClearAllPools();
+                foreach (string plik in new[] { baza, Path.Combine(katalog, "Odtworzona.fdb") })
+                {
+                    csb.Database = plik;
+                    try { FbConnection.DropDatabase(csb.ToString()); } catch (Exception) { }
+                }
+                Directory.Delete(katalog, true);
+            }
+        }
+
+        private static void Polecenie(string program, string argumenty)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(program, argumenty) { UseShellExecute = false }))
+            {
+                p.WaitForExit();
+                Assert.Equal(0, p.ExitCode);
+            }
         }
     }
 }
