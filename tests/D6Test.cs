@@ -19,7 +19,7 @@ namespace Testy
     {
         private const string DomyslnePolaczenie = "DataSource=127.0.0.1;Port=3050;User=SYSDBA;Password=masterkey;Charset=WIN1250;Dialect=3;Pooling=false";
 
-        private readonly string _Polaczenie;
+        internal readonly string _Polaczenie;
         private readonly string _Paczka;
         private readonly List<string> _Komunikaty = new List<string>();
 
@@ -57,42 +57,7 @@ namespace Testy
         [Fact]
         public void PaczkaZS7TrafiaDoBazyD6()
         {
-            S7DS ds = new S7DS();
-            Wiersz(ds.D6Ed_FkWaluta, "Kod", "PLN", "Waluta", "złoty", "Kraj", "Polska", "Num_Digits", 2, "Grouping", 3,
-                "Decimal_Separator", ",", "Thousand_Separator", " ", "Negative_Order", 1, "Positive_Order", 3, "Symbol", "zł");
-            Wiersz(ds.D6Ed_MgStVat, "Kod", "VAT23", "Vat", 23m);
-            Wiersz(ds.D6Ed_MgStVat, "Kod", "VAT8", "Vat", 8m);
-            Wiersz(ds.D6Ed_Logo, "Kod", "LOGO1", "Logo", new byte[] { 1, 2, 3 }, "Szer_MM", 40, "Wys_MM", 20);
-            Wiersz(ds.D6Ed_MgCenniki, "Kod", "CT", "Nazwa", "Cennik towarów", "KodWaluty", "PLN");
-            DataRow szt = Wiersz(ds.D6Ed_MgJedMiar, "Kod", "SZT", "Nazwa", "sztuka", "Przelicznik", 1m, "Wymiar", 0);
-            Wiersz(ds.D6Ed_MgJedMiar, "Kod", "KG", "Nazwa", "kilogram", "Przelicznik", 1m, "Wymiar", 0);
-            Wiersz(ds.D6Ed_MgGrupy, "Kod", "G1", "Nazwa", "Fronty", "GrupaSystemowa", 0, "FormatkiWZamowieniu", true);
-            Wiersz(ds.D6Ed_MgGrupy, "Kod", "G2", "Nazwa", "Fronty proste", "KodNadgrupy", "G1", "GrupaSystemowa", 0, "FormatkiWZamowieniu", false);
-            Wiersz(ds.D6Ed_PzMat, "Kod", "M1", "NazwaMaterialu", "Dąb", "NazwaKoloru", "naturalny", "RGB", 0xC0A060, "Transparent", 0,
-                "Specjalny", false, "Symbol", "D", "NazwaSkrocona", "Dąb");
-            Wiersz(ds.D6Ed_PzTypy, "Kod", "T1", "Nazwa_Typu", "Szafka", "Warstwa", 1, "Modyfik_Szer", true, "Modyfik_Wys", false,
-                "Modyfik_Gleb", false, "Min_Szer", 100, "Min_Wys", 200, "Min_Gleb", 300, "Wysuwany", false, "Przyciaganie_X", 0,
-                "Offset_X", 0, "Przyciaganie_Y", 0, "Offset_Y", 0, "Przyciaganie_Z", 0, "Offset_Z", 0, "Projekt", true, "Komentarz", "opis");
-            Wiersz(ds.D6Ed_PzTypy, "Kod", "T2", "Nazwa_Typu", "Zawias", "Warstwa", 0, "Modyfik_Szer", false, "Modyfik_Wys", false,
-                "Modyfik_Gleb", false, "Min_Szer", 0, "Min_Wys", 0, "Min_Gleb", 0, "Wysuwany", false, "Przyciaganie_X", 0,
-                "Offset_X", 0, "Przyciaganie_Y", 0, "Offset_Y", 0, "Przyciaganie_Z", 0, "Offset_Z", 0, "Projekt", false);
-            Element(ds, "E1", "Front dębowy", "M1");
-            Wiersz(ds.D6Ed_MgCeny, "Kod_Cennika", "CT", "Indeks", "E1", "Nazwa", "Front dębowy", "Kod_Mat1", "M1", "Cena", 125.5m);
-            Wiersz(ds.D6Ed_MgGrTow, "Indeks", "E1", "KodGrupy", "G1");
-            Wiersz(ds.D6Ed_MgMagazyny, "Kod", "MAG", "Nazwa", "Magazyn główny");
-            Wiersz(ds.D6Ed_MgStanowiska, "Kod", "ST1", "Nazwa", "Piła", "NazwaSkr", "P", "KodMagazynu", "MAG");
-            Wiersz(ds.D6Ed_PzBibl, "Kod", "B1", "Nazwa", "Biblioteka", "Haslo", "", "Params", "", "Prj_Wsp_Use", false, "Prj_Wsp_St", 0m,
-                "Prj_Wsp_Wsp", 1m, "Prj_Wsp_Mod", false, "Prj_IdGrupy_Rab1", "G1", "KodCennika", "CT");
-            Wiersz(ds.D6Ed_PzBiblElem, "Id_Biblioteki", "B1", "Id_Elem", "E1");
-            Wiersz(ds.D6Ed_PzFrDef, "Id_ElStd", "E1", "Zakladka", 1, "Tory", 2, "Min_Skrzydel", 1, "Max_Skrzydel", 4, "Params", "p");
-            Wiersz(ds.D6Ed_PzKonstr, "Poziom", 1, "KodTypu", "T1", "KodTypuMoc", "T2", "KodTypuKonstr", "T1");
-            Wiersz(ds.D6Ed_PzMarg, "KodTypu", "T1", "Numer", 1, "Strona", "L", "Strona_Sasiednia", "P", "Margines", 5);
-            Wiersz(ds.D6Ed_SpUslugi, "Kod", "U1", "Typ", 1, "Indeks", "MONT", "Nazwa", "Montaż", "Sww", "", "UidMgJedMiar", szt["Uid"],
-                "StawkaVat", 23m, "StawkaVat2", 0m, "UzywajStawkiVat", true, "UzywajStawkiVat2", false);
-            Wiersz(ds.D6Ed_SpUslugiCenniki, "Kod", "CU", "Nazwa", "Cennik usług", "KodWaluty", "PLN");
-            Wiersz(ds.D6Ed_SpUslugiCennik, "KodCennika", "CU", "KodUslugi", "U1", "Cena", 50m);
-            Wiersz(ds.D6Ed_PzZach, "KodTypu", "T1", "KodTypu2", "T2", "Bok", "L", "Params", "x");
-            Ustawienia(ds);
+            S7DS ds = Zestaw();
 
             Aktualizuj(ds, false);
 
@@ -143,6 +108,48 @@ namespace Testy
 
             Assert.Contains(_Komunikaty, k => k.Contains("D6ED_PZMAT[MAT1=BRAK] not exist!"));
             Assert.Contains("Update record problem", _Komunikaty);
+        }
+
+        /// <summary>Po kilka wierszy każdej tabeli paczki, powiązanych kodami.</summary>
+        internal static S7DS Zestaw()
+        {
+            S7DS ds = new S7DS();
+            Wiersz(ds.D6Ed_FkWaluta, "Kod", "PLN", "Waluta", "złoty", "Kraj", "Polska", "Num_Digits", 2, "Grouping", 3,
+                "Decimal_Separator", ",", "Thousand_Separator", " ", "Negative_Order", 1, "Positive_Order", 3, "Symbol", "zł");
+            Wiersz(ds.D6Ed_MgStVat, "Kod", "VAT23", "Vat", 23m);
+            Wiersz(ds.D6Ed_MgStVat, "Kod", "VAT8", "Vat", 8m);
+            Wiersz(ds.D6Ed_Logo, "Kod", "LOGO1", "Logo", new byte[] { 1, 2, 3 }, "Szer_MM", 40, "Wys_MM", 20);
+            Wiersz(ds.D6Ed_MgCenniki, "Kod", "CT", "Nazwa", "Cennik towarów", "KodWaluty", "PLN");
+            DataRow szt = Wiersz(ds.D6Ed_MgJedMiar, "Kod", "SZT", "Nazwa", "sztuka", "Przelicznik", 1m, "Wymiar", 0);
+            Wiersz(ds.D6Ed_MgJedMiar, "Kod", "KG", "Nazwa", "kilogram", "Przelicznik", 1m, "Wymiar", 0);
+            Wiersz(ds.D6Ed_MgGrupy, "Kod", "G1", "Nazwa", "Fronty", "GrupaSystemowa", 0, "FormatkiWZamowieniu", true);
+            Wiersz(ds.D6Ed_MgGrupy, "Kod", "G2", "Nazwa", "Fronty proste", "KodNadgrupy", "G1", "GrupaSystemowa", 0, "FormatkiWZamowieniu", false);
+            Wiersz(ds.D6Ed_PzMat, "Kod", "M1", "NazwaMaterialu", "Dąb", "NazwaKoloru", "naturalny", "RGB", 0xC0A060, "Transparent", 0,
+                "Specjalny", false, "Symbol", "D", "NazwaSkrocona", "Dąb");
+            Wiersz(ds.D6Ed_PzTypy, "Kod", "T1", "Nazwa_Typu", "Szafka", "Warstwa", 1, "Modyfik_Szer", true, "Modyfik_Wys", false,
+                "Modyfik_Gleb", false, "Min_Szer", 100, "Min_Wys", 200, "Min_Gleb", 300, "Wysuwany", false, "Przyciaganie_X", 0,
+                "Offset_X", 0, "Przyciaganie_Y", 0, "Offset_Y", 0, "Przyciaganie_Z", 0, "Offset_Z", 0, "Projekt", true, "Komentarz", "opis");
+            Wiersz(ds.D6Ed_PzTypy, "Kod", "T2", "Nazwa_Typu", "Zawias", "Warstwa", 0, "Modyfik_Szer", false, "Modyfik_Wys", false,
+                "Modyfik_Gleb", false, "Min_Szer", 0, "Min_Wys", 0, "Min_Gleb", 0, "Wysuwany", false, "Przyciaganie_X", 0,
+                "Offset_X", 0, "Przyciaganie_Y", 0, "Offset_Y", 0, "Przyciaganie_Z", 0, "Offset_Z", 0, "Projekt", false);
+            Element(ds, "E1", "Front dębowy", "M1");
+            Wiersz(ds.D6Ed_MgCeny, "Kod_Cennika", "CT", "Indeks", "E1", "Nazwa", "Front dębowy", "Kod_Mat1", "M1", "Cena", 125.5m);
+            Wiersz(ds.D6Ed_MgGrTow, "Indeks", "E1", "KodGrupy", "G1");
+            Wiersz(ds.D6Ed_MgMagazyny, "Kod", "MAG", "Nazwa", "Magazyn główny");
+            Wiersz(ds.D6Ed_MgStanowiska, "Kod", "ST1", "Nazwa", "Piła", "NazwaSkr", "P", "KodMagazynu", "MAG");
+            Wiersz(ds.D6Ed_PzBibl, "Kod", "B1", "Nazwa", "Biblioteka", "Haslo", "", "Params", "", "Prj_Wsp_Use", false, "Prj_Wsp_St", 0m,
+                "Prj_Wsp_Wsp", 1m, "Prj_Wsp_Mod", false, "Prj_IdGrupy_Rab1", "G1", "KodCennika", "CT");
+            Wiersz(ds.D6Ed_PzBiblElem, "Id_Biblioteki", "B1", "Id_Elem", "E1");
+            Wiersz(ds.D6Ed_PzFrDef, "Id_ElStd", "E1", "Zakladka", 1, "Tory", 2, "Min_Skrzydel", 1, "Max_Skrzydel", 4, "Params", "p");
+            Wiersz(ds.D6Ed_PzKonstr, "Poziom", 1, "KodTypu", "T1", "KodTypuMoc", "T2", "KodTypuKonstr", "T1");
+            Wiersz(ds.D6Ed_PzMarg, "KodTypu", "T1", "Numer", 1, "Strona", "L", "Strona_Sasiednia", "P", "Margines", 5);
+            Wiersz(ds.D6Ed_SpUslugi, "Kod", "U1", "Typ", 1, "Indeks", "MONT", "Nazwa", "Montaż", "Sww", "", "UidMgJedMiar", szt["Uid"],
+                "StawkaVat", 23m, "StawkaVat2", 0m, "UzywajStawkiVat", true, "UzywajStawkiVat2", false);
+            Wiersz(ds.D6Ed_SpUslugiCenniki, "Kod", "CU", "Nazwa", "Cennik usług", "KodWaluty", "PLN");
+            Wiersz(ds.D6Ed_SpUslugiCennik, "KodCennika", "CU", "KodUslugi", "U1", "Cena", 50m);
+            Wiersz(ds.D6Ed_PzZach, "KodTypu", "T1", "KodTypu2", "T2", "Bok", "L", "Params", "x");
+            Ustawienia(ds);
+            return ds;
         }
 
         private void Aktualizuj(S7DS ds, bool pelne)
