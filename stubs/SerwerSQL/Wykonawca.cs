@@ -236,7 +236,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                     }
                 case "EXEC": case "EXECUTE": Exec(t, od + 1, @do); return;
                 case "KILL": case "DBCC": case "CHECKPOINT": case "RECONFIGURE": case "GRANT": case "DENY": case "REVOKE":
-                case "WAITFOR": case "OPEN": case "CLOSE": case "DEALLOCATE": case "FETCH": case "SETUSER":
+                case "WAITFOR": case "OPEN": case "CLOSE": case "DEALLOCATE": case "FETCH": case "SETUSER": case "ENABLE": case "DISABLE":
                     return; // accepted, nothing to keep
                 case "BACKUP": Kopia(t, od, @do); return;
                 case "RESTORE": Odtworz(t, od, @do); return;
@@ -386,7 +386,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
                         if ("INTEGER".Equals(dekl[i], StringComparison.OrdinalIgnoreCase) && st.Rows[i]["BaseTableName"] is string tab && st.Rows[i]["BaseColumnName"] is string kol
                             && Skalar("SELECT sql FROM sqlite_master WHERE type = 'table' AND name = @t", ("@t", tab)) is string sql)
                         {
-                            var m = System.Text.RegularExpressions.Regex.Match(sql, "\"" + System.Text.RegularExpressions.Regex.Escape(kol) + "\"\\s+INTEGER (?:CONSTRAINT \"(?:[^\"]|\"\")*\" )?PRIMARY KEY AUTOINCREMENT /\\*(\\w+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+                            var m = System.Text.RegularExpressions.Regex.Match(sql, "[\"(,\\s]" + System.Text.RegularExpressions.Regex.Escape(kol) + "\"?\\s+INTEGER (?:CONSTRAINT \"(?:[^\"]|\"\")*\" )?PRIMARY KEY AUTOINCREMENT /\\*(\\w+)", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
                             if (m.Success) dekl[i] = m.Groups[1].Value;
                         }
                 }
