@@ -21,6 +21,11 @@ namespace Testy
             }
         }
 
+        private static T Szukaj<T>(Control kontrolka) where T : Control
+        {
+            return kontrolka as T ?? kontrolka.Controls.Cast<Control>().Select(Szukaj<T>).FirstOrDefault(k => k != null);
+        }
+
         [Fact]
         public void NowyProduktD69DostajeAplikacjeIBazeWybraneZRejestru()
         {
@@ -54,7 +59,11 @@ namespace Testy
             {
                 foreach (Form okno in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (okno is EdytorForm) okno.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    if (okno is EdytorForm)
+                    {
+                        Szukaj<ListBox>(okno).SelectedIndex = 0;
+                        okno.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                    }
                     else if (okno.GetType().Name == "MessageBoxForm") okno.Close();
                 }
             };

@@ -16,6 +16,7 @@ namespace Instalator
 
         private void InitializeComponent()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SVNCommitForm));
             this.checkedListBoxPliki = new DevExpress.XtraEditors.CheckedListBoxControl();
             this.labelOpisZmian = new DevExpress.XtraEditors.LabelControl();
             this.memoEditOpisZmian = new DevExpress.XtraEditors.MemoEdit();
@@ -103,6 +104,7 @@ namespace Instalator
             this.Controls.Add(this.labelOpisZmian);
             this.Controls.Add(this.memoEditOpisZmian);
             this.Controls.Add(this.checkedListBoxPliki);
+            this.Icon = (System.Drawing.Icon)resources.GetObject("$this.Icon");
             this.MinimumSize = new System.Drawing.Size(600, 400);
             this.Name = "SVNCommitForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

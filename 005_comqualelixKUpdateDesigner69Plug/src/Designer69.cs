@@ -189,7 +189,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                     // RegistryKey.ToString gives the full key name, e.g.
                     // "HKEY_CURRENT_USER\Software\QUALELIX\6.9_Local\C:\App\prog.exe\Start".
                     string sciezkaDoBazyDanychZRejZam = rKey.ToString();
-                    int pozStart = sciezkaDoBazyDanychZRejZam.IndexOf("6.9_Local", 0);
+                    int pozStart = sciezkaDoBazyDanychZRejZam.IndexOf("6.9_Local", 0, StringComparison.OrdinalIgnoreCase);
                     // For the example above this gives "C:\App\prog.exe\Start"; trimming twice at
                     // the last backslash drops "\Start" and then "\prog.exe", leaving "C:\App".
                     string d69 = sciezkaDoBazyDanychZRejZam.Substring(pozStart + "6.9_Local\\".Length);
@@ -222,7 +222,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
         private string DajSciezkeDoBazyD6ZKlucza(RegistryKey klucz)
         {
 
-            if (klucz.Name.EndsWith(@"\Start"))
+            if (klucz.Name.EndsWith(@"\Start", StringComparison.OrdinalIgnoreCase))
             {
                 string[] namesStart = klucz.GetValueNames();
                 foreach (var namesStart1 in namesStart)
@@ -266,7 +266,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
         /// </summary>
         public void DajSciezkiDoFolderowAplikacjiD6(RegistryKey klucz, ref List<RegistryKey> folderyAplikacjiD6)
         {
-            if (klucz.Name.EndsWith(@"\Start"))
+            if (klucz.Name.EndsWith(@"\Start", StringComparison.OrdinalIgnoreCase))
             {
                 folderyAplikacjiD6.Add(klucz);
                 return;
