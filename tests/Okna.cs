@@ -11,15 +11,33 @@ namespace Testy
     /// </summary>
     static class Okna
     {
-        public static List<string> ZamykajDialogi(Action akcja)
+        /// <summary>Odpowiedź obsługi: okno zostaje otwarte i nietknięte (np. pasek postępu, który zamyka się sam).</summary>
+        public static readonly Action Zostaw = () => { };
+
+        /// <summary>
+        /// Jak wyżej; <paramref name="obsluga"/> dostaje każde okno najpierw i może zwrócić akcję (np. kliknięcie
+        /// przycisku), wykonaną później w pętli komunikatów, raz na raz dla danego okna; null = okno zamknięte.
+        /// </summary>
+        public static List<string> ZamykajDialogi(Action akcja, Func<Form, Action> obsluga = null)
         {
             List<string> teksty = new List<string>();
+            HashSet<Form> wToku = new HashSet<Form>();
             Timer timer = new Timer() { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form okno in Application.OpenForms.Cast<Form>().Where(f => f.Modal || f.GetType().Name == "MessageBoxForm").ToList())
                 {
+                    if (wToku.Contains(okno)) continue;
+                    Action odpowiedz = obsluga == null ? null : obsluga(okno);
+                    if (odpowiedz == Zostaw) continue;
                     FieldInfo tresc = okno.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (odpowiedz != null)
+                    {
+                        if (tresc != null) teksty.Add((string)tresc.GetValue(okno));
+                        wToku.Add(okno);
+                        okno.BeginInvoke((Action)(() => { try { odpowiedz(); } finally { wToku.Remove(okno); } }));
+                        continue;
+                    }
                     teksty.Add(tresc != null ? (string)tresc.GetValue(okno) : okno.Text);
                     okno.Close();
                 }
@@ -34,6 +52,24 @@ namespace Testy
                 timer.Dispose();
             }
             return teksty;
+        }
+
+        /// <summary>Klika przycisk okna komunikatu o danym wyniku (Tak/Nie...).</summary>
+        public static void Odpowiedz(Form okno, DialogResult wynik)
+        {
+            string napis = wynik == DialogResult.Yes ? "Yes" : wynik == DialogResult.No ? "No" : wynik.ToString();
+            Button przycisk = Przyciski(okno).FirstOrDefault(b => b.DialogResult == wynik || b.Text.Replace("&", "") == napis);
+            if (przycisk != null) przycisk.PerformClick();
+            else { okno.DialogResult = wynik; }
+        }
+
+        public static IEnumerable<Button> Przyciski(Control c)
+        {
+            foreach (Control d in c.Controls)
+            {
+                if (d is Button) yield return (Button)d;
+                foreach (Button b in Przyciski(d)) yield return b;
+            }
         }
     }
 }

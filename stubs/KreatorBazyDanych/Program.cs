@@ -9,10 +9,14 @@
 // T\Snapshot. Errors go to standard output as "System.Exception: ..." lines, as UruchomKreatorBazyDanych
 // reads them; the exit code is 0 on success, 1 on failure, 2 on wrong arguments.
 // An optional /identyfikatorBazy N hands the base identifier in instead of asking the CR server for one.
+// On Mono (Linux) Process.Start splits the unquoted argument string with POSIX shell rules, which drop every '\'
+// of the Windows paths and "host\instance" names System7 passes; the stand-in puts them back (OdtworzSciezke,
+// OdtworzSerwer). Other values (passwords) must hold no '\' or quote there.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 using com.qualelix.KUpdate.System7Plugin;
 using com.qualelix.System7.IntegratorSystemu;
@@ -39,6 +43,9 @@ namespace KreatorBazyDanych
             log4net.LogManager.GetRepository().Threshold = log4net.Core.Level.Off;
 
             Dictionary<string, string> a = CzytajArgumenty(args);
+            foreach (string k in new[] { "katalogDB", "docelowyKatalogDB" })
+                if (a.ContainsKey(k)) a[k] = OdtworzSciezke(a[k]);
+            if (a.ContainsKey("serwerDB")) a["serwerDB"] = OdtworzSerwer(a["serwerDB"]);
             string tryb;
             if (!a.TryGetValue("trybPracy", out tryb) || (tryb != "0" && tryb != "1" && tryb != "2"))
             {
@@ -95,6 +102,53 @@ namespace KreatorBazyDanych
                 }
             }
             return wynik;
+        }
+
+        /// <summary>
+        /// A path whose separators were dropped: walks the file system from the root, taking at each level the
+        /// entry the rest begins with (the longest that leads on); the missing tail of a new folder is kept as is.
+        /// </summary>
+        internal static string OdtworzSciezke(string sciezka)
+        {
+            if (Path.DirectorySeparatorChar != '/' || sciezka.Length == 0 || sciezka[0] != '/' || Directory.Exists(sciezka) || File.Exists(sciezka))
+                return sciezka;
+            return Szukaj("/", sciezka.Substring(1)) ?? sciezka;
+        }
+
+        private static string Szukaj(string katalog, string reszta)
+        {
+            reszta = reszta.TrimStart('/');
+            if (reszta.Length == 0)
+                return katalog;
+            string[] wpisy;
+            try { wpisy = Directory.GetFileSystemEntries(katalog).Select(Path.GetFileName).OrderByDescending(n => n.Length).ToArray(); }
+            catch (Exception) { return null; }
+            foreach (string wpis in wpisy)
+            {
+                if (!reszta.StartsWith(wpis, StringComparison.Ordinal))
+                    continue;
+                string pelna = Path.Combine(katalog, wpis);
+                if (reszta.Length == wpis.Length)
+                    return pelna;
+                if (Directory.Exists(pelna))
+                {
+                    string znaleziona = Szukaj(pelna, reszta.Substring(wpis.Length));
+                    if (znaleziona != null)
+                        return znaleziona;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>"127.0.0.1System7" back to "127.0.0.1\System7" for the local host names.</summary>
+        internal static string OdtworzSerwer(string serwer)
+        {
+            if (Path.DirectorySeparatorChar != '/' || serwer.IndexOf('\\') >= 0 || serwer.IndexOf(',') >= 0)
+                return serwer;
+            foreach (string host in new[] { "127.0.0.1", "localhost", "(local)", Environment.MachineName, "." })
+                if (serwer.Length > host.Length && char.IsLetter(serwer[host.Length]) && serwer.StartsWith(host, StringComparison.OrdinalIgnoreCase))
+                    return serwer.Substring(0, host.Length) + "\\" + serwer.Substring(host.Length);
+            return serwer;
         }
 
         private static string Wartosc(Dictionary<string, string> a, string klucz)

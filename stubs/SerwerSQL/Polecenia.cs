@@ -339,7 +339,10 @@ namespace SerwerSQL
                         if (a > 0 && a < @do && t[a - 1].Jest("ADD")) Serwer.Master("INSERT OR IGNORE INTO __role VALUES ('', @p0, @p1)", t[i + 2].W, t[a + 1].W);
                         return true;
                     }
-                case "CREATE ROLE": case "DROP ROLE": case "CREATE SCHEMA": case "ALTER SCHEMA": case "DROP SCHEMA": case "ALTER AUTHORIZATION":
+                // a database role is kept in __role with an empty member, so sys.database_principals lists it
+                case "CREATE ROLE": Serwer.Master("INSERT OR IGNORE INTO __role VALUES (@p0, @p1, '')", Baza, n1); return true;
+                case "DROP ROLE": Serwer.Master("DELETE FROM __role WHERE baza = @p0 AND rola = @p1", Baza, n1); return true;
+                case "CREATE SCHEMA": case "ALTER SCHEMA": case "DROP SCHEMA": case "ALTER AUTHORIZATION":
                 case "CREATE TYPE": case "DROP TYPE": case "CREATE SYNONYM": case "DROP SYNONYM": case "CREATE STATISTICS": case "UPDATE STATISTICS":
                 case "CREATE FULLTEXT": case "DROP FULLTEXT": case "ALTER FULLTEXT": case "CREATE CERTIFICATE": case "CREATE MASTER": case "ALTER INDEX":
                 case "CREATE CREDENTIAL": case "ALTER CREDENTIAL": case "DROP CREDENTIAL": case "CREATE ASSEMBLY": case "CREATE PARTITION":

@@ -64,10 +64,10 @@ CREATE TEMP VIEW IF NOT EXISTS sys_sql_modules AS SELECT o.object_id, p.tekst AS
             ["sys_databases"] = "name, database_id, create_date, state, state_desc, user_access, user_access_desc, compatibility_level, collation_name, recovery_model_desc, owner_sid",
             ["sysdatabases"] = "name, dbid, crdate, filename",
             ["sys_servers"] = "server_id, name, product, provider, data_source, is_linked",
-            ["sys_server_principals"] = "principal_id, name, type, type_desc, default_database_name, is_disabled",
+            ["sys_server_principals"] = "principal_id, name, type, type_desc, default_database_name, is_disabled, sid",
             ["sys_sql_logins"] = "principal_id, name, type, type_desc, default_database_name, is_disabled",
             ["syslogins"] = "sid, name, dbname, loginname",
-            ["sys_database_principals"] = "principal_id, name, type, type_desc, default_schema_name",
+            ["sys_database_principals"] = "principal_id, name, type, type_desc, default_schema_name, sid",
             ["sysusers"] = "uid, name, islogin",
             ["sys_database_role_members"] = "role_principal_id, member_principal_id, role_name, member_name",
             ["sys_configurations"] = "configuration_id, name, value, value_in_use",
@@ -206,24 +206,29 @@ CREATE TEMP VIEW IF NOT EXISTS sys_sql_modules AS SELECT o.object_id, p.tekst AS
                     foreach (var r in s.MasterWiersze("SELECT nazwa, produkt, dostawca, opis FROM __serwery")) wiersze.Add(new object[] { wiersze.Count, r[0], r[1], r[2], r[3], 1 });
                     break;
                 case "sys_server_principals": case "sys_sql_logins":
-                    foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, domyslna_baza FROM __loginy")) wiersze.Add(new object[] { r[0], r[1], "S", "SQL_LOGIN", r[2] ?? "master", 0 });
-                    if (!wiersze.Any(x => "sa".Equals((string)x[1], StringComparison.OrdinalIgnoreCase))) wiersze.Add(new object[] { 1, "sa", "S", "SQL_LOGIN", "master", 0 });
-                    foreach (var rola in new[] { "sysadmin", "dbcreator", "public" }) wiersze.Add(new object[] { 100 + wiersze.Count, rola, "R", "SERVER_ROLE", null, 0 });
+                    // sid (server principals only): the login's name in upper case, as sys.database_principals.sid of its users
+                    bool sp = nazwa.Equals("sys_server_principals", StringComparison.OrdinalIgnoreCase);
+                    foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, domyslna_baza FROM __loginy")) wiersze.Add(new object[] { r[0], r[1], "S", "SQL_LOGIN", r[2] ?? "master", 0, ((string)r[1]).ToUpperInvariant() });
+                    if (!wiersze.Any(x => "sa".Equals((string)x[1], StringComparison.OrdinalIgnoreCase))) wiersze.Add(new object[] { 1, "sa", "S", "SQL_LOGIN", "master", 0, "SA" });
+                    foreach (var rola in new[] { "sysadmin", "dbcreator", "public" }) wiersze.Add(new object[] { 100 + wiersze.Count, rola, "R", "SERVER_ROLE", null, 0, null });
+                    if (!sp) wiersze = wiersze.Select(x => x.Take(6).ToArray()).ToList();
                     break;
                 case "syslogins":
                     foreach (var r in s.MasterWiersze("SELECT rowid, nazwa, domyslna_baza FROM __loginy")) wiersze.Add(new object[] { r[0], r[1], r[2] ?? "master", r[1] });
                     break;
                 case "sys_database_principals": case "sysusers":
                     {
-                        var uz = s.MasterWiersze("SELECT rowid, nazwa FROM __uzytkownicy WHERE baza = @p0", w.Baza);
+                        var uz = s.MasterWiersze("SELECT rowid, nazwa, login FROM __uzytkownicy WHERE baza = @p0", w.Baza);
                         bool dp = nazwa.Equals("sys_database_principals", StringComparison.OrdinalIgnoreCase);
                         foreach (var (id, nz) in new[] { (1L, "dbo"), (2L, "guest"), (16384L, "db_owner"), (16385L, "db_accessadmin"), (16390L, "db_datareader"), (16391L, "db_datawriter") })
-                            wiersze.Add(dp ? new object[] { id, nz, id > 16000 ? "R" : "S", id > 16000 ? "DATABASE_ROLE" : "SQL_USER", "dbo" } : new object[] { id, nz, id > 16000 ? 0 : 1 });
-                        foreach (var r in uz) wiersze.Add(dp ? new object[] { 100 + (long)r[0], r[1], "S", "SQL_USER", "dbo" } : new object[] { 100 + (long)r[0], r[1], 1 });
+                            wiersze.Add(dp ? new object[] { id, nz, id > 16000 ? "R" : "S", id > 16000 ? "DATABASE_ROLE" : "SQL_USER", "dbo", id == 1 ? "SA" : null } : new object[] { id, nz, id > 16000 ? 0 : 1 });
+                        foreach (var r in uz) wiersze.Add(dp ? new object[] { 100 + (long)r[0], r[1], "S", "SQL_USER", "dbo", (r[2] as string)?.ToUpperInvariant() } : new object[] { 100 + (long)r[0], r[1], 1 });
+                        foreach (var r in s.MasterWiersze("SELECT rowid, rola FROM __role WHERE baza = @p0 AND czlonek = ''", w.Baza))
+                            wiersze.Add(dp ? new object[] { 20000 + (long)r[0], r[1], "R", "DATABASE_ROLE", "dbo", null } : new object[] { 20000 + (long)r[0], r[1], 0 });
                         break;
                     }
                 case "sys_database_role_members":
-                    foreach (var r in s.MasterWiersze("SELECT rola, czlonek FROM __role WHERE baza = @p0", w.Baza)) wiersze.Add(new object[] { 0, 0, r[0], r[1] });
+                    foreach (var r in s.MasterWiersze("SELECT rola, czlonek FROM __role WHERE baza = @p0 AND czlonek <> ''", w.Baza)) wiersze.Add(new object[] { 0, 0, r[0], r[1] });
                     break;
                 case "backupset":
                     foreach (var r in s.MasterWiersze("SELECT rowid, baza, poczatek, koniec, rozmiar FROM __kopie")) wiersze.Add(new object[] { r[0], r[1], r[2], r[3], "D", r[1] + "-Full Database Backup", r[4], s.NazwaSerwera, r[0] });

@@ -179,7 +179,7 @@ namespace SharpSvn
             {
                 throw new ArgumentNullException("args");
             }
-            string pelnaSciezka = Path.GetFullPath(path);
+            string pelnaSciezka = Path.GetFullPath(SvnTarget.SciezkaLokalna(path));
             var argumenty = new List<string> { "checkout" };
             if (args.Revision != null)
             {

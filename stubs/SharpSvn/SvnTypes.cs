@@ -51,7 +51,14 @@ namespace SharpSvn
         /// <summary>svn reads the last '@' of a target as a peg revision; a trailing '@' keeps one inside the name.</summary>
         internal static string EscapePeg(string target)
         {
+            target = SciezkaLokalna(target);
             return target.IndexOf('@') >= 0 ? target + "@" : target;
+        }
+
+        /// <summary>A Windows path (with '\\') as the svn of this system reads it; a URL never holds '\\'.</summary>
+        internal static string SciezkaLokalna(string sciezka)
+        {
+            return System.IO.Path.DirectorySeparatorChar == '/' ? sciezka.Replace('\\', '/') : sciezka;
         }
     }
 

@@ -1,0 +1,399 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using com.qualelix.KUpdate.Plugin;
+using com.qualelix.KUpdate.System7Plugin;
+using com.qualelix.System7.DostawcaDanychWeb;
+using com.qualelix.tools.Kompresja;
+using com.qualelix.tools.MSSqlHelper;
+using com.qualelix.tools.MSSqlHelper.Definicje;
+using com.qualelix.KUpdate.PasekPostepuSVN;
+using DevExpress.XtraEditors;
+using Instalator;
+using Xunit;
+
+namespace Testy
+{
+    /// <summary>
+    /// SQL Server stand-in with a named instance answered through SQL Browser (UDP 1434), so the product's server is
+    /// "127.0.0.1\instance" as a local System7 instance is named; plus the CR stand-in for the base identifier.
+    /// </summary>
+    public class SerwerySystem7Fixture : IDisposable
+    {
+        public string Serwer;
+        public string HasloSa = "Sa-Haslo1";
+        public string AdresCR;
+        private readonly List<Process> _Procesy = new List<Process>();
+        private readonly string _Dane;
+
+        public SerwerySystem7Fixture()
+        {
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerSQL")))
+                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
+            foreach (string p in new[] { "SerwerSQL", "SerwerCR", "KreatorBazyDanych" })
+                Zbuduj(Path.Combine(katalog, "stubs", p));
+            KatalogKreatora = Path.Combine(katalog, "stubs", "KreatorBazyDanych", "bin", "Debug", "net48");
+
+            _Dane = Path.Combine(Path.GetTempPath(), "s7prod" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(_Dane);
+            string instancja = "S7T" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            Process sql = Uruchom(Path.Combine(katalog, "stubs", "SerwerSQL", "bin", "Debug", "net10.0", "SerwerSQL.dll"),
+                string.Format("--port {0} --data \"{1}\" --sa-password {2} --instance {3} --browser-port 1434", WolnyPort(), _Dane, HasloSa, instancja));
+            Assert.StartsWith("SerwerSQL listening", sql.StandardOutput.ReadLine() ?? "");
+            Odbieraj(sql);
+            Serwer = "127.0.0.1\\" + instancja;
+
+            string daneCR = Path.Combine(_Dane, "cr.json");
+            File.Copy(Path.Combine(katalog, "stubs", "SerwerCR", "dane.json"), daneCR);
+            Process cr = Uruchom(Path.Combine(katalog, "stubs", "SerwerCR", "bin", "Debug", "net10.0", "SerwerCR.dll"),
+                string.Format("--port {0} --data \"{1}\"", WolnyPort(), daneCR));
+            string linia;
+            while ((linia = cr.StandardOutput.ReadLine()) != null && !linia.StartsWith("Adres CR dla klienta: ")) { }
+            Assert.NotNull(linia);
+            AdresCR = linia.Substring("Adres CR dla klienta: ".Length).Trim();
+            Odbieraj(cr);
+        }
+
+        public string KatalogKreatora;
+
+        private static void Zbuduj(string projekt)
+        {
+            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                budowanie.StandardOutput.ReadToEnd();
+                budowanie.WaitForExit();
+                Assert.Equal(0, budowanie.ExitCode);
+            }
+        }
+
+        private static int WolnyPort()
+        {
+            var wolny = new TcpListener(IPAddress.Loopback, 0);
+            wolny.Start();
+            int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
+            wolny.Stop();
+            return port;
+        }
+
+        private Process Uruchom(string dll, string argumenty)
+        {
+            Process p = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + argumenty) { UseShellExecute = false, RedirectStandardOutput = true });
+            _Procesy.Add(p);
+            return p;
+        }
+
+        private static void Odbieraj(Process p)
+        {
+            new Thread(() => { try { while (p.StandardOutput.ReadLine() != null) { } } catch (Exception) { } }) { IsBackground = true }.Start();
+        }
+
+        public DataTable Zapytanie(string baza, string sql)
+        {
+            using (var c = new SqlConnection(new ParametryPolaczenia(Serwer, "sa", HasloSa).DajConnectionString(baza)))
+            using (var da = new SqlDataAdapter(sql, c))
+            {
+                var dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
+        public void Dispose()
+        {
+            SqlConnection.ClearAllPools();
+            foreach (Process p in _Procesy)
+                if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
+            if (Directory.Exists(_Dane)) Directory.Delete(_Dane, true);
+        }
+    }
+
+    /// <summary>
+    /// A System7 product from behind the licence check (a Licencja built here): created with its database through the
+    /// wizard of Kontroler.UtworzNowyProdukt (advanced path, new database in an existing instance) and the creator
+    /// stand-in the product folder brings; run; updated with its database; database backup, restore, reminder;
+    /// local databases removed. The product folder is the one PoleceniePobierzPlikiZSVN.DajKatalogProduktu names.
+    /// </summary>
+    [Collection(TestyPoKolei.Nazwa)]
+    public class ProduktSystem7Test : IClassFixture<SerwerySystem7Fixture>
+    {
+        private const string LoginCR = "zaklad1";
+        private const string HasloCR = "Zaklad1!";
+        private readonly SerwerySystem7Fixture _S;
+
+        // Base schema the product's snapshot brings: what the create path of System7 reads and writes.
+        private const string Tabele =
+            "CREATE TABLE [dbo].[ParametryBazy] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [WersjaBazy] [bigint] NOT NULL,\r\n" +
+            "    [NazwaFirmy] nvarchar(100) NULL,\r\n    [Jezyk] nvarchar(10) NULL,\r\n    [NUMERZAKLADUKOMPLETACJI] nvarchar(50) NULL,\r\n" +
+            "    [NumerWykonawcy] nvarchar(50) NULL,\r\n    [NUMERPROJEKTANTA] nvarchar(50) NULL,\r\n    [NUMEREKSPOZYCJI] nvarchar(50) NULL,\r\n" +
+            "    [NUMERMONTERA] nvarchar(50) NULL,\r\n    [NUMERZGLASZAJACEGO] nvarchar(50) NULL,\r\n    [NumerPrzedstawicielaHandlowego] nvarchar(50) NULL,\r\n" +
+            "    [NUMERBIURAZARZADU] nvarchar(50) NULL,\r\n    [NumerTworcyBibliotek] nvarchar(50) NULL,\r\n    [RewizjaProduktu] [bigint] NULL,\r\n" +
+            "    [TypProduktu] [int] NULL,\r\n    [DataWersjiProduktu] nvarchar(8) NULL,\r\n    [BazaZainicjowana] [bit] NULL,\r\n" +
+            "    [IdentyfikatorBazy] [bigint] NULL,\r\n    [KodSerweraCR] nvarchar(200) NULL,\r\n" +
+            "    CONSTRAINT [PK_ParametryBazy] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            "CREATE TABLE [dbo].[Jezyk] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Kod] nvarchar(10) NOT NULL,\r\n" +
+            "    CONSTRAINT [PK_Jezyk] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            "CREATE TABLE [dbo].[Kontakt] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Aktywny] [bit] NULL,\r\n    [Nazwa] nvarchar(200) NOT NULL,\r\n" +
+            "    [Kod] nvarchar(50) NULL,\r\n    [UidJezyka] [bigint] NULL,\r\n    CONSTRAINT [PK_Kontakt] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            "CREATE TABLE [dbo].[Uzytkownik] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Aktywny] [bit] NULL,\r\n    [Login] nvarchar(50) NOT NULL,\r\n" +
+            "    [Haslo] nvarchar(100) NULL,\r\n    [UidKontaktu] [bigint] NOT NULL,\r\n    CONSTRAINT [PK_Uzytkownik] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            "CREATE TABLE [dbo].[ZakladKompletacji] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Aktywny] [bit] NOT NULL,\r\n    [UidKontaktu] [bigint] NOT NULL,\r\n" +
+            "    [NumerZakladuKompletacji] nvarchar(50) NOT NULL,\r\n    CONSTRAINT [PK_ZakladKompletacji] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n";
+
+        public ProduktSystem7Test(SerwerySystem7Fixture s)
+        {
+            _S = s;
+        }
+
+        private static long NowyIdProduktu()
+        {
+            return 900000 + new Random().Next(90000);
+        }
+
+        private static Licencja DajLicencje(long idProduktu, long rewizja)
+        {
+            return new Licencja()
+            {
+                Nazwa = "System7 test " + idProduktu, IdProduktu = idProduktu, KodLicencji = "/S7/TST", TypBazyDanych = "0",
+                NumerBazy = "ZK0001", NumerZK = "ZK0001", Rewizja = rewizja, TworzBazeDanych = true, AktualizujBazeDanych = true,
+                DataWaznosci = DateTime.Today.AddDays(30)
+            };
+        }
+
+        private static string Svn(string program, params string[] argumenty)
+        {
+            var si = new ProcessStartInfo(program, string.Join(" ", argumenty.Select(a => "\"" + a + "\""))) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (Process p = Process.Start(si))
+            {
+                string wyjscie = p.StandardOutput.ReadToEnd() + p.StandardError.ReadToEnd();
+                p.WaitForExit();
+                Assert.True(p.ExitCode == 0, program + " " + string.Join(" ", argumenty) + ": " + wyjscie);
+                return wyjscie;
+            }
+        }
+
+        /// <summary>
+        /// The product's repository: revision 1 holds configuration, creator, snapshot, update scripts 1-2 and the exe;
+        /// revision 2 adds update script 3. Returns its URL.
+        /// </summary>
+        private string UtworzRepozytoriumProduktu(long idProduktu)
+        {
+            string tmp = Path.Combine(Path.GetTempPath(), "s7repo" + idProduktu + "_" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            Directory.CreateDirectory(tmp);
+            Svn("svnadmin", "create", Path.Combine(tmp, "repo"));
+            string url = "file://" + Path.Combine(tmp, "repo");
+            string wc = Path.Combine(tmp, "wc");
+            Svn("svn", "checkout", "-q", url, wc);
+            BudujKatalogProduktu(wc, 2);
+            Svn("svn", "add", "-q", "--force", wc + "/.");
+            Svn("svn", "commit", "-q", "-m", "rewizja 1", wc);
+            BudujKatalogProduktu(wc, 3);
+            Svn("svn", "add", "-q", "--force", wc + "/.");
+            Svn("svn", "commit", "-q", "-m", "rewizja 2", wc);
+            return url;
+        }
+
+        /// <summary>Product folder of a revision, checked out where PoleceniePobierzPlikiZSVN.DajKatalogProduktu says.</summary>
+        private static string PobierzKatalogProduktu(string url, long idProduktu, long rewizja)
+        {
+            string katalog = PoleceniePobierzPlikiZSVN.DajKatalogProduktu(idProduktu, rewizja);
+            if (Directory.Exists(katalog)) Directory.Delete(katalog, true);
+            Svn("svn", "checkout", "-q", "-r", rewizja.ToString(), url, katalog.Replace('\\', '/'));
+            return katalog;
+        }
+
+        /// <summary>Product folder contents: configuration, creator, snapshot, update scripts, exe.</summary>
+        private void BudujKatalogProduktu(string katalog, int liczbaSkryptow)
+        {
+            File.WriteAllText(Path.Combine(katalog, "kupdate-cfg.xml"),
+                "<Konfiguracja SnapshotGenerujDane=\"true\" TypProduktu=\"0\" PlikExe=\"produkt.exe\" UstawUprawnieniaUzytkownikaAdmin=\"true\" />");
+            foreach (string plik in Directory.GetFiles(_S.KatalogKreatora))
+                File.Copy(plik, Path.Combine(katalog, Path.GetFileName(plik)), true);
+            foreach (string podkatalog in Directory.GetDirectories(_S.KatalogKreatora))
+            {
+                string cel = Path.Combine(katalog, Path.GetFileName(podkatalog));
+                Directory.CreateDirectory(cel);
+                foreach (string plik in Directory.GetFiles(podkatalog))
+                    File.Copy(plik, Path.Combine(cel, Path.GetFileName(plik)), true);
+            }
+
+            // DB\SQLUpdate\N.sql: 1 adds the rights tables, 2 fills them, 3 (newer revisions) one more right
+            string sqlUpdate = Path.Combine(katalog, "DB", "SQLUpdate");
+            Directory.CreateDirectory(sqlUpdate);
+            string[] skrypty =
+            {
+                "CREATE TABLE [dbo].[Uprawnienie] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Nazwa] nvarchar(100) NOT NULL,\r\n" +
+                "    CONSTRAINT [PK_Uprawnienie] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+                "CREATE TABLE [dbo].[UprawnienieUzytkownika] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [UidUzytkownika] [bigint] NOT NULL,\r\n" +
+                "    [UidUprawnienia] [bigint] NOT NULL,\r\n    [Parametry] nvarchar(max) NULL,\r\n    CONSTRAINT [PK_UprawnienieUzytkownika] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n",
+                "INSERT INTO [dbo].[Uprawnienie] ([Nazwa]) VALUES (N'Zamówienia')\r\nINSERT INTO [dbo].[Uprawnienie] ([Nazwa]) VALUES (N'Cenniki')\r\nGO\r\n",
+                "INSERT INTO [dbo].[Uprawnienie] ([Nazwa]) VALUES (N'Magazyn')\r\nGO\r\n"
+            };
+            for (int i = 0; i < liczbaSkryptow; i++)
+                File.WriteAllText(Path.Combine(sqlUpdate, (i + 1) + ".sql"), skrypty[i]);
+
+            // DB\XLSUpdate: the list of spreadsheets that fill the database (none here)
+            Directory.CreateDirectory(Path.Combine(katalog, "DB", "XLSUpdate"));
+            File.WriteAllText(Path.Combine(katalog, "DB", "XLSUpdate", "PlikiAktualizujaceBazeDanych.txt"), "");
+
+            // DB\Snapshot\SYSTEM7_SKEL.sn2: the packed base schema with its first rows
+            string tmp = Path.Combine(Path.GetTempPath(), "s7snap" + Guid.NewGuid().ToString("N"));
+            DirectoryInfo snap = Directory.CreateDirectory(Path.Combine(tmp, "S7_20260101000000"));
+            File.WriteAllText(Path.Combine(snap.FullName, SnapshotHelper.PlikTabel), Tabele);
+            File.WriteAllText(Path.Combine(snap.FullName, SnapshotHelper.PlikKluczy), "");
+            File.WriteAllText(Path.Combine(snap.FullName, SnapshotHelper.PlikObiektow),
+                "CREATE ROLE [S7_U]\r\nGO\r\n" +
+                "CREATE FUNCTION [dbo].[F_WersjaBazy]() RETURNS bigint AS\r\nBEGIN\r\n    RETURN (SELECT TOP 1 WersjaBazy FROM dbo.ParametryBazy)\r\nEND\r\nGO\r\n");
+            DirectoryInfo dane = snap.CreateSubdirectory(SnapshotHelper.KatalogDanych);
+            var parametry = new DataTable("ParametryBazy");
+            parametry.Columns.Add("Uid", typeof(long));
+            parametry.Columns.Add("WersjaBazy", typeof(long));
+            parametry.Columns.Add("NazwaFirmy", typeof(string));
+            parametry.Columns.Add("Jezyk", typeof(string));
+            parametry.Rows.Add(1L, 0L, "Firma", "PL");
+            parametry.ExtendedProperties["Schemat"] = "dbo";
+            parametry.ExtendedProperties["Tabela"] = "ParametryBazy";
+            parametry.WriteXml(Path.Combine(dane.FullName, "0001_dbo.ParametryBazy.xml"), XmlWriteMode.WriteSchema);
+            var jezyki = new DataTable("Jezyk");
+            jezyki.Columns.Add("Uid", typeof(long));
+            jezyki.Columns.Add("Kod", typeof(string));
+            jezyki.Rows.Add(1L, "PL");
+            jezyki.Rows.Add(2L, "EN");
+            jezyki.ExtendedProperties["Schemat"] = "dbo";
+            jezyki.ExtendedProperties["Tabela"] = "Jezyk";
+            jezyki.WriteXml(Path.Combine(dane.FullName, "0002_dbo.Jezyk.xml"), XmlWriteMode.WriteSchema);
+            string katalogSnapshota = Path.Combine(katalog, "DB", "Snapshot");
+            Directory.CreateDirectory(katalogSnapshota);
+            File.Delete(Path.Combine(katalogSnapshota, "SYSTEM7_SKEL.sn2"));
+            Assert.True(ZipShellHelper.KompresujKatalog(new FileInfo(Path.Combine(katalogSnapshota, "SYSTEM7_SKEL.sn2")), snap.Parent));
+            Directory.Delete(tmp, true);
+
+            // the product's exe: writes its arguments to uruchomienie.txt next to itself
+            var kompilator = new Microsoft.CSharp.CSharpCodeProvider();
+            var parametryKompilacji = new CompilerParameters() { GenerateExecutable = true, OutputAssembly = Path.Combine(katalog, "produkt.exe") };
+            CompilerResults wynik = kompilator.CompileAssemblyFromSource(parametryKompilacji,
+                "public static class P { public static void Main(string[] a) { System.IO.File.WriteAllText(System.IO.Path.Combine(" +
+                "System.AppDomain.CurrentDomain.BaseDirectory, \"uruchomienie.txt\"), string.Join(\"|\", a)); } }");
+            Assert.False(wynik.Errors.HasErrors, string.Join("\n", wynik.Errors.Cast<CompilerError>().Select(b => b.ToString())));
+        }
+
+        private Kontroler NowyKontroler(Licencja licencja, params Produkt[] produkty)
+        {
+            Kontroler.ZapiszProdukty(produkty.ToList());
+            Kontroler kontroler = new Kontroler();
+            kontroler.Licencje.Add(licencja);
+            kontroler.Widok = new ZaawansowaneForm(kontroler);
+            // logged in to the CR server (job 2): login and password of a CR user, the CR stand-in's address
+            typeof(Kontroler).GetProperty("Login").SetValue(kontroler, LoginCR);
+            typeof(Kontroler).GetProperty("Haslo").SetValue(kontroler, HasloCR);
+            DostawcaDanychWeb.TworzInstancje(_S.AdresCR).Wait();
+            // the settings folder an installed program has (Konfiguracja.Zapisz does not create it)
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Qualelix\ZentaRo");
+            Konfiguracja konfiguracja = Konfiguracja.Wczytaj();
+            konfiguracja.FolderBackupu = Path.Combine(Path.GetTempPath(), "s7backup");
+            Konfiguracja.Zapisz(konfiguracja);
+            return kontroler;
+        }
+
+        private static object Pole(object o, string nazwa)
+        {
+            return o.GetType().GetField(nazwa, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        private static void Klik(Form f, string przycisk)
+        {
+            ((Button)Pole(f, przycisk)).PerformClick();
+        }
+
+        /// <summary>
+        /// Answers the dialogs of the jobs: the wizard's advanced path (new database in an existing instance), the sa
+        /// password asked for, server/database editors (OK), the backup choice (first), questions (Yes); progress bars
+        /// are left to close themselves; other message boxes are closed and recorded.
+        /// </summary>
+        private Func<Form, Action> Odpowiedzi(string baza, List<string> opisyBledow = null)
+        {
+            return okno =>
+            {
+                if (okno is PasekPostepuForm || okno is PasekPostepuBackupForm) return Okna.Zostaw;
+                InstalatorBazyDanychS7Form kreator = okno as InstalatorBazyDanychS7Form;
+                if (kreator != null)
+                {
+                    Edytory edytory = (Edytory)Pole(kreator, "_Edytory");
+                    object strona = kreator.BiezacaStrona;
+                    if (strona == edytory.WyborRodzajuInstalacjiBazyDanych)
+                        return () => { ((RadioGroup)Pole(edytory.WyborRodzajuInstalacjiBazyDanych, "radioGroupRodzajInstalacji")).SelectedIndex = 1; Klik(kreator, "btnDalej"); };
+                    if (strona == edytory.WyborRodzajuInstalacjiBazyDanychWTrybieZaawansowanym)
+                        return () => { ((RadioGroup)Pole(edytory.WyborRodzajuInstalacjiBazyDanychWTrybieZaawansowanym, "radioGroupRodzajInstalacji")).SelectedIndex = 0; Klik(kreator, "btnDalej"); };
+                    if (strona == edytory.WyborInstancjiSerwera)
+                        return () =>
+                        {
+                            edytory.WyborInstancjiSerwera.InstancjaSewera = _S.Serwer;
+                            ((TextEdit)Pole(edytory.WyborInstancjiSerwera, "textEditBazaDanych")).Text = baza;
+                            Klik(kreator, "btnDalej");
+                        };
+                    if (strona == edytory.ZakonczenieInstalacji)
+                        return () => { if (opisyBledow != null && kreator.OpisBledu != null) opisyBledow.Add(kreator.OpisBledu); Klik(kreator, "btnZakoncz"); };
+                    return Okna.Zostaw;
+                }
+                EdytorForm edytor = okno as EdytorForm;
+                if (edytor != null)
+                    return () =>
+                    {
+                        WprowadzenieHaslaSa haslo = edytor.Edytor as WprowadzenieHaslaSa;
+                        if (haslo != null) haslo.KontrolkaEdycjaHasla.Text = _S.HasloSa;
+                        edytor.AcceptButton.PerformClick();
+                    };
+                if (okno is WyborPlikuBackupuForm)
+                    return () => okno.AcceptButton.PerformClick();
+                if (okno.GetType().Name == "MessageBoxForm" && Okna.Przyciski(okno).Any(b => b.Text.Replace("&", "") == "Yes"))
+                    return () => Okna.Odpowiedz(okno, DialogResult.Yes);
+                return null;
+            };
+        }
+
+        /// <summary>New product with its database through the main window's "create" (the wizard, advanced path).</summary>
+        private Produkt UtworzProdukt(Kontroler kontroler, Licencja licencja, string baza)
+        {
+            var bledy = new List<string>();
+            List<string> komunikaty = Okna.ZamykajDialogi(() => kontroler.UtworzNowyProdukt(licencja), Odpowiedzi(baza, bledy));
+            Assert.True(bledy.All(string.IsNullOrEmpty), string.Join("\n", bledy.Concat(komunikaty)));
+            Produkt produkt = kontroler.Produkty.SingleOrDefault(p => p.Baza == baza);
+            Assert.True(produkt != null, "no product: " + string.Join("\n", komunikaty));
+            return produkt;
+        }
+
+        [Fact]
+        public void NowyProduktZBazaDanychPrzezKreator()
+        {
+            long id = NowyIdProduktu();
+            Licencja licencja = DajLicencje(id, 1);
+            PobierzKatalogProduktu(UtworzRepozytoriumProduktu(id), id, 1);
+            Kontroler kontroler = NowyKontroler(licencja);
+            string baza = "S7P" + id;
+
+            Produkt produkt = UtworzProdukt(kontroler, licencja, baza);
+
+            Assert.Equal(_S.Serwer, produkt.Serwer);
+            Assert.Equal(id, produkt.IdProduktu);
+            Assert.Contains(Kontroler.WczytajProdukty(), p => p.Baza == baza);
+            DataRow parametry = _S.Zapytanie(baza, "SELECT WersjaBazy, NUMERZAKLADUKOMPLETACJI, TypProduktu, KodSerweraCR, IdentyfikatorBazy, BazaZainicjowana FROM ParametryBazy").Rows[0];
+            Assert.Equal(2L, Convert.ToInt64(parametry["WersjaBazy"]));
+            Assert.Equal(".KOM", parametry["NUMERZAKLADUKOMPLETACJI"]);
+            Assert.Equal(0, Convert.ToInt32(parametry["TypProduktu"]));
+            Assert.Equal(_S.AdresCR, parametry["KodSerweraCR"]);
+            Assert.True(Convert.ToInt64(parametry["IdentyfikatorBazy"]) > 1000);
+            Assert.Equal(new[] { "Admin", LoginCR }, _S.Zapytanie(baza, "SELECT Login FROM Uzytkownik ORDER BY Login").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+            Assert.Equal(2, _S.Zapytanie(baza, "SELECT Uid FROM UprawnienieUzytkownika").Rows.Count);
+        }
+    }
+}
