@@ -372,28 +372,175 @@ namespace Testy
             return produkt;
         }
 
+        private class ProduktTestowy
+        {
+            public long Id;
+            public string Url;
+            public Licencja Licencja;
+            public Kontroler Kontroler;
+            public Produkt Produkt;
+        }
+
+        /// <summary>Repository, product folder of revision 1, and the product created with its database by the wizard.</summary>
+        private ProduktTestowy NowyProdukt()
+        {
+            var p = new ProduktTestowy() { Id = NowyIdProduktu() };
+            p.Url = UtworzRepozytoriumProduktu(p.Id);
+            PobierzKatalogProduktu(p.Url, p.Id, 1);
+            p.Licencja = DajLicencje(p.Id, 1);
+            p.Kontroler = NowyKontroler(p.Licencja);
+            p.Produkt = UtworzProdukt(p.Kontroler, p.Licencja, "S7P" + p.Id);
+            return p;
+        }
+
+        private long WersjaBazy(string baza)
+        {
+            return Convert.ToInt64(_S.Zapytanie(baza, "SELECT dbo.F_WersjaBazy()").Rows[0][0]);
+        }
+
+        private string[] Uprawnienia(string baza)
+        {
+            return _S.Zapytanie(baza, "SELECT Nazwa FROM Uprawnienie ORDER BY Uid").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
+        }
+
+        private static string CzekajNaUruchomienie(string katalogProduktu)
+        {
+            string plik = Path.Combine(katalogProduktu, "uruchomienie.txt");
+            for (int i = 0; i < 300 && !File.Exists(plik); i++) Thread.Sleep(100);
+            Thread.Sleep(200);
+            return File.Exists(plik) ? File.ReadAllText(plik) : null;
+        }
+
+        private static string[] ListaBackupow()
+        {
+            string plik = System7.DajPlikZListaBackupow();
+            return File.Exists(plik) ? File.ReadAllLines(plik) : new string[0];
+        }
+
         [Fact]
         public void NowyProduktZBazaDanychPrzezKreator()
         {
-            long id = NowyIdProduktu();
-            Licencja licencja = DajLicencje(id, 1);
-            PobierzKatalogProduktu(UtworzRepozytoriumProduktu(id), id, 1);
-            Kontroler kontroler = NowyKontroler(licencja);
-            string baza = "S7P" + id;
+            ProduktTestowy p = NowyProdukt();
+            string baza = "S7P" + p.Id;
 
-            Produkt produkt = UtworzProdukt(kontroler, licencja, baza);
-
-            Assert.Equal(_S.Serwer, produkt.Serwer);
-            Assert.Equal(id, produkt.IdProduktu);
-            Assert.Contains(Kontroler.WczytajProdukty(), p => p.Baza == baza);
-            DataRow parametry = _S.Zapytanie(baza, "SELECT WersjaBazy, NUMERZAKLADUKOMPLETACJI, TypProduktu, KodSerweraCR, IdentyfikatorBazy, BazaZainicjowana FROM ParametryBazy").Rows[0];
-            Assert.Equal(2L, Convert.ToInt64(parametry["WersjaBazy"]));
+            Assert.Equal(_S.Serwer, p.Produkt.Serwer);
+            Assert.Equal(p.Id, p.Produkt.IdProduktu);
+            Assert.Equal(1, p.Produkt.Rewizja);
+            Assert.Contains(Kontroler.WczytajProdukty(), x => x.Baza == baza);
+            Assert.Equal(2, WersjaBazy(baza));
+            DataRow parametry = _S.Zapytanie(baza, "SELECT NUMERZAKLADUKOMPLETACJI, TypProduktu, RewizjaProduktu, KodSerweraCR, IdentyfikatorBazy, BazaZainicjowana FROM ParametryBazy").Rows[0];
             Assert.Equal(".KOM", parametry["NUMERZAKLADUKOMPLETACJI"]);
             Assert.Equal(0, Convert.ToInt32(parametry["TypProduktu"]));
+            Assert.Equal(1, Convert.ToInt64(parametry["RewizjaProduktu"]));
             Assert.Equal(_S.AdresCR, parametry["KodSerweraCR"]);
             Assert.True(Convert.ToInt64(parametry["IdentyfikatorBazy"]) > 1000);
             Assert.Equal(new[] { "Admin", LoginCR }, _S.Zapytanie(baza, "SELECT Login FROM Uzytkownik ORDER BY Login").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
+            // Admin has every right
             Assert.Equal(2, _S.Zapytanie(baza, "SELECT Uid FROM UprawnienieUzytkownika").Rows.Count);
+        }
+
+        [Fact]
+        public void UruchomienieCzytaTypIRewizjeZBazyIStartujeProgram()
+        {
+            ProduktTestowy p = NowyProdukt();
+            string katalog = PoleceniePobierzPlikiZSVN.DajKatalogProduktu(p.Id, 1);
+
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.Uruchom(p.Produkt, LoginCR, HasloCR, true), Odpowiedzi(p.Produkt.Baza));
+
+            Assert.Empty(komunikaty);
+            Assert.Equal(string.Join("|", LoginCR, HasloCR, _S.Serwer, p.Produkt.Baza), CzekajNaUruchomienie(katalog));
+        }
+
+        [Fact]
+        public void AktualizacjaProduktuZBazaDanychPrzedUruchomieniem()
+        {
+            ProduktTestowy p = NowyProdukt();
+            string baza = p.Produkt.Baza;
+            // the licence now names revision 2, already in its folder (job 3 downloads it)
+            p.Licencja.Rewizja = 2;
+            string katalog2 = PobierzKatalogProduktu(p.Url, p.Id, 2);
+            int backupyPrzed = ListaBackupow().Length;
+
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.Uruchom(p.Produkt, LoginCR, HasloCR, false), Odpowiedzi(baza));
+
+            Assert.Equal(3, WersjaBazy(baza));
+            Assert.Equal(new[] { "Zamówienia", "Cenniki", "Magazyn" }, Uprawnienia(baza));
+            Assert.Equal(2, p.Produkt.Rewizja);
+            Assert.Equal(2, Kontroler.WczytajProdukty().Single(x => x.Baza == baza).Rewizja);
+            Assert.Equal(2, Convert.ToInt64(_S.Zapytanie(baza, "SELECT RewizjaProduktu FROM ParametryBazy").Rows[0][0]));
+            // a backup before the update, the old folder removed, the new revision started
+            Assert.Equal(backupyPrzed + 1, ListaBackupow().Length);
+            Assert.False(Directory.Exists(PoleceniePobierzPlikiZSVN.DajKatalogProduktu(p.Id, 1)));
+            Assert.Equal(string.Join("|", LoginCR, HasloCR, _S.Serwer, baza), CzekajNaUruchomienie(katalog2));
+            Assert.True(komunikaty.All(k => k == Tlumacz(Instalator.Teksty.K_CzyWykonacBackup)), string.Join("\n", komunikaty));
+        }
+
+        private static string Tlumacz(com.qualelix.System7.IntegratorUslug.Funkcje.KString tekst)
+        {
+            return com.qualelix.System7.IntegratorUslug.Funkcje.Tlumacz.DajTekst(tekst);
+        }
+
+        [Fact]
+        public void BackupIOdtworzenieBazyDanych()
+        {
+            ProduktTestowy p = NowyProdukt();
+            string baza = p.Produkt.Baza;
+
+            Assert.Empty(Okna.ZamykajDialogi(() => p.Kontroler.WykonajBackupBazyDanych(p.Licencja, p.Produkt, false), Odpowiedzi(baza)));
+            string kopia = ListaBackupow().Last();
+            Assert.StartsWith(Path.Combine(Path.GetTempPath(), "s7backup", _S.Serwer.Replace("\\", "-") + "." + baza + "."), kopia);
+            Assert.True(File.Exists(kopia));
+
+            using (var c = new SqlConnection(new ParametryPolaczenia(_S.Serwer, "sa", _S.HasloSa).DajConnectionString(baza)))
+            using (var k = new SqlCommand("INSERT INTO Uprawnienie (Nazwa) VALUES (N'Po kopii')", c))
+            {
+                c.Open();
+                k.ExecuteNonQuery();
+            }
+            SqlConnection.ClearAllPools();
+            Assert.Equal(3, Uprawnienia(baza).Length);
+
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.OdtworzBazeDanychZBackupu(p.Licencja, p.Produkt), Odpowiedzi(baza));
+
+            Assert.Empty(komunikaty);
+            SqlConnection.ClearAllPools();
+            Assert.Equal(new[] { "Zamówienia", "Cenniki" }, Uprawnienia(baza));
+        }
+
+        [Fact]
+        public void PrzypomnienieOBackupiePoTygodniuWykonujeBackup()
+        {
+            ProduktTestowy p = NowyProdukt();
+            string baza = p.Produkt.Baza;
+            // the last backup of this database is older than 7 days
+            string stara = Path.Combine(Path.GetTempPath(), "s7backup", _S.Serwer.Replace("\\", "-") + "." + baza + ".20260101000000.bak");
+            File.AppendAllText(System7.DajPlikZListaBackupow(), stara + Environment.NewLine);
+            int przed = ListaBackupow().Length;
+
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.ProponujWykonanieBacupuBazyDanych(p.Licencja, p.Produkt), Odpowiedzi(baza));
+
+            int dni = (int)(DateTime.Today - new DateTime(2026, 1, 1)).TotalDays;
+            Assert.Equal(new[] { Tlumacz(Instalator.Teksty.K_OdOstaniegoBackupuMineloDniCzyWykonacBackup).Replace("{days}", dni.ToString()) }, komunikaty);
+            Assert.Equal(przed + 1, ListaBackupow().Length);
+            Assert.Contains("." + baza + "." + DateTime.Now.ToString("yyyyMMdd"), ListaBackupow().Last());
+
+            // a fresh backup: no reminder
+            Assert.Empty(Okna.ZamykajDialogi(() => p.Kontroler.ProponujWykonanieBacupuBazyDanych(p.Licencja, p.Produkt), Odpowiedzi(baza)));
+        }
+
+        [Fact]
+        public void UsuniecieLokalnychBazDanych()
+        {
+            ProduktTestowy p = NowyProdukt();
+            string baza = p.Produkt.Baza;
+
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.UsunBazyDanych(), Odpowiedzi(baza));
+
+            Assert.Single(komunikaty);
+            Assert.Contains(_S.Serwer + " -> " + baza, komunikaty[0]);
+            Assert.Empty(_S.Zapytanie("master", "SELECT name FROM sys.databases WHERE name = '" + baza + "'").Rows);
+            // a backup is made before the database goes
+            Assert.Single(Directory.GetFiles(Path.Combine(Path.GetTempPath(), "s7backup"), _S.Serwer.Replace("\\", "-") + "." + baza + ".*.bak"));
         }
     }
 }

@@ -1636,7 +1636,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
                     long dataNajnowszegoPlikuBackupu = 0;
                     foreach (string plikNazwaBackupu in listaBackupow)
                     {
-                        string ostatniBackup = plikNazwaBackupu;
+                        string ostatniBackup = Path.GetFileName(plikNazwaBackupu);
                         if (ostatniBackup.StartsWith(nazwaPlikuBackupu))
                         {
                             string[] elementyNazwyPlikuBackupu = ostatniBackup.Split('.');

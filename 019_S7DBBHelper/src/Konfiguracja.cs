@@ -168,7 +168,7 @@ namespace S7DBBHelper
     public  class LoginSystem7App : ParametrKonfiguracyjnySerwera
     {
         private const string _System7AppLogin = "System7App";
-        private const string _System7AppPassword ="<SYSTEM7APP_PASSWORD>";
+        private static readonly string _System7AppPassword = com.qualelix.System7.IntegratorSystemu.IntegratorSystemu.DB_Password;
 
         public LoginSystem7App(KontekstSerwera _pfSK) : base(_pfSK) { }
 
