@@ -132,7 +132,7 @@ namespace Testy
         private readonly SerwerySystem7Fixture _S;
 
         // Base schema the product's snapshot brings: what the create path of System7 reads and writes.
-        private const string Tabele =
+        private static readonly string Tabele =
             "CREATE TABLE [dbo].[ParametryBazy] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [WersjaBazy] [bigint] NOT NULL,\r\n" +
             "    [NazwaFirmy] nvarchar(100) NULL,\r\n    [Jezyk] nvarchar(10) NULL,\r\n    [NUMERZAKLADUKOMPLETACJI] nvarchar(50) NULL,\r\n" +
             "    [NumerWykonawcy] nvarchar(50) NULL,\r\n    [NUMERPROJEKTANTA] nvarchar(50) NULL,\r\n    [NUMEREKSPOZYCJI] nvarchar(50) NULL,\r\n" +
@@ -148,7 +148,13 @@ namespace Testy
             "CREATE TABLE [dbo].[Uzytkownik] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Aktywny] [bit] NULL,\r\n    [Login] nvarchar(50) NOT NULL,\r\n" +
             "    [Haslo] nvarchar(100) NULL,\r\n    [UidKontaktu] [bigint] NOT NULL,\r\n    CONSTRAINT [PK_Uzytkownik] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
             "CREATE TABLE [dbo].[ZakladKompletacji] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [Aktywny] [bit] NOT NULL,\r\n    [UidKontaktu] [bigint] NOT NULL,\r\n" +
-            "    [NumerZakladuKompletacji] nvarchar(50) NOT NULL,\r\n    CONSTRAINT [PK_ZakladKompletacji] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n";
+            "    [NumerZakladuKompletacji] nvarchar(50) NOT NULL,\r\n    CONSTRAINT [PK_ZakladKompletacji] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            "CREATE TABLE [dbo].[Surowiec] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [NumerZakladuKompletacji] nvarchar(50) NULL,\r\n" +
+            "    CONSTRAINT [PK_Surowiec] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n" +
+            // the tables a plant's update moves to the .KOM plant
+            string.Concat(new[] { "Element", "SurowiecZK", "Cennik", "MapowanieFormatki", "Operator", "Plik", "PrezesZarzadu", "Technolog", "CennikWersja" }.Select(t =>
+                "CREATE TABLE [dbo].[" + t + "] (\r\n    [Uid] [bigint] IDENTITY(1,1) NOT NULL,\r\n    [UidZakladuKompletacji] [bigint] NULL,\r\n" +
+                "    CONSTRAINT [PK_" + t + "] PRIMARY KEY CLUSTERED ([Uid])\r\n)\r\nGO\r\n"));
 
         public ProduktSystem7Test(SerwerySystem7Fixture s)
         {
@@ -278,12 +284,13 @@ namespace Testy
             Assert.True(ZipShellHelper.KompresujKatalog(new FileInfo(Path.Combine(katalogSnapshota, "SYSTEM7_SKEL.sn2")), snap.Parent));
             Directory.Delete(tmp, true);
 
-            // the product's exe: writes its arguments to uruchomienie.txt next to itself
+            // the product's exe: writes its arguments to uruchomienie.txt in its working folder (Kontroler starts it in
+            // the product folder; its own path reaches it with '\\' separators, so BaseDirectory is no help here)
             var kompilator = new Microsoft.CSharp.CSharpCodeProvider();
             var parametryKompilacji = new CompilerParameters() { GenerateExecutable = true, OutputAssembly = Path.Combine(katalog, "produkt.exe") };
             CompilerResults wynik = kompilator.CompileAssemblyFromSource(parametryKompilacji,
                 "public static class P { public static void Main(string[] a) { System.IO.File.WriteAllText(System.IO.Path.Combine(" +
-                "System.AppDomain.CurrentDomain.BaseDirectory, \"uruchomienie.txt\"), string.Join(\"|\", a)); } }");
+                "System.IO.Directory.GetCurrentDirectory(), \"uruchomienie.txt\"), string.Join(\"|\", a)); } }");
             Assert.False(wynik.Errors.HasErrors, string.Join("\n", wynik.Errors.Cast<CompilerError>().Select(b => b.ToString())));
         }
 
