@@ -125,8 +125,17 @@ namespace Testy
     /// local databases removed. The product folder is the one PoleceniePobierzPlikiZSVN.DajKatalogProduktu names.
     /// </summary>
     [Collection(TestyPoKolei.Nazwa)]
-    public class ProduktSystem7Test : IClassFixture<SerwerySystem7Fixture>
+    public class ProduktSystem7Test : IClassFixture<SerwerySystem7Fixture>, IDisposable
     {
+        private readonly List<string> _DoUsuniecia = new List<string>();
+
+        public void Dispose()
+        {
+            SqlConnection.ClearAllPools();
+            foreach (string katalog in _DoUsuniecia)
+                if (Directory.Exists(katalog)) Directory.Delete(katalog, true);
+        }
+
         private const string LoginCR = "zaklad1";
         private const string HasloCR = "Zaklad1!";
         private readonly SerwerySystem7Fixture _S;
@@ -196,6 +205,8 @@ namespace Testy
         {
             string tmp = Path.Combine(Path.GetTempPath(), "s7repo" + idProduktu + "_" + Guid.NewGuid().ToString("N").Substring(0, 6));
             Directory.CreateDirectory(tmp);
+            _DoUsuniecia.Add(tmp);
+            _DoUsuniecia.Add(PoleceniePobierzPlikiZSVN.DajKatalogNadrzednyProduktu(idProduktu));
             Svn("svnadmin", "create", Path.Combine(tmp, "repo"));
             string url = "file://" + Path.Combine(tmp, "repo");
             string wc = Path.Combine(tmp, "wc");
