@@ -51,16 +51,14 @@ namespace SharpSvn
         /// <summary>svn reads the last '@' of a target as a peg revision; a trailing '@' keeps one inside the name.</summary>
         internal static string EscapePeg(string target)
         {
+            target = SciezkaLokalna(target);
             return target.IndexOf('@') >= 0 ? target + "@" : target;
         }
 
-        /// <summary>
-        /// A local path for svn: on Unix the Windows separators the project writes become '/', as MONO_IOMAP reads
-        /// them for the managed file calls (svn itself would take a backslash as part of the name); then EscapePeg.
-        /// </summary>
-        internal static string LocalPath(string path)
+        /// <summary>A Windows path (with '\\') as the svn of this system reads it; a URL never holds '\\'.</summary>
+        internal static string SciezkaLokalna(string sciezka)
         {
-            return EscapePeg(System.IO.Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path);
+            return System.IO.Path.DirectorySeparatorChar == '/' ? sciezka.Replace('\\', '/') : sciezka;
         }
     }
 
@@ -114,7 +112,7 @@ namespace SharpSvn
 
         internal override string TargetName
         {
-            get { return LocalPath(_Path); }
+            get { return EscapePeg(_Path); }
         }
     }
 
