@@ -4,8 +4,8 @@
 // setup cannot run here, so "installing" registers the new instance with the SQL Server stand-in
 // (stubs/SerwerSQL, the TDS listener): one line "NAME;port;sa-password" per instance in the settings
 // file PlikInstancji (environment variable SERWERSQL_INSTANCJE, else
-// <CommonApplicationData>/QUALELIX/SerwerSQL/instancje.txt), which the SQL stand-in is to read for its
-// instance names (SQL Browser answers), ports and sa passwords. Removing an instance drops its line.
+// <CommonApplicationData>/QUALELIX/SerwerSQL/instancje.txt); the SQL stand-in answers SQL Browser look-ups
+// for those instance names with its own port. Removing an instance drops its line.
 // The answer file is still written, in the real key=value form, so the steps can be checked.
 using System;
 using System.Collections.Generic;

@@ -76,6 +76,18 @@ namespace SerwerSQL
             }
         }
 
+        /// <summary>
+        /// Instances the SQL Server setup stand-in (stubs/InstalatorSQLSerwera) registered, one "NAME;port;sa-password" line
+        /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them.
+        /// </summary>
+        static IEnumerable<string> ZarejestrowaneInstancje()
+        {
+            string plik = Environment.GetEnvironmentVariable("SERWERSQL_INSTANCJE");
+            if (string.IsNullOrEmpty(plik))
+                plik = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "SerwerSQL", "instancje.txt");
+            return File.Exists(plik) ? File.ReadAllLines(plik).Select(l => l.Split(';')[0].Trim()).Where(n => n.Length > 0).ToList() : new List<string>();
+        }
+
         /// <summary>SQL Server Browser (SSRP): answers CLNT_UCAST_INST / CLNT_BCAST_EX with the instance's TCP port.</summary>
         void Przegladarka(IPAddress adres, int portUdp, int portTcp)
         {
@@ -89,13 +101,13 @@ namespace SerwerSQL
                 try { d = udp.Receive(ref nadawca); } catch { continue; }
                 if (d.Length == 0) continue;
                 if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine($"browser: {nadawca} {d[0]:X2} {Encoding.ASCII.GetString(d, 1, d.Length - 1)}");
-                IEnumerable<string> wybrane;
+                IEnumerable<string> wybrane, instancje = Instancje.Concat(ZarejestrowaneInstancje());
                 if (d[0] == 0x04) // CLNT_UCAST_INST: instance name, NUL-terminated
                 {
                     string nazwa = Encoding.ASCII.GetString(d, 1, d.Length - 1).TrimEnd('\0');
-                    wybrane = Instancje.Where(x => x.Equals(nazwa, StringComparison.OrdinalIgnoreCase));
+                    wybrane = instancje.Where(x => x.Equals(nazwa, StringComparison.OrdinalIgnoreCase));
                 }
-                else if (d[0] == 0x02 || d[0] == 0x03) wybrane = Instancje;
+                else if (d[0] == 0x02 || d[0] == 0x03) wybrane = instancje;
                 else continue;
                 var opis = string.Concat(wybrane.Select(x =>
                     $"ServerName;{Environment.MachineName.ToUpperInvariant()};InstanceName;{x.ToUpperInvariant()};IsClustered;No;Version;{Wersja};tcp;{portTcp};;"));
