@@ -61,7 +61,8 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
         /// </summary>
         public void SynchronizujTlumaczeniaWBazieZTlumaczeniamiWKlasach(LB.Jezyk jezykPolski, Dictionary<string, string> tlumaczeniaWKlasach, ref int liczbaDodanychTekstow)
         {
-            DAO.ISesjaDAO sesja = _KP.KontrolerDAO.DajSesjeDAO();
+            using (DAO.ISesjaDAO sesja = _KP.KontrolerDAO.DajSesjeDAO())
+            {
             var tlumaczeniaWBazie = _KP.KontrolerDAO.DajKodyTlumaczen(sesja, jezykPolski.Uid);
             liczbaDodanychTekstow = 0;
             foreach (var kodTłumaczenia in tlumaczeniaWKlasach.Keys)
@@ -81,7 +82,7 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
 
             // Nothing is written until this commit; an exception in the loop leaves no rows saved.
             sesja.ZatwierdzTransakcje();
-
+            }
         }
 
         /// <summary>
