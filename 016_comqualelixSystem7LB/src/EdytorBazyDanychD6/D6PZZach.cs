@@ -13,7 +13,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         /// A new behaviour defaults to the left side, stored as its one-letter code rather than as
         /// the enum.
         /// </summary>
-        private char _Bok = D6PZZach.BokAsChar(LB.WstawienieZakuwek.EnumStronaMocowania.Lewa);
+        private char _Bok = D6PZZach.BokAsChar(EnumStronaMocowania.Lewa);
         private string _Params = null;
         private bool _ParamsSpecified = false;
         private D6PZTyp _Typ = null;
@@ -29,16 +29,16 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         /// This mapping must stay the exact inverse of CharAsBok. Przednia uses 'F' because 'P' is
         /// already taken by Prawa. Any enum value not listed throws.
         /// </summary>
-        public static char BokAsChar(LB.WstawienieZakuwek.EnumStronaMocowania str)
+        public static char BokAsChar(EnumStronaMocowania str)
         {
             switch (str) 
             { 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Lewa : return 'L'; 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Prawa : return 'P'; 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Dolna : return 'D'; 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Gorna : return 'G'; 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Tylna : return 'T'; 
-                case LB.WstawienieZakuwek.EnumStronaMocowania.Przednia : return 'F'; 
+                case EnumStronaMocowania.Lewa : return 'L'; 
+                case EnumStronaMocowania.Prawa : return 'P'; 
+                case EnumStronaMocowania.Dolna : return 'D'; 
+                case EnumStronaMocowania.Gorna : return 'G'; 
+                case EnumStronaMocowania.Tylna : return 'T'; 
+                case EnumStronaMocowania.Przednia : return 'F'; 
                 default:throw new Exception("Niepoprawna wartosc parametru");
             }
         }
@@ -46,16 +46,16 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 		/// <summary>
 		/// The match is case-sensitive, so 'l' or any letter outside L, P, D, G, T, F throws.
 		/// </summary>
-		public static WstawienieZakuwek.EnumStronaMocowania CharAsBok(char str)
+		public static EnumStronaMocowania CharAsBok(char str)
         {
             switch (str) 
             { 
-                case 'L' : return LB.WstawienieZakuwek.EnumStronaMocowania.Lewa; 
-                case 'P' : return LB.WstawienieZakuwek.EnumStronaMocowania.Prawa; 
-                case 'D' : return LB.WstawienieZakuwek.EnumStronaMocowania.Dolna; 
-                case 'G' : return LB.WstawienieZakuwek.EnumStronaMocowania.Gorna; 
-                case 'T' : return LB.WstawienieZakuwek.EnumStronaMocowania.Tylna; 
-                case 'F' : return LB.WstawienieZakuwek.EnumStronaMocowania.Przednia; 
+                case 'L' : return EnumStronaMocowania.Lewa; 
+                case 'P' : return EnumStronaMocowania.Prawa; 
+                case 'D' : return EnumStronaMocowania.Dolna; 
+                case 'G' : return EnumStronaMocowania.Gorna; 
+                case 'T' : return EnumStronaMocowania.Tylna; 
+                case 'F' : return EnumStronaMocowania.Przednia; 
                 default:throw new Exception("Niepoprawna wartosc znaku opisująceo stronę mocowania elementu.\nDopuszczalna wartość znaku: L, P, D, G, T, P.\nWartość podana znaku: " + str );
             }
         }
