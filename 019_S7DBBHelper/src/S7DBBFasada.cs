@@ -84,7 +84,8 @@ namespace S7DBBHelper
                 return false;
             }
 
-            Dane _l_daneSerwera; S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
+            Dane _l_daneSerwera;
+            S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
 
             if (_l_daneSerwera != null)
             {
@@ -107,7 +108,8 @@ namespace S7DBBHelper
 
             if (_pfp != null)
             {
-                Dane _l_daneSerwera; S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
+                Dane _l_daneSerwera;
+                S7DBBHelper.Instancja.OtwartePolaczenia.TryGetValue(_pfp, out _l_daneSerwera);
 
                 if (_l_daneSerwera != null)
                 {
