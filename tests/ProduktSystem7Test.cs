@@ -125,7 +125,7 @@ namespace Testy
     /// local databases removed. The product folder is the one PoleceniePobierzPlikiZSVN.DajKatalogProduktu names.
     /// </summary>
     [Collection(TestyPoKolei.Nazwa)]
-    public class ProduktSystem7Test : IClassFixture<SerwerySystem7Fixture>, IDisposable
+    public partial class ProduktSystem7Test : IClassFixture<SerwerySystem7Fixture>, IDisposable
     {
         private readonly List<string> _DoUsuniecia = new List<string>();
 
