@@ -26,7 +26,8 @@ namespace Testy
 {
     /// <summary>
     /// SQL Server stand-in with a named instance answered through SQL Browser (UDP 1434), so the product's server is
-    /// "127.0.0.1\instance" as a local System7 instance is named; plus the CR stand-in for the base identifier.
+    /// "127.0.0.1\instance" as a local System7 instance is named; the same server also answers as the default instance
+    /// System7 of the wizard's simple path (MachineName\System7); plus the CR stand-in for the base identifier.
     /// </summary>
     public class SerwerySystem7Fixture : IDisposable
     {
@@ -48,8 +49,11 @@ namespace Testy
             _Dane = Path.Combine(Path.GetTempPath(), "s7prod" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Dane);
             string instancja = "S7T" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            // MachineName\System7 is looked for where this runtime resolves the machine name (Mono: the machine's own
+            // addresses, whatever /etc/hosts says)
             Process sql = Uruchom(Path.Combine(katalog, "stubs", "SerwerSQL", "bin", "Debug", "net10.0", "SerwerSQL.dll"),
-                string.Format("--port {0} --data \"{1}\" --sa-password {2} --instance {3} --browser-port 1434", WolnyPort(), _Dane, HasloSa, instancja));
+                string.Format("--port {0} --data \"{1}\" --sa-password {2} --instance {3},{4} --browser-port 1434 --host {5}",
+                    WolnyPort(), _Dane, HasloSa, instancja, System7.DomyslnaInstancjaSerwera, string.Join(",", AdresyKomputera())));
             Assert.StartsWith("SerwerSQL listening", sql.StandardOutput.ReadLine() ?? "");
             Odbieraj(sql);
             Serwer = "127.0.0.1\\" + instancja;
@@ -75,6 +79,14 @@ namespace Testy
                 budowanie.WaitForExit();
                 Assert.Equal(0, budowanie.ExitCode);
             }
+        }
+
+        private static IEnumerable<string> AdresyKomputera()
+        {
+            IPAddress[] adresy;
+            try { adresy = Dns.GetHostAddresses(Environment.MachineName); }
+            catch (SocketException) { adresy = new IPAddress[0]; }
+            return new[] { "127.0.0.1" }.Concat(adresy.Where(a => a.AddressFamily == AddressFamily.InterNetwork).Select(a => a.ToString())).Distinct();
         }
 
         private static int WolnyPort()
@@ -120,7 +132,7 @@ namespace Testy
 
     /// <summary>
     /// A System7 product from behind the licence check (a Licencja built here): created with its database through the
-    /// wizard of Kontroler.UtworzNowyProdukt (advanced path, new database in an existing instance) and the creator
+    /// wizard of Kontroler.UtworzNowyProdukt (advanced path, new database in an existing instance; simple path) and the creator
     /// stand-in the product folder brings; run; updated with its database; database backup, restore, reminder;
     /// local databases removed. The product folder is the one PoleceniePobierzPlikiZSVN.DajKatalogProduktu names.
     /// </summary>
@@ -455,6 +467,70 @@ namespace Testy
             Assert.Equal(new[] { "Admin", LoginCR }, _S.Zapytanie(baza, "SELECT Login FROM Uzytkownik ORDER BY Login").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray());
             // Admin has every right
             Assert.Equal(2, _S.Zapytanie(baza, "SELECT Uid FROM UprawnienieUzytkownika").Rows.Count);
+        }
+
+        [Fact]
+        public void NowyProduktZBazaDanychPrzezKreatorInstalacjaProsta()
+        {
+            // the simple path: MachineName\System7, database System7 (System7_N when taken), the built-in sa password
+            // refused, the right one typed in
+            string serwer = Environment.MachineName + "\\" + System7.DomyslnaInstancjaSerwera;
+            string[] bazy = _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]).ToArray();
+            string baza = System7.DomyslnaBazaSystem7;
+            for (int i = 1; bazy.Contains(baza, StringComparer.OrdinalIgnoreCase); i++) baza = System7.DomyslnaBazaSystem7 + "_" + i;
+            long id = NowyIdProduktu();
+            PobierzKatalogProduktu(UtworzRepozytoriumProduktu(id), id, 1);
+            Licencja licencja = DajLicencje(id, 1);
+            Kontroler kontroler = NowyKontroler(licencja);
+            string ostrzezenie = Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.NieMoznaPolaczycSieZInstancjaSerweraZUzyciemHasla).Replace("{server}", serwer);
+            ostrzezenie = ostrzezenie.Remove(ostrzezenie.IndexOf("{password}"));
+            int dalej = 0, ostrzezenia = 0;
+            var bledy = new List<string>();
+            Func<Form, Action> odpowiedzi = Odpowiedzi(baza, bledy);
+            try
+            {
+                List<string> komunikaty = Okna.ZamykajDialogi(() => kontroler.UtworzNowyProdukt(licencja), okno =>
+                {
+                    InstalatorBazyDanychS7Form kreator = okno as InstalatorBazyDanychS7Form;
+                    if (kreator != null && kreator.BiezacaStrona == ((Edytory)Pole(kreator, "_Edytory")).WyborRodzajuInstalacjiBazyDanych)
+                        return () =>
+                        {
+                            ((RadioGroup)Pole(kreator.BiezacaStrona, "radioGroupRodzajInstalacji")).SelectedIndex = 0;
+                            Klik(kreator, dalej++ == 0 ? "btnDalej" : "btnAnuluj");
+                        };
+                    DefinicjaHaslaSA haslo = okno is EdytorForm ? ((EdytorForm)okno).Edytor as DefinicjaHaslaSA : null;
+                    if (haslo != null)
+                        return () =>
+                        {
+                            ((TextEdit)Pole(haslo, "tbHasloSa")).Text = _S.HasloSa;
+                            ((TextEdit)Pole(haslo, "tbPowtorzHasloSa")).Text = _S.HasloSa;
+                            Klik(okno, "btnOK");
+                        };
+                    // one try with the typed password; a second refusal ends the wizard
+                    if (okno.GetType().Name == "MessageBoxForm" && ((string)Pole(okno, "msgbox_text")).StartsWith(ostrzezenie))
+                        return () => Okna.Odpowiedz(okno, ostrzezenia++ == 0 ? DialogResult.Yes : DialogResult.No);
+                    return odpowiedzi(okno);
+                });
+
+                Assert.True(bledy.All(string.IsNullOrEmpty), string.Join("\n", bledy.Concat(komunikaty)));
+                Assert.Equal(1, ostrzezenia);
+                Produkt produkt = kontroler.Produkty.SingleOrDefault(x => x.Baza == baza);
+                Assert.True(produkt != null, "no product: " + string.Join("\n", komunikaty));
+                Assert.Equal(serwer, produkt.Serwer);
+                Assert.Contains(Kontroler.WczytajProdukty(), x => x.Serwer == serwer && x.Baza == baza);
+                using (var c = new SqlConnection(new ParametryPolaczenia(serwer, "sa", _S.HasloSa).DajConnectionString(baza)))
+                using (var k = new SqlCommand("SELECT dbo.F_WersjaBazy()", c))
+                {
+                    c.Open();
+                    Assert.Equal(2, Convert.ToInt64(k.ExecuteScalar()));
+                }
+            }
+            finally
+            {
+                SqlConnection.ClearAllPools();
+                if (_S.Zapytanie("master", "SELECT name FROM sys.databases WHERE name = '" + baza + "'").Rows.Count > 0)
+                    _S.Zapytanie("master", "DROP DATABASE [" + baza + "]");
+            }
         }
 
         [Fact]
