@@ -33,7 +33,7 @@ namespace Testy
 
             Assert.Equal(StatusOperacji.OK, dane.StatusOperacji);
             Assert.Equal(101, dane.Uid);
-            Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/DEV/MebleKuchenne", dane.Url);
+            Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", dane.Url);
             Assert.Equal("svn_zk0001", dane.Login);
             Assert.Equal("SvnHaslo-101", dane.Haslo);
             Assert.Equal(RodzajDostepu.OdczytZapis, dane.RodzajUprawnienia);

@@ -65,8 +65,8 @@ namespace Testy
             Assert.Equal(0, Uruchom("dotnet", "build", projekt, "-nologo", "-v", "q").Item1);
             string dane = Path.Combine(_Katalog, "dane.json");
             string json = File.ReadAllText(Path.Combine(projekt, "dane.json"));
-            Assert.Contains("svn://127.0.0.1/zentaro/ZK0001/DEV/MebleKuchenne", json);
-            File.WriteAllText(dane, json.Replace("svn://127.0.0.1/zentaro/ZK0001/DEV/MebleKuchenne", _AdresProduktu));
+            Assert.Contains("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", json);
+            File.WriteAllText(dane, json.Replace("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", _AdresProduktu));
             var wolny = new TcpListener(IPAddress.Loopback, 0);
             wolny.Start();
             int port = ((IPEndPoint)wolny.LocalEndpoint).Port;

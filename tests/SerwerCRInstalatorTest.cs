@@ -151,12 +151,12 @@ namespace Testy
             {
                 string adres, login, haslo;
                 System7.DajDaneSVN(serwer.AdresCR, "dealer1", "Dealer1!", 103, RodzajDostepu.Odczyt, out adres, out login, out haslo);
-                Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/PRD/MebleKuchenne", adres);
+                Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/PRD", adres);
                 Assert.Equal("svn_zk0001_prd", login);
                 Assert.Equal("SvnHaslo-103", haslo);
 
                 System7.DajDaneSVN(serwer.AdresCR, "zaklad1", "Zaklad1!", 102, RodzajDostepu.OdczytZapis, out adres, out login, out haslo);
-                Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/TST/MebleKuchenne", adres);
+                Assert.Equal("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/TST", adres);
                 Assert.Equal("SvnHaslo-102", haslo);
 
                 // bez dostępu do produktu i ze złym hasłem - wyjątek, wyniki puste

@@ -6,9 +6,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using com.qualelix.Api.DTO;
+using com.qualelix.KUpdate.PasekPostepuSVN;
 using com.qualelix.KUpdate.Plugin;
 using com.qualelix.KUpdate.System7Plugin;
 using com.qualelix.System7.IntegratorUslug.Funkcje;
@@ -23,6 +25,8 @@ namespace Instalator
         private List<Produkt> _Produkty = new List<Produkt>();
         private List<Button> _PrzyciskiLicencji = new List<Button>();
         private List<Button> _PrzyciskiProduktow = new List<Button>();
+        /// <summary>Przyciski eksportu i podfolder produktu (DEV, TST), z którego każdy eksportuje</summary>
+        private Dictionary<Button, string> _PrzyciskiEksportu = new Dictionary<Button, string>();
 
         public ZaawansowaneForm(Kontroler kontroler)
         {
@@ -85,6 +89,8 @@ namespace Instalator
         {
             foreach (Button przycisk in _PrzyciskiProduktow)
                 przycisk.Enabled = ZaznaczonyProdukt != null;
+            foreach (KeyValuePair<Button, string> eksport in _PrzyciskiEksportu)
+                eksport.Key.Enabled = ZaznaczonyProdukt != null && ZaznaczonaLicencja.KodLicencji.EndsWith("/" + eksport.Value);
         }
 
         #endregion
@@ -104,7 +110,7 @@ namespace Instalator
             listViewProdukty.SelectedIndexChanged += (s, e) => OdswiezKontrolkiProduktow();
             listViewProdukty.DoubleClick += (s, e) => Wykonaj(() => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
 
-            FlowLayoutPanel panelPrzyciskow = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 96, Padding = new Padding(4) };
+            FlowLayoutPanel panelPrzyciskow = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 128, Padding = new Padding(4) };
 
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.Instaluj, () => _Kontroler.InstalujLicencje(ZaznaczonaLicencja));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.UtworzNowaAplikacje, () => _Kontroler.UtworzNowyProdukt(ZaznaczonaLicencja));
@@ -120,6 +126,10 @@ namespace Instalator
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.TworzSkrotDoAplikacji, () => _Kontroler.UtworzSkrotDoProduktu(ZaznaczonyProdukt));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Backup, () => _Kontroler.WykonajBackupBazyDanych(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt, true));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.OdtworzZBacupu, () => _Kontroler.OdtworzBazeDanychZBackupu(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt));
+            _PrzyciskiEksportu[DodajPrzycisk(panelPrzyciskow, null, Teksty.EksportujProduktDEVDoTST,
+                () => EksportujProdukt(ZaznaczonyProdukt, Kontroler.PodfolderProduktuDEV, Kontroler.PodfolderProduktuTST))] = Kontroler.PodfolderProduktuDEV;
+            _PrzyciskiEksportu[DodajPrzycisk(panelPrzyciskow, null, Teksty.EksportujProduktTSTDoPRD,
+                () => EksportujProdukt(ZaznaczonyProdukt, Kontroler.PodfolderProduktuTST, Kontroler.PodfolderProduktuPRD))] = Kontroler.PodfolderProduktuTST;
 
             DodajPrzycisk(panelPrzyciskow, null, Teksty.OdswiezAplikcje, () => _Kontroler.OdswiezListeLicencji());
             DodajPrzycisk(panelPrzyciskow, null, Teksty.K_UsunBazyDanych, () => _Kontroler.UsunBazyDanych());
@@ -145,13 +155,86 @@ namespace Instalator
             }
         }
 
-        private void DodajPrzycisk(FlowLayoutPanel panel, List<Button> grupa, KString tekst, Action akcja)
+        /// <summary>
+        /// Eksport produktu na serwerze CR do produktu tej samej ścieżki SVN w podfolderze docelowym, na który użytkownik
+        /// ma licencję: DEV do TST z paczką plików USR i receptur ZK wysłaną na serwer FTP, TST do PRD w rewizji produktu.
+        /// </summary>
+        private void EksportujProdukt(Produkt produkt, string podfolderZrodlowy, string podfolderDocelowy)
+        {
+            Licencja licencja = _Kontroler.DajLicencjeDlaProduktu(produkt);
+            bool doTST = podfolderDocelowy == Kontroler.PodfolderProduktuTST;
+            if (!doTST && produkt.Rewizja < licencja.RewizjaNaSerwerze
+                && MessageBox.Show(Tlumacz.DajTekst(Teksty.EksportujProduktTSTDoPRDWWersjiNizszejNizWersjaDoPobrania).Replace("{version1}", produkt.Rewizja.ToString())
+                    .Replace("{version2}", licencja.RewizjaNaSerwerze.ToString()), Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                return;
+
+            string adresSVN, loginSVN, hasloSVN;
+            System7.DajDaneSVN(_Kontroler.AdresSerweraCR, _Kontroler.Login, _Kontroler.Haslo, licencja.IdProduktu, RodzajDostepu.Odczyt, out adresSVN, out loginSVN, out hasloSVN);
+            string adresSVNDocelowy = _Kontroler.DajAdresSVNLicencjiDocelowejDlaZrodlowej(adresSVN, podfolderDocelowy, licencja.KodLicencji.Replace(podfolderZrodlowy, podfolderDocelowy));
+            string opis = DajOpisAktualizacji();
+            if (opis == null)
+                return;
+
+            if (doTST)
+            {
+                string paczka = PrzygotujPaczke(licencja, produkt);
+                string url;
+                System7.WyslijPlikNaSerwerFTP(System7.AdresSerweraFTP, System7.LoginFTP, System7.HasloFTP, paczka, out url);
+                File.Delete(paczka);
+                System7.EksportujProduktDEVDoTST(_Kontroler.AdresSerweraCR, _Kontroler.Login, _Kontroler.Haslo, url, opis, adresSVN, produkt.Rewizja, adresSVNDocelowy);
+            }
+            else
+                System7.EksportujProduktTSTDoPRD(_Kontroler.AdresSerweraCR, _Kontroler.Login, _Kontroler.Haslo, adresSVN, produkt.Rewizja, adresSVNDocelowy, opis);
+            MessageBox.Show(Tlumacz.DajTekst(Teksty.AktualizacjaProduktuZakonczonaPomyslnie), Tlumacz.DajTekst(Teksty.AktualizujProdukt), MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Paczka aktualizacji produktu ZK (kreator bazy danych w pasku postępu); błąd kreatora przerywa eksport.</summary>
+        private static string PrzygotujPaczke(Licencja licencja, Produkt produkt)
+        {
+            string sciezkaDoPaczki = null;
+            PasekPostepuForm ppf = new PasekPostepuForm(Tlumacz.DajTekst(Teksty.ProduktAktualizowany), true);
+            ppf.MetodaWykonywanaWWatku += f =>
+            {
+                try
+                {
+                    System7.PrzygotujPaczkeAktualizacjiProduktuZK(f, PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, produkt.Rewizja),
+                        produkt.Serwer, produkt.Baza, licencja.NumerZK, out sciezkaDoPaczki);
+                }
+                catch (Exception wyj)
+                {
+                    f.SlownikDanych["rezultat"] = false;
+                    f.SlownikDanych["opisBledu"] = wyj.Message;
+                }
+            };
+            ppf.ShowDialog();
+            if (!(bool)ppf.SlownikDanych["rezultat"])
+                throw new InvalidOperationException((string)ppf.SlownikDanych["opisBledu"]);
+            return sciezkaDoPaczki;
+        }
+
+        /// <summary>Opis aktualizacji wpisany przez użytkownika; null, gdy zrezygnował.</summary>
+        private string DajOpisAktualizacji()
+        {
+            using (Form okno = new Form() { Text = Tlumacz.DajTekst(Teksty.AktualizujProdukt), ClientSize = new Size(420, 180), StartPosition = FormStartPosition.CenterParent })
+            {
+                TextBox opis = new TextBox() { Multiline = true, Dock = DockStyle.Fill };
+                FlowLayoutPanel przyciski = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
+                Button anuluj = new Button() { Text = Tlumacz.DajTekst(Teksty.Anuluj), DialogResult = DialogResult.Cancel };
+                przyciski.Controls.AddRange(new Control[] { anuluj, new Button() { Text = Tlumacz.DajTekst(Teksty.OK), DialogResult = DialogResult.OK } });
+                okno.Controls.AddRange(new Control[] { opis, new Label() { Text = Tlumacz.DajTekst(Teksty.OpisAktualizacji), Dock = DockStyle.Top }, przyciski });
+                okno.CancelButton = anuluj;
+                return okno.ShowDialog(this) == DialogResult.OK ? opis.Text : null;
+            }
+        }
+
+        private Button DodajPrzycisk(FlowLayoutPanel panel, List<Button> grupa, KString tekst, Action akcja)
         {
             Button przycisk = new Button() { Text = Tlumacz.DajTekst(tekst), AutoSize = true };
             przycisk.Click += (s, e) => Wykonaj(akcja);
             panel.Controls.Add(przycisk);
             if (grupa != null)
                 grupa.Add(przycisk);
+            return przycisk;
         }
 
         private void Wykonaj(Action akcja)

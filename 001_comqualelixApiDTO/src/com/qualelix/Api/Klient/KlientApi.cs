@@ -23,7 +23,8 @@ namespace com.qualelix.Api.Klient
     {
         private static ILog _Logger = LogManager.GetLogger(typeof(KlientApi));
 
-        public static readonly string AdresSerweraFTP = "ftp://ftp.qualelix.example";
+        /// <summary>The FTP server of the update packages: the AdresSerweraFTP setting of the program's configuration, else the company's server.</summary>
+        public static readonly string AdresSerweraFTP = System.Configuration.ConfigurationManager.AppSettings["AdresSerweraFTP"] ?? "ftp://ftp.qualelix.example";
 
         /// <summary>
         /// The session cookie set by Zaloguj lives here, and every later request sends this
