@@ -24,13 +24,8 @@ namespace com.qualelix.tools.MSSqlHelper
         public static bool WykonajBackupBazy(ParametryPolaczenia _pfPP, string _pfKatalog, int _pfRetain, string _pfBaza,
             PercentCompleteEventHandler _pfPostep, ServerMessageEventHandler _pfKoniec, ServerMessageEventHandler _pfInfo, string _pfPlik)
         {
-            if (_pfPP == null || string.IsNullOrEmpty(_pfBaza) || string.IsNullOrEmpty(_pfPlik))
-            {
-                DystrybutorKomunikatow.Instancja.ZglosBledneWejscie();
-                return false;
-            }
             KontekstSerwera ks;
-            if (!SerwerHelper.UtworzKontekstSerwera(_pfPP, out ks))
+            if (!UtworzKontekst(_pfPP, _pfBaza, _pfPlik, out ks))
             {
                 return false;
             }
@@ -73,13 +68,8 @@ namespace com.qualelix.tools.MSSqlHelper
         public static bool OdtworzBackupBazy(ParametryPolaczenia _pfPP, string _pfKatalog, string _pfPlik, string _pfBaza,
             PercentCompleteEventHandler _pfPostep, ServerMessageEventHandler _pfKoniec, ServerMessageEventHandler _pfInfo)
         {
-            if (_pfPP == null || string.IsNullOrEmpty(_pfBaza) || string.IsNullOrEmpty(_pfPlik))
-            {
-                DystrybutorKomunikatow.Instancja.ZglosBledneWejscie();
-                return false;
-            }
             KontekstSerwera ks;
-            if (!SerwerHelper.UtworzKontekstSerwera(_pfPP, out ks))
+            if (!UtworzKontekst(_pfPP, _pfBaza, _pfPlik, out ks))
             {
                 return false;
             }
@@ -124,6 +114,18 @@ namespace com.qualelix.tools.MSSqlHelper
         }
 
         #region pomocnicze
+
+        /// <summary>Kontekst serwera dla kopii bazy _pfBaza w pliku _pfPlik; false, gdy brak danych (zgłoszone) lub serwera.</summary>
+        private static bool UtworzKontekst(ParametryPolaczenia _pfPP, string _pfBaza, string _pfPlik, out KontekstSerwera _pfKS)
+        {
+            _pfKS = null;
+            if (_pfPP == null || string.IsNullOrEmpty(_pfBaza) || string.IsNullOrEmpty(_pfPlik))
+            {
+                DystrybutorKomunikatow.Instancja.ZglosBledneWejscie();
+                return false;
+            }
+            return SerwerHelper.UtworzKontekstSerwera(_pfPP, out _pfKS);
+        }
 
         /// <summary>Katalog i plik łączone separatorem użytym w katalogu (ścieżka po stronie serwera).</summary>
         private static string SciezkaPliku(string _pfKatalog, string _pfPlik)
