@@ -20,16 +20,7 @@ namespace Testy
         [Fact]
         public void WywolujeBcpZArgumentamiTabeliPlikuISerwera()
         {
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "bcp")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            string projekt = Path.Combine(katalog, "stubs", "bcp");
-            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                budowanie.StandardOutput.ReadToEnd();
-                budowanie.WaitForExit();
-                Assert.Equal(0, budowanie.ExitCode);
-            }
+            string projekt = Zastepcze.Zbuduj("bcp");
 
             var serwer = new TcpListener(IPAddress.Loopback, 0);
             serwer.Start();

@@ -61,7 +61,7 @@ namespace Testy
                 Assert.Equal(new[] { sukces }, komunikatyDEV);
                 Assert.Equal(new[] { Tlumacz(Instalator.Teksty.EksportujProduktTSTDoPRDWWersjiNizszejNizWersjaDoPobrania)
                     .Replace("{version1}", "1").Replace("{version2}", "2"), sukces }, komunikatyTST);
-                JArray zadania = (JArray)JObject.Parse(string.Join("\n", File.ReadAllLines(Path.Combine((string)Pole(_S, "_Dane"), "cr.json"))
+                JArray zadania = (JArray)JObject.Parse(string.Join("\n", File.ReadAllLines(_S.CR.PlikDanych)
                     .Where(l => !l.TrimStart().StartsWith("//"))))["ZadaniaAktualizacji"];
                 Assert.Equal(new[] { "TST 102 ZK0001/MebleKuchenne/DEV 1 Nowe receptury", "PRD 103 ZK0001/MebleKuchenne/TST 1 Produkcja" },
                     zadania.Select(z => string.Join(" ", z["Typ"], z["UidProduktu"], z["Rodzic"], z["RewizjaRodzica"], z["Opis"])));

@@ -33,16 +33,7 @@ namespace Testy
                 return;
             }
 
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerPoczty")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            string projekt = Path.Combine(katalog, "stubs", "SerwerPoczty");
-            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                budowanie.StandardOutput.ReadToEnd();
-                budowanie.WaitForExit();
-                Assert.Equal(0, budowanie.ExitCode);
-            }
+            string projekt = Zastepcze.Zbuduj("SerwerPoczty");
             string dane = _Dane = Path.Combine(Path.GetTempPath(), "poczta" + Guid.NewGuid().ToString("N"));
             _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --smtp 0 --pop3 0 --data \"{1}\" --konto {2}:{3}",
                 Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerPoczty.dll"), dane, KontoChronione, HasloKontaChronionego))

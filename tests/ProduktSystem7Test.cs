@@ -34,52 +34,32 @@ namespace Testy
         public string Serwer;
         public string HasloSa = "Sa-Haslo1";
         public string AdresCR;
+        public readonly SerwerCrTestowy CR;
         private readonly List<Process> _Procesy = new List<Process>();
         private readonly string _Dane;
 
         public SerwerySystem7Fixture()
         {
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerSQL")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            foreach (string p in new[] { "SerwerSQL", "SerwerCR", "KreatorBazyDanych" })
-                Zbuduj(Path.Combine(katalog, "stubs", p));
-            KatalogKreatora = Path.Combine(katalog, "stubs", "KreatorBazyDanych", "bin", "Debug", "net48");
+            string serwerSQL = Zastepcze.Zbuduj("SerwerSQL");
+            KatalogKreatora = Path.Combine(Zastepcze.Zbuduj("KreatorBazyDanych"), "bin", "Debug", "net48");
 
             _Dane = Path.Combine(Path.GetTempPath(), "s7prod" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Dane);
             string instancja = "S7T" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
             // MachineName\System7 is looked for where this runtime resolves the machine name (Mono: the machine's own
             // addresses, whatever /etc/hosts says)
-            Process sql = Uruchom(Path.Combine(katalog, "stubs", "SerwerSQL", "bin", "Debug", "net10.0", "SerwerSQL.dll"),
+            Process sql = Uruchom(Path.Combine(serwerSQL, "bin", "Debug", "net10.0", "SerwerSQL.dll"),
                 string.Format("--port {0} --data \"{1}\" --sa-password {2} --instance {3},{4} --browser-port 1434 --host {5}",
-                    WolnyPort(), _Dane, HasloSa, instancja, System7.DomyslnaInstancjaSerwera, string.Join(",", AdresyKomputera())));
+                    Zastepcze.WolnyPort(), _Dane, HasloSa, instancja, System7.DomyslnaInstancjaSerwera, string.Join(",", AdresyKomputera())));
             Assert.StartsWith("SerwerSQL listening", sql.StandardOutput.ReadLine() ?? "");
-            Odbieraj(sql);
+            Zastepcze.Odbieraj(sql);
             Serwer = "127.0.0.1\\" + instancja;
 
-            string daneCR = Path.Combine(_Dane, "cr.json");
-            File.Copy(Path.Combine(katalog, "stubs", "SerwerCR", "dane.json"), daneCR);
-            Process cr = Uruchom(Path.Combine(katalog, "stubs", "SerwerCR", "bin", "Debug", "net10.0", "SerwerCR.dll"),
-                string.Format("--port {0} --data \"{1}\"", WolnyPort(), daneCR));
-            string linia;
-            while ((linia = cr.StandardOutput.ReadLine()) != null && !linia.StartsWith("Adres CR dla klienta: ")) { }
-            Assert.NotNull(linia);
-            AdresCR = linia.Substring("Adres CR dla klienta: ".Length).Trim();
-            Odbieraj(cr);
+            CR = new SerwerCrTestowy();
+            AdresCR = CR.AdresCR;
         }
 
         public string KatalogKreatora;
-
-        private static void Zbuduj(string projekt)
-        {
-            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                budowanie.StandardOutput.ReadToEnd();
-                budowanie.WaitForExit();
-                Assert.Equal(0, budowanie.ExitCode);
-            }
-        }
 
         private static IEnumerable<string> AdresyKomputera()
         {
@@ -89,25 +69,11 @@ namespace Testy
             return new[] { "127.0.0.1" }.Concat(adresy.Where(a => a.AddressFamily == AddressFamily.InterNetwork).Select(a => a.ToString())).Distinct();
         }
 
-        private static int WolnyPort()
-        {
-            var wolny = new TcpListener(IPAddress.Loopback, 0);
-            wolny.Start();
-            int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
-            wolny.Stop();
-            return port;
-        }
-
         private Process Uruchom(string dll, string argumenty)
         {
             Process p = Process.Start(new ProcessStartInfo("dotnet", "\"" + dll + "\" " + argumenty) { UseShellExecute = false, RedirectStandardOutput = true });
             _Procesy.Add(p);
             return p;
-        }
-
-        private static void Odbieraj(Process p)
-        {
-            new Thread(() => { try { while (p.StandardOutput.ReadLine() != null) { } } catch (Exception) { } }) { IsBackground = true }.Start();
         }
 
         public DataTable Zapytanie(string baza, string sql)
@@ -126,6 +92,7 @@ namespace Testy
             SqlConnection.ClearAllPools();
             foreach (Process p in _Procesy)
                 if (!p.HasExited) { p.Kill(); p.WaitForExit(); }
+            CR.Dispose();
             if (Directory.Exists(_Dane)) Directory.Delete(_Dane, true);
         }
     }

@@ -4,8 +4,6 @@ using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -34,8 +32,7 @@ namespace Testy
 
         private readonly string _Katalog;
         private readonly string _AdresProduktu;
-        private readonly Process _Serwer;
-        private readonly string _AdresCR;
+        private readonly SerwerCrTestowy _SerwerCR;
 
         public ProduktZSVNTest()
         {
@@ -58,34 +55,16 @@ namespace Testy
             DodajRewizje("Skrypty/003_Widoki.sql", "CREATE VIEW Widok AS SELECT Id FROM Szafki\nGO\n", "Widoki bazy danych");
 
             // Zastępczy serwer CR na wolnym porcie; produkt 101 wskazuje na repozytorium testu.
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerCR")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            string projekt = Path.Combine(katalog, "stubs", "SerwerCR");
-            Assert.Equal(0, Uruchom("dotnet", "build", projekt, "-nologo", "-v", "q").Item1);
-            string dane = Path.Combine(_Katalog, "dane.json");
-            string json = File.ReadAllText(Path.Combine(projekt, "dane.json"));
-            Assert.Contains("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", json);
-            File.WriteAllText(dane, json.Replace("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", _AdresProduktu));
-            var wolny = new TcpListener(IPAddress.Loopback, 0);
-            wolny.Start();
-            int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
-            wolny.Stop();
-            _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\"",
-                Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerCR.dll"), port, dane))
-            { UseShellExecute = false, RedirectStandardOutput = true });
-            string linia;
-            while ((linia = _Serwer.StandardOutput.ReadLine()) != null && !linia.StartsWith("Adres CR dla klienta: "))
+            _SerwerCR = new SerwerCrTestowy(json =>
             {
-            }
-            Assert.NotNull(linia);
-            _AdresCR = linia.Substring("Adres CR dla klienta: ".Length).Trim();
+                Assert.Contains("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", json);
+                return json.Replace("svn://127.0.0.1/zentaro/ZK0001/MebleKuchenne/DEV", _AdresProduktu);
+            });
         }
 
         public void Dispose()
         {
-            if (!_Serwer.HasExited) _Serwer.Kill();
-            _Serwer.Dispose();
+            _SerwerCR.Dispose();
             UsunFolderyProduktu();
             Directory.Delete(_Katalog, true);
         }
@@ -124,8 +103,7 @@ namespace Testy
                 var bledy = proces.StandardError.ReadToEndAsync();
                 string wyjscie = proces.StandardOutput.ReadToEnd();
                 proces.WaitForExit();
-                if (program != "dotnet")
-                    Assert.True(proces.ExitCode == 0, program + ": " + bledy.Result);
+                Assert.True(proces.ExitCode == 0, program + ": " + bledy.Result);
                 return Tuple.Create(proces.ExitCode, wyjscie);
             }
         }
@@ -150,7 +128,7 @@ namespace Testy
             Kontroler.ZapiszProdukty(new List<Produkt>());
             Kontroler kontroler = new Kontroler();
             // Adres CR i konto, które w programie dają plik exe i logowanie: tu zastępczy serwer testu.
-            typeof(Kontroler).GetProperty("AdresSerweraCR").SetValue(kontroler, _AdresCR);
+            typeof(Kontroler).GetProperty("AdresSerweraCR").SetValue(kontroler, _SerwerCR.AdresCR);
             typeof(Kontroler).GetProperty("Login").SetValue(kontroler, LoginCR);
             typeof(Kontroler).GetProperty("Haslo").SetValue(kontroler, HasloCR);
             kontroler.Widok = new ZaawansowaneForm(kontroler);

@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using com.qualelix.tools.Kompresja;
 using com.qualelix.tools.Komunikaty;
@@ -39,20 +37,8 @@ namespace Testy
                 return;
             }
 
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerSQL")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            string projekt = Path.Combine(katalog, "stubs", "SerwerSQL");
-            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                budowanie.StandardOutput.ReadToEnd();
-                budowanie.WaitForExit();
-                Assert.Equal(0, budowanie.ExitCode);
-            }
-            var wolny = new TcpListener(IPAddress.Loopback, 0);
-            wolny.Start();
-            int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
-            wolny.Stop();
+            string projekt = Zastepcze.Zbuduj("SerwerSQL");
+            int port = Zastepcze.WolnyPort();
             _Dane = Path.Combine(Path.GetTempPath(), "sql" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Dane);
             _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --browser-port 0 --data \"{2}\" --sa-password {3}",
@@ -60,8 +46,7 @@ namespace Testy
             { UseShellExecute = false, RedirectStandardOutput = true });
             string linia = _Serwer.StandardOutput.ReadLine() ?? "";
             Assert.StartsWith("SerwerSQL listening", linia);
-            Process p = _Serwer;
-            new Thread(() => { try { while (p.StandardOutput.ReadLine() != null) { } } catch (Exception) { } }) { IsBackground = true }.Start();
+            Zastepcze.Odbieraj(_Serwer);
             Serwer = "127.0.0.1," + port;
         }
 

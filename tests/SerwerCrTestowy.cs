@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
 
 namespace Testy
@@ -11,7 +9,7 @@ namespace Testy
     /// Zastępczy serwer CR (stubs/SerwerCR) uruchomiony na wolnym porcie, na kopii dane.json we własnym katalogu
     /// tymczasowym (bez pliku instalatora obok, więc wersję instalatora daje WersjaInstalatora z danych).
     /// </summary>
-    sealed class SerwerCrTestowy : IDisposable
+    public sealed class SerwerCrTestowy : IDisposable
     {
         private readonly Process _Serwer;
         private readonly string _Katalog;
@@ -25,28 +23,15 @@ namespace Testy
         /// <param name="zmienDane">Zmiana treści dane.json przed startem (np. innej WersjaInstalatora); null - bez zmian.</param>
         public SerwerCrTestowy(Func<string, string> zmienDane = null)
         {
-            string katalog = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(katalog, "stubs", "SerwerCR")))
-                katalog = Path.GetDirectoryName(katalog.TrimEnd(Path.DirectorySeparatorChar));
-            string projekt = Path.Combine(katalog, "stubs", "SerwerCR");
-            using (var budowanie = Process.Start(new ProcessStartInfo("dotnet", "build \"" + projekt + "\" -nologo -v q") { UseShellExecute = false, RedirectStandardOutput = true }))
-            {
-                budowanie.StandardOutput.ReadToEnd();
-                budowanie.WaitForExit();
-                Assert.Equal(0, budowanie.ExitCode);
-            }
+            string projekt = Zastepcze.Zbuduj("SerwerCR");
             _Katalog = Path.Combine(Path.GetTempPath(), "cr" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(_Katalog);
             PlikDanych = Path.Combine(_Katalog, "dane.json");
             string dane = File.ReadAllText(Path.Combine(projekt, "dane.json"));
             File.WriteAllText(PlikDanych, zmienDane == null ? dane : zmienDane(dane));
-            var wolny = new TcpListener(IPAddress.Loopback, 0);
-            wolny.Start();
-            int port = ((IPEndPoint)wolny.LocalEndpoint).Port;
-            wolny.Stop();
 
             _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\"",
-                Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerCR.dll"), port, PlikDanych))
+                Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerCR.dll"), Zastepcze.WolnyPort(), PlikDanych))
             { UseShellExecute = false, RedirectStandardOutput = true });
             string linia;
             while ((linia = _Serwer.StandardOutput.ReadLine()) != null && !linia.StartsWith("Adres CR dla klienta: "))
@@ -54,6 +39,8 @@ namespace Testy
             }
             Assert.NotNull(linia);
             AdresCR = linia.Substring("Adres CR dla klienta: ".Length).Trim();
+            // serwer pisze dalej przy każdym wywołaniu: bez odbierania pełny bufor by go zatrzymał
+            Zastepcze.Odbieraj(_Serwer);
         }
 
         public void Dispose()
