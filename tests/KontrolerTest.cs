@@ -72,7 +72,6 @@ namespace Testy
                 new Produkt("Skrot testowy", 12, "127.0.0.1", "S7_PRD", "PRD", 41, "1001", 77));
 
             string pulpit = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-            Directory.CreateDirectory(pulpit);
 
             Assert.Empty(Okna.ZamykajDialogi(() => kontroler.UtworzSkrotDoProduktu(kontroler.Produkty[0])));
 

@@ -294,8 +294,6 @@ namespace Testy
             typeof(Kontroler).GetProperty("Login").SetValue(kontroler, LoginCR);
             typeof(Kontroler).GetProperty("Haslo").SetValue(kontroler, HasloCR);
             DostawcaDanychWeb.TworzInstancje(_S.AdresCR).Wait();
-            // the settings folder an installed program has (Konfiguracja.Zapisz does not create it)
-            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Qualelix\ZentaRo");
             Konfiguracja konfiguracja = Konfiguracja.Wczytaj();
             konfiguracja.FolderBackupu = Path.Combine(Path.GetTempPath(), "s7backup");
             Konfiguracja.Zapisz(konfiguracja);

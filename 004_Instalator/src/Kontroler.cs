@@ -98,6 +98,7 @@ namespace Instalator
 
             string katDocPlikLicencji = Path.GetDirectoryName(_PlikLicencji);
             Directory.CreateDirectory(katDocPlikLicencji);
+            Directory.CreateDirectory(Path.GetDirectoryName(_PlikKonfiguracjiTlumaczen));
 
             Konfiguracja = Konfiguracja.Wczytaj();
 
@@ -1011,7 +1012,7 @@ Tlumacz.DajTekst(Teksty.Uwaga), MessageBoxButtons.OK, MessageBoxIcon.Exclamation
             }
         }
 
-        private IKonfiguratorProduktu DajKonfiguratorProduktu(Licencja licencja)
+        public IKonfiguratorProduktu DajKonfiguratorProduktu(Licencja licencja)
         {
             string katalogProduktu = PoleceniePobierzPlikiZSVN.DajKatalogProduktuONajwyzszejWersji(licencja.IdProduktu);
             KonfiguracjaProduktu konfiguracjaProduktu = KonfiguracjaProduktu.DajKonfiguracjeProduktu(katalogProduktu);

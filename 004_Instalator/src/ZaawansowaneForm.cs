@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using com.qualelix.Api.DTO;
+using com.qualelix.KUpdate.Designer69Plugin;
 using com.qualelix.KUpdate.PasekPostepuSVN;
 using com.qualelix.KUpdate.Plugin;
 using com.qualelix.KUpdate.System7Plugin;
@@ -108,7 +109,7 @@ namespace Instalator
             foreach (KString naglowek in new[] { Teksty.Nazwa, Teksty.ID, Teksty.Aplikacja, Teksty.Serwer, Teksty.Baza, Teksty.Domyslna })
                 listViewProdukty.Columns.Add(Tlumacz.DajTekst(naglowek), 110);
             listViewProdukty.SelectedIndexChanged += (s, e) => OdswiezKontrolkiProduktow();
-            listViewProdukty.DoubleClick += (s, e) => Wykonaj(() => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
+            listViewProdukty.DoubleClick += (s, e) => Wykonaj(() => Uruchom(ZaznaczonyProdukt));
 
             FlowLayoutPanel panelPrzyciskow = new FlowLayoutPanel() { Dock = DockStyle.Bottom, Height = 128, Padding = new Padding(4) };
 
@@ -119,12 +120,12 @@ namespace Instalator
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.FolderAplikacji, () => _Kontroler.OtworzFolderProduktu(ZaznaczonaLicencja));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiLicencji, Teksty.WyslijDoSVN, () => WyslijDoSVN(ZaznaczonaLicencja));
 
-            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Uruchom, () => _Kontroler.Uruchom(ZaznaczonyProdukt, _Kontroler.Login, _Kontroler.Haslo, true));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Uruchom, () => Uruchom(ZaznaczonyProdukt));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Aktualizuj, () => _Kontroler.PobierzProduktZSVNZPotwierdzeniemUzytkownika(ZaznaczonyProdukt, _Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt)));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.UstawJakoDomyslna, () => _Kontroler.UstawProduktJakoDomyslny(ZaznaczonyProdukt));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.UsunAplikacje, () => _Kontroler.UsunProdukt(ZaznaczonyProdukt));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.TworzSkrotDoAplikacji, () => _Kontroler.UtworzSkrotDoProduktu(ZaznaczonyProdukt));
-            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Backup, () => _Kontroler.WykonajBackupBazyDanych(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt, true));
+            DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.Backup, () => WykonajBackup(ZaznaczonyProdukt));
             DodajPrzycisk(panelPrzyciskow, _PrzyciskiProduktow, Teksty.OdtworzZBacupu, () => _Kontroler.OdtworzBazeDanychZBackupu(_Kontroler.DajLicencjeDlaProduktu(ZaznaczonyProdukt), ZaznaczonyProdukt));
             _PrzyciskiEksportu[DodajPrzycisk(panelPrzyciskow, null, Teksty.EksportujProduktDEVDoTST,
                 () => EksportujProdukt(ZaznaczonyProdukt, Kontroler.PodfolderProduktuDEV, Kontroler.PodfolderProduktuTST))] = Kontroler.PodfolderProduktuDEV;
@@ -133,11 +134,36 @@ namespace Instalator
 
             DodajPrzycisk(panelPrzyciskow, null, Teksty.OdswiezAplikcje, () => _Kontroler.OdswiezListeLicencji());
             DodajPrzycisk(panelPrzyciskow, null, Teksty.K_UsunBazyDanych, () => _Kontroler.UsunBazyDanych());
+            DodajPrzycisk(panelPrzyciskow, null, com.qualelix.KUpdate.System7Plugin.Teksty.S7_UsunSQLSerwerIBazyDanych,
+                () => SQLSerwer.OdinstalujSQLSerwerIBazy(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + "\\QUALELIX\\ZentaRo"));
             DodajPrzycisk(panelPrzyciskow, null, Teksty.WybierzJezykAplikacji, () => _Kontroler.WybierzJezykAplikacji());
 
             Controls.Add(listViewProdukty);
             Controls.Add(listBoxLicencje);
             Controls.Add(panelPrzyciskow);
+        }
+
+        /// <summary>
+        /// Uruchomienie produktu; przed lokalnym produktem System7 propozycja kopii bazy danych, gdy ostatnia jest sprzed tygodnia.
+        /// </summary>
+        private void Uruchom(Produkt produkt)
+        {
+            Licencja licencja = _Kontroler.DajLicencjeDlaProduktu(produkt);
+            if (licencja != null && _Kontroler.DajKonfiguratorProduktu(licencja) is System7)
+                _Kontroler.ProponujWykonanieBacupuBazyDanych(licencja, produkt);
+            _Kontroler.Uruchom(produkt, _Kontroler.Login, _Kontroler.Haslo, true);
+        }
+
+        /// <summary>
+        /// Kopia bazy danych produktu według jego typu, jak Kontroler wybiera wtyczkę: gbak dla Designera 6.9, SQL Serwer dla System7.
+        /// </summary>
+        private void WykonajBackup(Produkt produkt)
+        {
+            Licencja licencja = _Kontroler.DajLicencjeDlaProduktu(produkt);
+            if (_Kontroler.DajKonfiguratorProduktu(licencja) is Designer69)
+                _Kontroler.WykonajBackupBazyDanychD6(licencja, produkt, true);
+            else
+                _Kontroler.WykonajBackupBazyDanych(licencja, produkt, true);
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 /*
  * Stand-in for IWshRuntimeLibrary, the Windows Script Host COM shell that writes .lnk shortcuts, which
  * does not exist here. The shortcut is a text file at the path given, one "Name=value" line for the
- * target, the arguments and the icon.
+ * target, the arguments and the icon. Saving makes the shortcut's folder (the desktop always exists on Windows).
  */
 using System.IO;
 
@@ -37,6 +37,7 @@ namespace IWshRuntimeLibrary
 
             public void Save()
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(_FullName));
                 File.WriteAllLines(_FullName, new[] { "TargetPath=" + TargetPath, "Arguments=" + Arguments, "IconLocation=" + IconLocation });
             }
         }
