@@ -14,6 +14,7 @@ namespace Testy
             Assert.Equal("RESPONSE[42][ERROR] Błędny argument operacji [BL00000001][MSGSHORT[Brak nazwy]][MSGLONG[Pole Nazwa jest puste]]",
                 KodyBledow.FormatujKodDoLogowania(KodyBledow.BLAD_ARGUMENTU, new Wiadomosc("Brak nazwy", "Pole Nazwa jest puste"), "42"));
             Assert.Equal(" [XX1]", KodyBledow.PobierzPLOpisKoduZKodem("XX1"));
+            Assert.Equal("Brak ceny w cenniku", KodyBledow.PobierzPLOpisKodu(KodyBledow.Wezel.BRAK_CENY_W_CENNIKU));
 
             var wyjatek = new WyjatekS7(KodyBledow.BLAD_ARGUMENTU);
             Assert.Equal("Błędny argument operacji [BL00000001]", wyjatek.Message);

@@ -76,7 +76,8 @@ namespace Testy
             byte[] zamowienie = Encoding.UTF8.GetBytes("<Zamowienie Numer=\"17\">Fronty łukowe</Zamowienie>");
             byte[] potwierdzenie = Encoding.UTF8.GetBytes(new PotwierdzenieOdbioruZamowienia { Numer = 17, Rok = 2026, Zaimportowane = true }.ZapiszDoXML());
             var dostawca = new DostawcaDanychMail();
-            dostawca.WyslijMail(Konfiguracja(null, "h1", "klient@test.local"), zamowienie, skrzynka, "Zamówienie 17", "Z17.zm");
+            // nadawca z nazwą wyświetlaną: liczy się sam adres skrzynki
+            dostawca.WyslijMail(Konfiguracja(null, "h1", "\"Jan Kowalski\" <klient@test.local>"), zamowienie, skrzynka, "Zamówienie 17", "Z17.zm");
             dostawca.WyslijMail(Konfiguracja(null, "h1", "klient@test.local"), potwierdzenie, skrzynka, "Potwierdzenie 17", "P17.zmx");
             dostawca.WyslijMail(Konfiguracja(null, "h2", "obcy@test.local"), zamowienie, skrzynka, "Zamówienie obce", "Z18.zm");
 

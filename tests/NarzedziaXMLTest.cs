@@ -40,6 +40,19 @@ namespace Testy
         }
 
         [Fact]
+        public void NieczytelnyTekstDajeWartoscDomyslna()
+        {
+            Assert.True(NarzedziaXML.ToBooleanDef("tak", true));
+            Assert.True(NarzedziaXML.ToBooleanDef("1", false));
+            Assert.Equal(2.5m, NarzedziaXML.ToDecimalDef("dwa", 2.5m));
+            System.DayOfWeek dzien;
+            Assert.False(NarzedziaXML.ToEnumDef("Nigdy", out dzien, System.DayOfWeek.Friday));
+            Assert.Equal(System.DayOfWeek.Friday, dzien);
+            Assert.True(NarzedziaXML.ToEnumDef("Monday", out dzien, System.DayOfWeek.Friday));
+            Assert.Equal(System.DayOfWeek.Monday, dzien);
+        }
+
+        [Fact]
         public void DIDWracaZXml()
         {
             var dokument = new XmlDocument();

@@ -86,7 +86,7 @@ namespace com.qualelix.System7.DostawcaDanychMail
                         }
 
                         bool czyPrzetwarzanieWieluWiadomosci = (i < client.Count - 1) ? true : false;
-                        string adresNadawcy = message.From[0].ToString();
+                        string adresNadawcy = ((MailboxAddress)message.From[0]).Address;
 
                         //Każde zamówienie jest przesyłane jako jedna e-wiadomość, zawierająca jeden załącznik
                         if (attachments.Count == 1)

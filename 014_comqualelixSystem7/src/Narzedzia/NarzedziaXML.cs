@@ -145,6 +145,7 @@ namespace com.qualelix.System7.Narzedzia {
             bool wynik = def;
             if (!string.IsNullOrWhiteSpace(s)) {
                 if (!bool.TryParse(s, out wynik)) {
+                    wynik = def;
                     try {
                         wynik = XmlConvert.ToBoolean(s);
                     }
@@ -195,6 +196,7 @@ namespace com.qualelix.System7.Narzedzia {
             Decimal wynik = def;
             if (!string.IsNullOrWhiteSpace(s)) {
                 if (!Decimal.TryParse(s, out wynik)) {
+                    wynik = def;
                     try {
                         wynik = XmlConvert.ToDecimal(s);
                     }
@@ -210,7 +212,9 @@ namespace com.qualelix.System7.Narzedzia {
             v = def;
             if (!string.IsNullOrWhiteSpace(s)) {
                 try {
-                    return Enum.TryParse(s, out v);
+                    if (Enum.TryParse(s, out v))
+                        return true;
+                    v = def;
                 }
                 catch {
                 }

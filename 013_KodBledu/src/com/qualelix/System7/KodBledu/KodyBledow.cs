@@ -2839,6 +2839,8 @@ namespace com.qualelix.System7.KodBledu
                     
                 case Wezel.BLAD_WYSZUKANIA_WEZLA:
                     return Tlumacz.DajTekst(Teksty.BLAD_WYSZUKANIA_WEZLA);
+                case Wezel.BRAK_CENY_W_CENNIKU:
+                    return Tlumacz.DajTekst(Teksty.BRAK_CENY_W_CENNIKU);
                 case Wezel.BRAK_CENNIKA_DLA_MEBLI_GOTOWYCH:
                     return Tlumacz.DajTekst(Teksty.BRAK_CENNIKA_DLA_MEBLI_GOTOWYCH);
 
