@@ -51,7 +51,6 @@ namespace Testy
                 Produkt produktDEV = UtworzProdukt(kontroler, dev, "S7DEV" + NowyIdProduktu());
                 ZaawansowaneForm okno = (ZaawansowaneForm)kontroler.Widok;
                 okno.OdswiezListBoxLicencje(kontroler.Licencje);
-                okno.Show();
 
                 List<string> komunikatyDEV = Eksportuj(okno, dev, produktDEV, Instalator.Teksty.EksportujProduktDEVDoTST, "Nowe receptury");
                 List<string> komunikatyTST = Eksportuj(okno, tst, produktTST, Instalator.Teksty.EksportujProduktTSTDoPRD, "Produkcja");
@@ -90,11 +89,7 @@ namespace Testy
         /// <summary>The product of the licence chosen in the main window, its export button, the description typed in.</summary>
         private List<string> Eksportuj(ZaawansowaneForm okno, Licencja licencja, Produkt produkt, com.qualelix.System7.IntegratorUslug.Funkcje.KString przycisk, string opis)
         {
-            ((ListBox)Pole(okno, "listBoxLicencje")).SelectedItem = licencja;
-            ((ListView)Pole(okno, "listViewProdukty")).Items.Cast<ListViewItem>().Single(w => w.Tag == produkt).Selected = true;
-            okno.OdswiezKontrolkiProduktow();
-            Button eksport = Okna.Przyciski(okno).Single(b => b.Text == Tlumacz(przycisk));
-            return Okna.ZamykajDialogi(() => eksport.PerformClick(), f =>
+            return Okna.Kliknij(okno, licencja, produkt, przycisk, f =>
             {
                 TextBox pole = f.Controls.OfType<TextBox>().FirstOrDefault();
                 if (pole == null) return Odpowiedzi(null)(f);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 using com.qualelix.System7.IntegratorUslug.Funkcje;
@@ -65,39 +66,100 @@ namespace Testy
             Assert.Equal(new[] { Tlumacz.DajTekst(Teksty.LicencjaNaProduktWygasla) }, komunikaty);
         }
 
+        /// <summary>Nowy profil: pulpitu jeszcze nie ma (XDG_DESKTOP_DIR wskazuje nieistniejący folder).</summary>
         [Fact]
         public void SkrotNaPulpicieUruchamiaProduktZLoginem()
         {
             Kontroler kontroler = UruchomZProduktami(DajLicencje(DateTime.Today.AddDays(30)),
                 new Produkt("Skrot testowy", 12, "127.0.0.1", "S7_PRD", "PRD", 41, "1001", 77));
+            string pulpit = Path.Combine(Path.GetTempPath(), "pulpit" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", pulpit);
+            try
+            {
+                Assert.Empty(Okna.Kliknij(kontroler.Widok, null, kontroler.Produkty[0], Teksty.TworzSkrotDoAplikacji));
+                kontroler.Widok.Close();
 
-            string pulpit = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
-
-            Assert.Empty(Okna.ZamykajDialogi(() => kontroler.UtworzSkrotDoProduktu(kontroler.Produkty[0])));
-
-            string skrot = Path.Combine(pulpit, "Skrot testowy - 41.lnk");
-            string[] linie = File.ReadAllLines(skrot);
-            File.Delete(skrot);
-            Assert.Contains("Arguments=41 " + kontroler.Login, linie);
-            Assert.Contains(linie, l => l.StartsWith("TargetPath=") && l.Length > "TargetPath=".Length);
+                string[] linie = File.ReadAllLines(Path.Combine(pulpit, "Skrot testowy - 41.lnk"));
+                Assert.Contains("Arguments=41 " + kontroler.Login, linie);
+                Assert.Contains(linie, l => l.StartsWith("TargetPath=") && l.Length > "TargetPath=".Length);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", null);
+                if (Directory.Exists(pulpit)) Directory.Delete(pulpit, true);
+            }
         }
 
         /// <summary>
-        /// Kopia bazy Designera 6.9 (plik Firebird) robiona przez gbak z katalogu produktu (Aktualizator\fbbin\gbak.exe):
-        /// tu gbak.exe to dowiązanie do gbak z Debianowego firebird3.0-utils. Program kopii nie odtwarza; że kopia jest
-        /// pełna, sprawdza odtworzenie jej tym samym gbak.
+        /// Nowy profil (pusty folder ustawień, XDG_CONFIG_HOME): start programu robi folder Qualelix\ZentaRo użytkownika, więc
+        /// język wybrany w oknie głównym zostaje zapisany i obowiązuje po ponownym uruchomieniu.
+        /// </summary>
+        [Fact]
+        public void JezykWybranyNaNowymProfiluObowiazujePoPonownymUruchomieniu()
+        {
+            string profil = Path.Combine(Path.GetTempPath(), "profil" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", profil);
+            try
+            {
+                Kontroler kontroler = UruchomZProduktami(DajLicencje(DateTime.Today.AddDays(30)));
+                // pliki tłumaczeń obok programu (Application.StartupPath to tu katalog programu testów)
+                typeof(Kontroler).GetField("_KatalogPlikowTlumaczen", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .SetValue(kontroler, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tlumaczenia"));
+                List<string> komunikaty = Okna.Kliknij(kontroler.Widok, null, null, Teksty.WybierzJezykAplikacji, okno => okno is com.qualelix.KUpdate.Plugin.EdytorForm
+                    ? () => { okno.Controls.Find("listBoxJezyk", true).OfType<ListBox>().Single().SelectedItem = "EN";
+                        Okna.Przyciski(okno).First(b => b.Text == Tlumacz.DajTekst(com.qualelix.KUpdate.Plugin.Teksty.OK)).PerformClick(); }
+                    : (Action)null);
+                kontroler.Widok.Close();
+
+                Assert.Equal(new[] { Tlumacz.DajTekst(Teksty.K_JezykDostepnyPoPonownymUruchomieniu) }, komunikaty);
+                new Kontroler();
+                Assert.Equal("EN", Tlumacz.Instancja.Jezyk.Kod);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", null);
+                if (Directory.Exists(profil)) Directory.Delete(profil, true);
+                new Kontroler();
+            }
+        }
+
+        /// <summary>Ustawienia programu (App.config) w konfiguracji zbudowanego exe, którą program czyta po starcie.</summary>
+        [Fact]
+        public void ProgramCzytaAdresSerweraFTPZeSwojejKonfiguracji()
+        {
+            string katalog = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain program = AppDomain.CreateDomain("KUpdate", null, new AppDomainSetup() { ApplicationBase = katalog, ConfigurationFile = Path.Combine(katalog, "com.qualelix.KUpdate.exe.config") });
+            try
+            {
+                program.DoCallBack(() => AppDomain.CurrentDomain.SetData("AdresSerweraFTP", com.qualelix.Api.Klient.KlientApi.AdresSerweraFTP));
+                Assert.Equal("ftp://127.0.0.1:2121", program.GetData("AdresSerweraFTP"));
+            }
+            finally
+            {
+                AppDomain.Unload(program);
+            }
+        }
+
+        /// <summary>
+        /// Kopia bazy produktu Designer 6.9 (plik Firebird) z przycisku Backup okna głównego: gbak z katalogu produktu
+        /// (Aktualizator\fbbin\gbak.exe), tu dowiązanie do gbak z Debianowego firebird3.0-utils; katalog produktu to kopia
+        /// robocza repozytorium z kupdate-cfg.xml typu D69. Program kopii nie odtwarza; że kopia jest pełna, sprawdza
+        /// odtworzenie jej tym samym gbak.
         /// </summary>
         [Fact]
         public void KopiaBazyD6PrzezGbakOdtwarzaSieZDanymi()
         {
             Licencja licencja = new Licencja() { Nazwa = "Designer 6.9", IdProduktu = 9169, KodLicencji = "/D6/PRD", TypBazyDanych = "D6", DataWaznosci = DateTime.Today.AddDays(30) };
-            string fbbin = Path.Combine(com.qualelix.KUpdate.Plugin.PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, 3), "Aktualizator", "fbbin");
-            Directory.CreateDirectory(fbbin);
-            string gbak = Path.Combine(fbbin, "gbak.exe").Replace('\\', '/');
-            Polecenie("ln", "-sf /usr/bin/gbak \"" + gbak + "\"");
-
             string katalog = Path.Combine(Path.GetTempPath(), "d6kopia" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(katalog);
+            Directory.CreateDirectory(Path.Combine(katalog, "zrodlo"));
+            File.WriteAllText(Path.Combine(katalog, "zrodlo", "kupdate-cfg.xml"), "<Konfiguracja SnapshotGenerujDane=\"false\" TypProduktu=\"2\" PlikExe=\"D69.exe\" />");
+            Polecenie("svnadmin", "create \"" + katalog + "/repo\"");
+            Polecenie("svn", "import -q -m D6 \"" + katalog + "/zrodlo\" \"file://" + katalog + "/repo\"");
+            string katalogProduktu = com.qualelix.KUpdate.Plugin.PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, 3).Replace('\\', '/');
+            Polecenie("svn", "checkout -q \"file://" + katalog + "/repo\" \"" + katalogProduktu + "\"");
+            Directory.CreateDirectory(Path.Combine(katalogProduktu, "Aktualizator", "fbbin"));
+            Polecenie("ln", "-sf /usr/bin/gbak \"" + Path.Combine(katalogProduktu, "Aktualizator", "fbbin", "gbak.exe") + "\"");
+
             Polecenie("chmod", "777 \"" + katalog + "\"");   // plik bazy tworzy serwer (użytkownik firebird)
             string baza = Path.Combine(katalog, "D6.fdb");
             var csb = new FbConnectionStringBuilder("DataSource=127.0.0.1;Port=3050;User=SYSDBA;Password=masterkey;Charset=WIN1250;Dialect=3;Pooling=false") { Database = baza };
@@ -113,7 +175,10 @@ namespace Testy
                 Produkt produkt = new Produkt("Designer", 3, "127.0.0.1", baza, "D6", 51, "2001", licencja.IdProduktu);
                 Kontroler kontroler = UruchomZProduktami(licencja, produkt);
 
-                Assert.Empty(Okna.ZamykajDialogi(() => kontroler.WykonajBackupBazyDanychD6(licencja, produkt, false)));
+                List<string> komunikaty = Okna.Kliknij(kontroler.Widok, null, kontroler.Produkty[0], Teksty.Backup, okno => () => Okna.Odpowiedz(okno, DialogResult.Yes));
+                kontroler.Widok.Close();
+
+                Assert.Equal(new[] { Tlumacz.DajTekst(Teksty.K_CzyWykonacBackup) }, komunikaty);
 
                 string kopia = Assert.Single(Directory.GetFiles(katalog, "D6.fdb.*.fbk"));
                 Assert.True(new FileInfo(kopia).Length > 0);

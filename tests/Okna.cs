@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using com.qualelix.System7.IntegratorUslug.Funkcje;
+using Instalator;
 
 namespace Testy
 {
@@ -67,6 +69,20 @@ namespace Testy
             Button przycisk = Przyciski(okno).FirstOrDefault(b => b.DialogResult == wynik || b.Text.Replace("&", "") == napis);
             if (przycisk != null) przycisk.PerformClick();
             else { okno.DialogResult = wynik; }
+        }
+
+        /// <summary>
+        /// Okno główne pokazane, w nim licencja i jej produkt zaznaczone (null - bez zmiany) i kliknięty przycisk o tekście
+        /// <paramref name="przycisk"/>; okna dialogowe jak w ZamykajDialogi.
+        /// </summary>
+        public static List<string> Kliknij(ZaawansowaneForm okno, Licencja licencja, Produkt produkt, KString przycisk, Func<Form, Action> obsluga = null)
+        {
+            okno.Show();
+            if (licencja != null) okno.Controls.OfType<ListBox>().Single().SelectedItem = licencja;
+            if (produkt != null) okno.Controls.OfType<ListView>().Single().Items.Cast<ListViewItem>().Single(w => w.Tag == produkt).Selected = true;
+            okno.OdswiezKontrolkiProduktow();
+            Button klikany = Przyciski(okno).Single(b => b.Text == Tlumacz.DajTekst(przycisk));
+            return ZamykajDialogi(() => klikany.PerformClick(), obsluga);
         }
 
         public static IEnumerable<Button> Przyciski(Control c)

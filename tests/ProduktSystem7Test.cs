@@ -576,15 +576,19 @@ namespace Testy
             File.AppendAllText(System7.DajPlikZListaBackupow(), stara + Environment.NewLine);
             int przed = ListaBackupow().Length;
 
-            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.ProponujWykonanieBacupuBazyDanych(p.Licencja, p.Produkt), Odpowiedzi(baza));
+            // the user runs the local product from the main window
+            p.Kontroler.Widok.OdswiezListBoxLicencje(p.Kontroler.Licencje);
+            List<string> komunikaty = Okna.Kliknij(p.Kontroler.Widok, p.Licencja, p.Produkt, Instalator.Teksty.Uruchom, Odpowiedzi(baza));
 
             int dni = (int)(DateTime.Today - new DateTime(2026, 1, 1)).TotalDays;
             Assert.Equal(new[] { Tlumacz(Instalator.Teksty.K_OdOstaniegoBackupuMineloDniCzyWykonacBackup).Replace("{days}", dni.ToString()) }, komunikaty);
             Assert.Equal(przed + 1, ListaBackupow().Length);
             Assert.Contains("." + baza + "." + DateTime.Now.ToString("yyyyMMdd"), ListaBackupow().Last());
+            Assert.Equal(string.Join("|", LoginCR, HasloCR, _S.Serwer, baza), CzekajNaUruchomienie(PoleceniePobierzPlikiZSVN.DajKatalogProduktu(p.Id, 1)));
 
             // a fresh backup: no reminder
-            Assert.Empty(Okna.ZamykajDialogi(() => p.Kontroler.ProponujWykonanieBacupuBazyDanych(p.Licencja, p.Produkt), Odpowiedzi(baza)));
+            Assert.Empty(Okna.Kliknij(p.Kontroler.Widok, p.Licencja, p.Produkt, Instalator.Teksty.Uruchom, Odpowiedzi(baza)));
+            p.Kontroler.Widok.Close();
         }
 
         [Fact]
