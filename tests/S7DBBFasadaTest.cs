@@ -270,15 +270,20 @@ namespace Testy
             string[] kontaktyPrzed = Wiersze(Zapytanie(baza, "SELECT Uid, Aktywny, Nazwa, Email FROM Kontakt ORDER BY Uid"));
             string katalogKopii = Directory.CreateDirectory(Path.Combine(_Katalog, "BAK")).FullName;
 
-            Assert.Null(CzekajNaKoniec((koniec, info) => S7DBBFasada.WykonajBackupBazy(_Pp, katalogKopii, 10, baza, null, koniec, info, baza + ".bak")));
+            // postęp co 10% (STATS = 10) przy kopii i przy odtworzeniu
+            var procenty = new List<int>();
+            Microsoft.SqlServer.Management.Smo.PercentCompleteEventHandler postep = (s, e) => { lock (procenty) procenty.Add(e.Percent); };
+            Assert.Null(CzekajNaKoniec((koniec, info) => S7DBBFasada.WykonajBackupBazy(_Pp, katalogKopii, 10, baza, postep, koniec, info, baza + ".bak")));
             string plik = Path.Combine(katalogKopii, baza + ".bak");
             Assert.True(File.Exists(plik));
+            Assert.Equal(Enumerable.Range(1, 10).Select(n => n * 10), procenty);
 
             Wykonaj(baza, "DELETE FROM Uprawnienie WHERE Parametryzowalne = 0");
             Wykonaj(baza, "INSERT INTO Kontakt (Aktywny, Nazwa) VALUES (0, N'Po kopii')");
             Assert.Single(Zapytanie(baza, "SELECT Uid FROM Uprawnienie").Rows.Cast<DataRow>());
 
-            Assert.Null(CzekajNaKoniec((koniec, info) => S7DBBFasada.OdtworzBazeZBackupu(_Pp, "", baza, null, koniec, info, plik)));
+            Assert.Null(CzekajNaKoniec((koniec, info) => S7DBBFasada.OdtworzBazeZBackupu(_Pp, "", baza, postep, koniec, info, plik)));
+            Assert.Equal(20, procenty.Count);
 
             Assert.Equal(przed, Wiersze(Zapytanie(baza, "SELECT Uid, Nazwa, Parametryzowalne FROM Uprawnienie ORDER BY Uid")));
             Assert.Equal(kontaktyPrzed, Wiersze(Zapytanie(baza, "SELECT Uid, Aktywny, Nazwa, Email FROM Kontakt ORDER BY Uid")));

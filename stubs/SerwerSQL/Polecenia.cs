@@ -472,6 +472,17 @@ namespace SerwerSQL
             zr.BackupDatabase(cel);
         }
 
+        /// <summary>WITH STATS [= n]: "n percent processed." each n percent (10 without a value), as SQL Server reports progress.</summary>
+        void Postep(List<Tok> t, int od, int @do)
+        {
+            for (int j = od; j < @do; j++)
+                if (t[j].Jest("STATS"))
+                {
+                    int co = j + 2 < @do && t[j + 1].Znak("=") ? int.Parse(t[j + 2].W) : 10;
+                    for (int p = co; co > 0 && p <= 100; p += co) _wy.Komunikat(false, 3211, 1, 0, $"{p} percent processed.", Serwer.NazwaSerwera);
+                }
+        }
+
         void Kopia(List<Tok> t, int od, int @do)
         {
             if (!t[od + 1].Jest("DATABASE")) return; // BACKUP LOG: nothing to keep with SQLite
@@ -489,6 +500,7 @@ namespace SerwerSQL
                 _wy.Komunikat(true, 3201, 1, 16, $"Cannot open backup device '{plik}'. Operating system error 3({e.Message}).", Serwer.NazwaSerwera);
                 throw new BladSql(3013, "BACKUP DATABASE is terminating abnormally.", 16, 1);
             }
+            Postep(t, od, @do);
             long strony = Math.Max(1, new FileInfo(plik).Length / 8192);
             Serwer.Master("INSERT INTO __kopie VALUES (@p0, @p1, @p2, @p3, @p4)", baza, Path.GetFullPath(plik), poczatek, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), new FileInfo(plik).Length);
             _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{baza}', file '{baza}' on file 1.", Serwer.NazwaSerwera);
@@ -554,6 +566,7 @@ namespace SerwerSQL
                         Kopiuj(plik, docel);
                         Serwer.NowePokolenie(istniejaca ?? cel);
                         using (var c = Serwer.Otworz(istniejaca ?? cel)) { using var k = c.CreateCommand(); k.CommandText = "UPDATE __info SET wartosc = @b WHERE klucz = 'nazwa'"; k.Parameters.AddWithValue("@b", istniejaca ?? cel); k.ExecuteNonQuery(); }
+                        Postep(t, od, @do);
                         long strony = Math.Max(1, new FileInfo(docel).Length / 8192);
                         _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{istniejaca ?? cel}', file '{zKopii}' on file 1.", Serwer.NazwaSerwera);
                         _wy.Komunikat(false, 3014, 1, 0, $"RESTORE DATABASE successfully processed {strony} pages in 0.010 seconds ({strony * 8192 / 1048576.0 / 0.01:0.000} MB/sec).", Serwer.NazwaSerwera);
