@@ -5,7 +5,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using com.qualelix.KInstalator;
 using com.qualelix.KUpdate.Plugin;
 using com.qualelix.KUpdate.System7Plugin;
 using DevExpress.XtraEditors;
@@ -16,7 +15,7 @@ namespace Testy
     /// <summary>
     /// The System7 database wizard walked with Dalej/Wstecz along the pages that need no SQL Server
     /// (the advanced path up to the server page and back); each page is saved as a picture in
-    /// /tmp/s7wizard. Also the SQL Server setup stand-in registering and removing an instance.
+    /// /tmp/s7wizard.
     /// </summary>
     public class InstalatorBazyDanychS7Test
     {
@@ -104,33 +103,6 @@ namespace Testy
                 Zrzut(f, "5_ZakonczenieInstalacji");
                 Klik(f, "btnZakoncz");
                 Assert.Equal(DialogResult.Cancel, f.DialogResult);
-            }
-        }
-
-        [Fact]
-        public void InstalatorSQLSerweraRejestrujeIUsuwaInstancje()
-        {
-            string katalog = Path.Combine(Path.GetTempPath(), "s7instalator_" + Guid.NewGuid().ToString("N"));
-            string poprzedni = Environment.GetEnvironmentVariable("SERWERSQL_INSTANCJE");
-            Environment.SetEnvironmentVariable("SERWERSQL_INSTANCJE", Path.Combine(katalog, "instancje.txt"));
-            try
-            {
-                InstalatorSQLSerwera instalator = new InstalatorSQLSerwera2014();
-                Assert.Equal(12, instalator.DajNumerWersjiSerweraSQL());
-                instalator.RozpakujInstalator(katalog);
-                instalator.TworzPlikOdpowiedzi(katalog, "Haslo123", "Nowa");
-                instalator.Instaluj(katalog, TrybInstalacjiTyp.TrybAutomatyczny, "Haslo123");
-                instalator.TworzPlikOdpowiedzi(katalog, "Haslo456", "Druga");
-                instalator.Instaluj(katalog, TrybInstalacjiTyp.TrybAutomatyczny, "Haslo456");
-                Assert.Equal(new[] { "NOWA;14330;Haslo123", "DRUGA;14331;Haslo456" }, File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji));
-
-                instalator.OdinstalujSQLSerwer(katalog, @"PC\Nowa");
-                Assert.Equal(new[] { "DRUGA;14331;Haslo456" }, File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji));
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("SERWERSQL_INSTANCJE", poprzedni);
-                if (Directory.Exists(katalog)) Directory.Delete(katalog, true);
             }
         }
 

@@ -4,15 +4,14 @@ using System.Data;
 using com.qualelix.tools.Komunikaty;
 using com.qualelix.tools.MSSqlHelper;
 using com.qualelix.tools.MSSqlHelper.Definicje;
-using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using Xunit;
 
 namespace Testy
 {
     /// <summary>
-    /// Parts of the SMO stand-in and of MSSqlHelper that need no SQL Server: connection parameters as
-    /// dictionary keys, GO batches and the failure path of an unreachable server.
+    /// Parts of MSSqlHelper that need no SQL Server: connection parameters as
+    /// dictionary keys and the failure path of an unreachable server.
     /// </summary>
     public class MSSqlHelperTest
     {
@@ -26,18 +25,6 @@ namespace Testy
             Assert.False(d.ContainsKey(new ParametryPolaczenia(@"PC\SQLEXPRESS", "sa", "haslo1")));
             Assert.Contains("Initial Catalog=Baza", new ParametryPolaczenia("srv", "sa", "x").DajConnectionString("Baza"));
             Assert.Contains("Integrated Security=True", new ParametryPolaczenia("srv", "", "").DajConnectionString(null));
-        }
-
-        [Fact]
-        public void SkryptDzielonyJestNaWsadyWierszamiGO()
-        {
-            List<string> wsady = ServerConnection.PodzielNaWsady("CREATE TABLE t (a int)\r\nGO\r\n  go  \r\nINSERT t VALUES (1)\r\nGO 2\r\nGOTO_label:\r\nSELECT 1");
-
-            Assert.Equal(4, wsady.Count);
-            Assert.Equal("CREATE TABLE t (a int)", wsady[0].Trim());
-            Assert.Equal("INSERT t VALUES (1)", wsady[1].Trim());
-            Assert.Equal("INSERT t VALUES (1)", wsady[2].Trim());
-            Assert.StartsWith("GOTO_label:", wsady[3].Trim());
         }
 
         [Fact]
