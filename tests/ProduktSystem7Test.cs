@@ -11,6 +11,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using com.qualelix.KInstalator;
 using com.qualelix.KUpdate.Plugin;
 using com.qualelix.KUpdate.System7Plugin;
 using com.qualelix.System7.DostawcaDanychWeb;
@@ -60,6 +61,9 @@ namespace Testy
         }
 
         public string KatalogKreatora;
+
+        /// <summary>The server's data folder, also its backup directory.</summary>
+        public string Dane { get { return _Dane; } }
 
         private static IEnumerable<string> AdresyKomputera()
         {
@@ -388,6 +392,64 @@ namespace Testy
             return p;
         }
 
+        /// <summary>
+        /// New product through the wizard's advanced path "new database in a new instance": the instance MachineName\S7N{id},
+        /// set up with an sa password of its own (the setup stand-in registers it), configured as sa and given the database.
+        /// </summary>
+        private ProduktTestowy NowyProduktWNowejInstancji(string hasloSa)
+        {
+            var p = new ProduktTestowy() { Id = NowyIdProduktu() };
+            PobierzKatalogProduktu(UtworzRepozytoriumProduktu(p.Id), p.Id, 1);
+            p.Licencja = DajLicencje(p.Id, 1);
+            p.Kontroler = NowyKontroler(p.Licencja);
+            string serwer = Environment.MachineName + "\\S7N" + p.Id, baza = "S7P" + p.Id;
+            var bledy = new List<string>();
+            Func<Form, Action> odpowiedzi = Odpowiedzi(baza, bledy);
+            List<string> komunikaty = Okna.ZamykajDialogi(() => p.Kontroler.UtworzNowyProdukt(p.Licencja), okno =>
+            {
+                InstalatorBazyDanychS7Form kreator = okno as InstalatorBazyDanychS7Form;
+                Edytory edytory = kreator == null ? null : (Edytory)Pole(kreator, "_Edytory");
+                if (kreator != null && kreator.BiezacaStrona == edytory.WyborRodzajuInstalacjiBazyDanychWTrybieZaawansowanym)
+                    return () => { ((RadioGroup)Pole(kreator.BiezacaStrona, "radioGroupRodzajInstalacji")).SelectedIndex = 1; Klik(kreator, "btnDalej"); };
+                if (kreator != null && kreator.BiezacaStrona == edytory.DefinicjaHaslaSA)
+                    return () =>
+                    {
+                        edytory.DefinicjaHaslaSA.InstancjaSewera = serwer;
+                        ((TextEdit)Pole(edytory.DefinicjaHaslaSA, "tbHasloSa")).Text = hasloSa;
+                        ((TextEdit)Pole(edytory.DefinicjaHaslaSA, "tbPowtorzHasloSa")).Text = hasloSa;
+                        Klik(kreator, "btnDalej");
+                    };
+                if (kreator != null && kreator.BiezacaStrona == edytory.WyborInstancjiSerwera)
+                    return () => { ((TextEdit)Pole(edytory.WyborInstancjiSerwera, "textEditBazaDanych")).Text = baza; Klik(kreator, "btnDalej"); };
+                return odpowiedzi(okno);
+            });
+            Assert.True(bledy.All(string.IsNullOrEmpty), string.Join("\n", bledy.Concat(komunikaty)));
+            p.Produkt = p.Kontroler.Produkty.SingleOrDefault(x => x.Baza == baza);
+            Assert.True(p.Produkt != null, "no product: " + string.Join("\n", komunikaty));
+            Assert.Equal(serwer, p.Produkt.Serwer);
+            return p;
+        }
+
+        /// <summary>
+        /// Puts back (the returned action) what a new instance changes in the shared folders: the product list, the backup
+        /// list, the setup stand-in's answer file and its instances file, with their folders.
+        /// </summary>
+        private static Action ZachowajPlikiWspolne()
+        {
+            string zentaro = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "ZentaRo");
+            string[] sciezki = { Path.Combine(zentaro, "produkty.xml"), System7.DajPlikZListaBackupow(), Path.Combine(zentaro, "SQLServerSetup", "ConfigurationFile.ini"),
+                Path.Combine(zentaro, "SQLServerSetup"), InstalatorSQLSerwera.PlikInstancji, Path.GetDirectoryName(InstalatorSQLSerwera.PlikInstancji) };
+            byte[][] tresci = sciezki.Select(s => File.Exists(s) ? File.ReadAllBytes(s) : null).ToArray();
+            bool[] katalogi = sciezki.Select(Directory.Exists).ToArray();
+            return () =>
+            {
+                for (int i = 0; i < sciezki.Length; i++)
+                    if (tresci[i] != null) File.WriteAllBytes(sciezki[i], tresci[i]);
+                    else if (File.Exists(sciezki[i])) File.Delete(sciezki[i]);
+                    else if (!katalogi[i] && Directory.Exists(sciezki[i])) Directory.Delete(sciezki[i], true);
+            };
+        }
+
         private long WersjaBazy(string baza)
         {
             return Convert.ToInt64(_S.Zapytanie(baza, "SELECT dbo.F_WersjaBazy()").Rows[0][0]);
@@ -495,6 +557,28 @@ namespace Testy
                 SqlConnection.ClearAllPools();
                 if (_S.Zapytanie("master", "SELECT name FROM sys.databases WHERE name = '" + baza + "'").Rows.Count > 0)
                     _S.Zapytanie("master", "DROP DATABASE [" + baza + "]");
+            }
+        }
+
+        [Fact]
+        public void NowyProduktZBazaDanychWNowejInstancji()
+        {
+            // the new instance's sa password is not the server's
+            Action przywroc = ZachowajPlikiWspolne();
+            try
+            {
+                ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
+
+                using (var c = new SqlConnection(new ParametryPolaczenia(p.Produkt.Serwer, "sa", "Nowa-Instancja1").DajConnectionString(p.Produkt.Baza)))
+                using (var k = new SqlCommand("SELECT dbo.F_WersjaBazy()", c))
+                {
+                    c.Open();
+                    Assert.Equal(2, Convert.ToInt64(k.ExecuteScalar()));
+                }
+            }
+            finally
+            {
+                przywroc();
             }
         }
 

@@ -78,15 +78,20 @@ namespace SerwerSQL
 
         /// <summary>
         /// Instances the SQL Server setup stand-in (stubs/InstalatorSQLSerwera) registered, one "NAME;port;sa-password" line
-        /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them.
+        /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them,
+        /// each with its own sa password.
         /// </summary>
-        static IEnumerable<string> ZarejestrowaneInstancje()
+        static List<string[]> ZarejestrowaneInstancje()
         {
             string plik = Environment.GetEnvironmentVariable("SERWERSQL_INSTANCJE");
             if (string.IsNullOrEmpty(plik))
                 plik = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "SerwerSQL", "instancje.txt");
-            return File.Exists(plik) ? File.ReadAllLines(plik).Select(l => l.Split(';')[0].Trim()).Where(n => n.Length > 0).ToList() : new List<string>();
+            return File.Exists(plik) ? File.ReadAllLines(plik).Select(l => l.Split(';', 3)).Where(w => w[0].Trim().Length > 0).ToList() : new List<string[]>();
         }
+
+        /// <summary>The registered instance's line for the server name a client logs in to ("host\NAME"), or null.</summary>
+        public static string[] ZarejestrowanaInstancja(string serwer) =>
+            ZarejestrowaneInstancje().FirstOrDefault(w => w[0].Trim().Equals(serwer.Substring(serwer.LastIndexOf('\\') + 1), StringComparison.OrdinalIgnoreCase));
 
         /// <summary>SQL Server Browser (SSRP): answers CLNT_UCAST_INST / CLNT_BCAST_EX with the instance's TCP port.</summary>
         void Przegladarka(IPAddress adres, int portUdp, int portTcp)
@@ -101,7 +106,7 @@ namespace SerwerSQL
                 try { d = udp.Receive(ref nadawca); } catch { continue; }
                 if (d.Length == 0) continue;
                 if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine($"browser: {nadawca} {d[0]:X2} {Encoding.ASCII.GetString(d, 1, d.Length - 1)}");
-                IEnumerable<string> wybrane, instancje = Instancje.Concat(ZarejestrowaneInstancje());
+                IEnumerable<string> wybrane, instancje = Instancje.Concat(ZarejestrowaneInstancje().Select(w => w[0].Trim()));
                 if (d[0] == 0x04) // CLNT_UCAST_INST: instance name, NUL-terminated
                 {
                     string nazwa = Encoding.ASCII.GetString(d, 1, d.Length - 1).TrimEnd('\0');
@@ -198,10 +203,15 @@ SELECT sqlite_version();";
             }
         }
 
-        /// <summary>Null when the login may enter, else SQL Server's message for error 18456.</summary>
-        public string SprawdzLogin(string uzytkownik, string haslo)
+        /// <summary>
+        /// Null when the login may enter, else SQL Server's message for error 18456. A registered instance takes its own sa
+        /// password.
+        /// </summary>
+        public string SprawdzLogin(string uzytkownik, string haslo, string[] zarejestrowana)
         {
             if (uzytkownik == null) return null; // integrated security: the local user
+            if (zarejestrowana != null && uzytkownik.Equals("sa", StringComparison.OrdinalIgnoreCase))
+                return zarejestrowana.Length > 2 && zarejestrowana[2] == haslo ? null : $"Login failed for user '{uzytkownik}'.";
             var zapisane = Master("SELECT COALESCE(haslo, '') FROM __loginy WHERE nazwa = @p0", uzytkownik);
             if (zapisane == null)
                 return uzytkownik.Equals("sa", StringComparison.OrdinalIgnoreCase) ? null : $"Login failed for user '{uzytkownik}'.";

@@ -14,6 +14,8 @@ namespace SerwerSQL
         readonly CzytnikTds _we;
         readonly PisarzTds _wy;
         public readonly int Spid;
+        /// <summary>The line of the registered instance the client logged in to (Login7 server name), or null.</summary>
+        public string[] Zarejestrowana;
         byte[] _wersjaTds = { 0x74, 0x00, 0x00, 0x04 };
         Wykonawca _wyk;
 
@@ -164,7 +166,8 @@ namespace SerwerSQL
             bool rozszerzenia = (d[27] & 0x10) != 0;
             string uzytk = Pole(d, 40), haslo = Pole(d, 44, true), baza = Pole(d, 68);
             bool zintegrowane = (d[25] & 0x80) != 0;
-            string blad = _serwer.SprawdzLogin(zintegrowane ? null : uzytk, haslo);
+            Zarejestrowana = Serwer.ZarejestrowanaInstancja(Pole(d, 52));
+            string blad = _serwer.SprawdzLogin(zintegrowane ? null : uzytk, haslo, Zarejestrowana);
             if (blad != null)
             {
                 _wy.Komunikat(true, 18456, 1, 14, blad, _serwer.NazwaSerwera);
