@@ -685,5 +685,36 @@ namespace Testy
             // a backup is made before the database goes
             Assert.Single(Directory.GetFiles(Path.Combine(Path.GetTempPath(), "s7backup"), _S.Serwer.Replace("\\", "-") + "." + baza + ".*.bak"));
         }
+
+        [Fact]
+        public void UsuniecieSQLSerweraIBazDanychZOknaGlownego()
+        {
+            // the instance the wizard set up is found through Windows sign-in (SQL Server 2014 with the System7App login), the
+            // product's database backed up into the server's backup directory and dropped, the instance removed
+            Action przywroc = ZachowajPlikiWspolne();
+            try
+            {
+                ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
+                string baza = p.Produkt.Baza, instancja = "S7N" + p.Id;
+                ZaawansowaneForm okno = p.Kontroler.Widok;
+                okno.Show();
+                Button usun = Okna.Przyciski(okno).Single(b => b.Text == Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_UsunSQLSerwerIBazyDanych));
+
+                List<string> komunikaty = Okna.ZamykajDialogi(usun.PerformClick,
+                    f => Okna.Przyciski(f).Any(b => b.Text.Replace("&", "") == "Yes") ? () => Okna.Odpowiedz(f, DialogResult.Yes) : (Action)null);
+                okno.Close();
+
+                Assert.Equal(3, komunikaty.Count);
+                Assert.Contains(Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_SQLSerwerUsuniety).Replace("{server}", Environment.MachineName + "\\" + instancja),
+                    komunikaty[2], StringComparison.OrdinalIgnoreCase);
+                Assert.Single(Directory.GetFiles(_S.Dane, baza + ".*.bak"));
+                Assert.Empty(_S.Zapytanie("master", "SELECT name FROM sys.databases WHERE name = '" + baza + "'").Rows);
+                Assert.DoesNotContain(File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji), l => l.StartsWith(instancja + ";"));
+            }
+            finally
+            {
+                przywroc();
+            }
+        }
     }
 }

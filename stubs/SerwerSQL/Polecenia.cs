@@ -456,11 +456,12 @@ namespace SerwerSQL
 
         // ---------------- BACKUP / RESTORE: a copy of the database's SQLite file ----------------
 
-        static string Dysk(List<Tok> t, int od, int @do)
+        /// <summary>The backup file; a relative name is in the backup directory (the data folder), as SQL Server puts it.</summary>
+        string Dysk(List<Tok> t, int od, int @do)
         {
             for (int j = od; j + 2 < @do; j++)
-                if ((t[j].Jest("DISK") || t[j].Jest("FILE") && t[j - 1].Jest("TO")) && t[j + 1].Znak("=")) return t[j + 2].W;
-            for (int j = od; j + 2 < @do; j++) if (t[j].Jest("DISK") && t[j + 1].Znak("=")) return t[j + 2].W;
+                if ((t[j].Jest("DISK") || t[j].Jest("FILE") && t[j - 1].Jest("TO")) && t[j + 1].Znak("=")) return Path.Combine(Serwer.Katalog, t[j + 2].W);
+            for (int j = od; j + 2 < @do; j++) if (t[j].Jest("DISK") && t[j + 1].Znak("=")) return Path.Combine(Serwer.Katalog, t[j + 2].W);
             return null;
         }
 

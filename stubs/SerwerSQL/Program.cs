@@ -21,6 +21,8 @@ namespace SerwerSQL
         public string[] Instancje = { "System7" };
         public string NazwaSerwera => Environment.MachineName.ToUpperInvariant() + "\\" + Instancje[0].ToUpperInvariant();
         public const string Wersja = "15.0.2000.5";
+        /// <summary>SERVERPROPERTY('ProductVersion') of an instance the setup stand-in registered: SQL Server 2014.</summary>
+        public const string WersjaZarejestrowanej = "12.0.2000.8";
         public string WersjaOpis => "Microsoft SQL Server 2019 (RTM) - " + Wersja + " (X64) \n\tSep 24 2019 13:48:23 \n\tCopyright (C) 2019 Microsoft Corporation\n\tExpress Edition (64-bit) on SerwerSQL stand-in (SQLite " + SqliteVersion + ")\n";
         public string SqliteVersion = "";
         public readonly object Blokada = new object();
@@ -79,7 +81,7 @@ namespace SerwerSQL
         /// <summary>
         /// Instances the SQL Server setup stand-in (stubs/InstalatorSQLSerwera) registered, one "NAME;port;sa-password" line
         /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them,
-        /// each with its own sa password.
+        /// each with its own sa password and as the SQL Server 2014 that setup installs.
         /// </summary>
         static List<string[]> ZarejestrowaneInstancje()
         {
@@ -205,11 +207,12 @@ SELECT sqlite_version();";
 
         /// <summary>
         /// Null when the login may enter, else SQL Server's message for error 18456. A registered instance takes its own sa
-        /// password.
+        /// password; "DOMAIN\user" of the user running this server is that user's Windows sign-in (as the SMO stand-in sends it).
         /// </summary>
         public string SprawdzLogin(string uzytkownik, string haslo, string[] zarejestrowana)
         {
             if (uzytkownik == null) return null; // integrated security: the local user
+            if (uzytkownik.Equals(Environment.UserDomainName + "\\" + Environment.UserName, StringComparison.OrdinalIgnoreCase)) return null;
             if (zarejestrowana != null && uzytkownik.Equals("sa", StringComparison.OrdinalIgnoreCase))
                 return zarejestrowana.Length > 2 && zarejestrowana[2] == haslo ? null : $"Login failed for user '{uzytkownik}'.";
             var zapisane = Master("SELECT COALESCE(haslo, '') FROM __loginy WHERE nazwa = @p0", uzytkownik);

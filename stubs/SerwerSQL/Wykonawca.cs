@@ -546,7 +546,7 @@ INSERT OR IGNORE INTO __info VALUES ('nazwa', @b);", ("@b", Baza));
 
         public string Wlasciwosc(string nazwa) => nazwa.ToUpperInvariant() switch
         {
-            "PRODUCTVERSION" => Serwer.Wersja,
+            "PRODUCTVERSION" => _sesja.Zarejestrowana != null ? Serwer.WersjaZarejestrowanej : Serwer.Wersja,
             "PRODUCTLEVEL" => "RTM",
             "EDITION" => "Express Edition (64-bit)",
             "ENGINEEDITION" => "4",

@@ -1,7 +1,8 @@
 // Stand-in for SQL Server Management Objects (SMO), namespace Microsoft.SqlServer.Management.Common:
 // the .NET Framework build of SMO needs the Windows-native SqlClient, so this project carries only the
 // members its own code calls, each of which does its work by sending plain T-SQL through
-// System.Data.SqlClient over the connection string that ServerConnection builds.
+// System.Data.SqlClient over the connection string that ServerConnection builds. Windows authentication
+// (LoginSecure) goes as the login name DOMAIN\user of the current user, with no password.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -90,7 +91,9 @@ namespace Microsoft.SqlServer.Management.Common
             b.DataSource = _ServerInstance;
             if (LoginSecure)
             {
-                b.IntegratedSecurity = true;
+                // SqlClient Mono nie zaloguje się przez Windows (Kerberos): login Windows bieżącego użytkownika
+                // "DOMENA\użytkownik" idzie jako nazwa logowania, którą zastępczy serwer SQL przyjmuje jako jego logowanie
+                b.UserID = Environment.UserDomainName + "\\" + Environment.UserName;
             }
             else
             {
