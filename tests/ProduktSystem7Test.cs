@@ -708,7 +708,7 @@ namespace Testy
                 Assert.Contains(Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_SQLSerwerUsuniety).Replace("{server}", Environment.MachineName + "\\" + instancja),
                     komunikaty[2], StringComparison.OrdinalIgnoreCase);
                 Assert.Single(Directory.GetFiles(_S.Dane, baza + ".*.bak"));
-                Assert.Empty(_S.Zapytanie("master", "SELECT name FROM sys.databases WHERE name = '" + baza + "'").Rows);
+                Assert.DoesNotContain(baza, _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]));
                 Assert.DoesNotContain(File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji), l => l.StartsWith(instancja + ";"));
             }
             finally
