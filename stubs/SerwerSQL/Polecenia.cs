@@ -456,11 +456,12 @@ namespace SerwerSQL
 
         // ---------------- BACKUP / RESTORE: a copy of the database's SQLite file ----------------
 
-        static string Dysk(List<Tok> t, int od, int @do)
+        /// <summary>The backup file; a relative name is in the backup directory (the data folder), as SQL Server puts it.</summary>
+        string Dysk(List<Tok> t, int od, int @do)
         {
             for (int j = od; j + 2 < @do; j++)
-                if ((t[j].Jest("DISK") || t[j].Jest("FILE") && t[j - 1].Jest("TO")) && t[j + 1].Znak("=")) return t[j + 2].W;
-            for (int j = od; j + 2 < @do; j++) if (t[j].Jest("DISK") && t[j + 1].Znak("=")) return t[j + 2].W;
+                if ((t[j].Jest("DISK") || t[j].Jest("FILE") && t[j - 1].Jest("TO")) && t[j + 1].Znak("=")) return Path.Combine(Serwer.Katalog, t[j + 2].W);
+            for (int j = od; j + 2 < @do; j++) if (t[j].Jest("DISK") && t[j + 1].Znak("=")) return Path.Combine(Serwer.Katalog, t[j + 2].W);
             return null;
         }
 
@@ -470,6 +471,17 @@ namespace SerwerSQL
             using var cel = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = doPliku, Pooling = false }.ToString());
             zr.Open(); cel.Open();
             zr.BackupDatabase(cel);
+        }
+
+        /// <summary>WITH STATS [= n]: "n percent processed." each n percent (10 without a value), as SQL Server reports progress.</summary>
+        void Postep(List<Tok> t, int od, int @do)
+        {
+            for (int j = od; j < @do; j++)
+                if (t[j].Jest("STATS"))
+                {
+                    int co = j + 2 < @do && t[j + 1].Znak("=") ? int.Parse(t[j + 2].W) : 10;
+                    for (int p = co; co > 0 && p <= 100; p += co) _wy.Komunikat(false, 3211, 1, 0, $"{p} percent processed.", Serwer.NazwaSerwera);
+                }
         }
 
         void Kopia(List<Tok> t, int od, int @do)
@@ -489,6 +501,7 @@ namespace SerwerSQL
                 _wy.Komunikat(true, 3201, 1, 16, $"Cannot open backup device '{plik}'. Operating system error 3({e.Message}).", Serwer.NazwaSerwera);
                 throw new BladSql(3013, "BACKUP DATABASE is terminating abnormally.", 16, 1);
             }
+            Postep(t, od, @do);
             long strony = Math.Max(1, new FileInfo(plik).Length / 8192);
             Serwer.Master("INSERT INTO __kopie VALUES (@p0, @p1, @p2, @p3, @p4)", baza, Path.GetFullPath(plik), poczatek, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture), new FileInfo(plik).Length);
             _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{baza}', file '{baza}' on file 1.", Serwer.NazwaSerwera);
@@ -554,6 +567,7 @@ namespace SerwerSQL
                         Kopiuj(plik, docel);
                         Serwer.NowePokolenie(istniejaca ?? cel);
                         using (var c = Serwer.Otworz(istniejaca ?? cel)) { using var k = c.CreateCommand(); k.CommandText = "UPDATE __info SET wartosc = @b WHERE klucz = 'nazwa'"; k.Parameters.AddWithValue("@b", istniejaca ?? cel); k.ExecuteNonQuery(); }
+                        Postep(t, od, @do);
                         long strony = Math.Max(1, new FileInfo(docel).Length / 8192);
                         _wy.Komunikat(false, 4035, 1, 0, $"Processed {strony} pages for database '{istniejaca ?? cel}', file '{zKopii}' on file 1.", Serwer.NazwaSerwera);
                         _wy.Komunikat(false, 3014, 1, 0, $"RESTORE DATABASE successfully processed {strony} pages in 0.010 seconds ({strony * 8192 / 1048576.0 / 0.01:0.000} MB/sec).", Serwer.NazwaSerwera);

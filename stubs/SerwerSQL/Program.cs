@@ -21,6 +21,8 @@ namespace SerwerSQL
         public string[] Instancje = { "System7" };
         public string NazwaSerwera => Environment.MachineName.ToUpperInvariant() + "\\" + Instancje[0].ToUpperInvariant();
         public const string Wersja = "15.0.2000.5";
+        /// <summary>SERVERPROPERTY('ProductVersion') of an instance the setup stand-in registered: SQL Server 2014.</summary>
+        public const string WersjaZarejestrowanej = "12.0.2000.8";
         public string WersjaOpis => "Microsoft SQL Server 2019 (RTM) - " + Wersja + " (X64) \n\tSep 24 2019 13:48:23 \n\tCopyright (C) 2019 Microsoft Corporation\n\tExpress Edition (64-bit) on SerwerSQL stand-in (SQLite " + SqliteVersion + ")\n";
         public string SqliteVersion = "";
         public readonly object Blokada = new object();
@@ -78,15 +80,20 @@ namespace SerwerSQL
 
         /// <summary>
         /// Instances the SQL Server setup stand-in (stubs/InstalatorSQLSerwera) registered, one "NAME;port;sa-password" line
-        /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them.
+        /// each in SERWERSQL_INSTANCJE or CommonApplicationData/QUALELIX/SerwerSQL/instancje.txt; this server answers for them,
+        /// each with its own sa password and as the SQL Server 2014 that setup installs.
         /// </summary>
-        static IEnumerable<string> ZarejestrowaneInstancje()
+        static List<string[]> ZarejestrowaneInstancje()
         {
             string plik = Environment.GetEnvironmentVariable("SERWERSQL_INSTANCJE");
             if (string.IsNullOrEmpty(plik))
                 plik = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "SerwerSQL", "instancje.txt");
-            return File.Exists(plik) ? File.ReadAllLines(plik).Select(l => l.Split(';')[0].Trim()).Where(n => n.Length > 0).ToList() : new List<string>();
+            return File.Exists(plik) ? File.ReadAllLines(plik).Select(l => l.Split(';', 3)).Where(w => w[0].Trim().Length > 0).ToList() : new List<string[]>();
         }
+
+        /// <summary>The registered instance's line for the server name a client logs in to ("host\NAME"), or null.</summary>
+        public static string[] ZarejestrowanaInstancja(string serwer) =>
+            ZarejestrowaneInstancje().FirstOrDefault(w => w[0].Trim().Equals(serwer.Substring(serwer.LastIndexOf('\\') + 1), StringComparison.OrdinalIgnoreCase));
 
         /// <summary>SQL Server Browser (SSRP): answers CLNT_UCAST_INST / CLNT_BCAST_EX with the instance's TCP port.</summary>
         void Przegladarka(IPAddress adres, int portUdp, int portTcp)
@@ -101,7 +108,7 @@ namespace SerwerSQL
                 try { d = udp.Receive(ref nadawca); } catch { continue; }
                 if (d.Length == 0) continue;
                 if (Environment.GetEnvironmentVariable("SERWERSQL_DEBUG") != null) Console.WriteLine($"browser: {nadawca} {d[0]:X2} {Encoding.ASCII.GetString(d, 1, d.Length - 1)}");
-                IEnumerable<string> wybrane, instancje = Instancje.Concat(ZarejestrowaneInstancje());
+                IEnumerable<string> wybrane, instancje = Instancje.Concat(ZarejestrowaneInstancje().Select(w => w[0].Trim()));
                 if (d[0] == 0x04) // CLNT_UCAST_INST: instance name, NUL-terminated
                 {
                     string nazwa = Encoding.ASCII.GetString(d, 1, d.Length - 1).TrimEnd('\0');
@@ -198,10 +205,16 @@ SELECT sqlite_version();";
             }
         }
 
-        /// <summary>Null when the login may enter, else SQL Server's message for error 18456.</summary>
-        public string SprawdzLogin(string uzytkownik, string haslo)
+        /// <summary>
+        /// Null when the login may enter, else SQL Server's message for error 18456. A registered instance takes its own sa
+        /// password; "DOMAIN\user" of the user running this server is that user's Windows sign-in (as the SMO stand-in sends it).
+        /// </summary>
+        public string SprawdzLogin(string uzytkownik, string haslo, string[] zarejestrowana)
         {
             if (uzytkownik == null) return null; // integrated security: the local user
+            if (uzytkownik.Equals(Environment.UserDomainName + "\\" + Environment.UserName, StringComparison.OrdinalIgnoreCase)) return null;
+            if (zarejestrowana != null && uzytkownik.Equals("sa", StringComparison.OrdinalIgnoreCase))
+                return zarejestrowana.Length > 2 && zarejestrowana[2] == haslo ? null : $"Login failed for user '{uzytkownik}'.";
             var zapisane = Master("SELECT COALESCE(haslo, '') FROM __loginy WHERE nazwa = @p0", uzytkownik);
             if (zapisane == null)
                 return uzytkownik.Equals("sa", StringComparison.OrdinalIgnoreCase) ? null : $"Login failed for user '{uzytkownik}'.";
