@@ -22,6 +22,8 @@ namespace Testy
 
         private static Kontroler UruchomZProduktami(Licencja licencja, params Produkt[] produkty)
         {
+            // lista produktów z wcześniejszego uruchomienia programu, w jego folderze
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "ZentaRo"));
             Kontroler.ZapiszProdukty(produkty.ToList());
             Kontroler kontroler = new Kontroler();
             kontroler.Licencje.Add(licencja);

@@ -430,26 +430,6 @@ namespace Testy
             return p;
         }
 
-        /// <summary>
-        /// Puts back (the returned action) what a new instance changes in the shared folders: the product list, the backup
-        /// list, the setup stand-in's answer file and its instances file, with their folders.
-        /// </summary>
-        private static Action ZachowajPlikiWspolne()
-        {
-            string zentaro = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "ZentaRo");
-            string[] sciezki = { Path.Combine(zentaro, "produkty.xml"), System7.DajPlikZListaBackupow(), Path.Combine(zentaro, "SQLServerSetup", "ConfigurationFile.ini"),
-                Path.Combine(zentaro, "SQLServerSetup"), InstalatorSQLSerwera.PlikInstancji, Path.GetDirectoryName(InstalatorSQLSerwera.PlikInstancji) };
-            byte[][] tresci = sciezki.Select(s => File.Exists(s) ? File.ReadAllBytes(s) : null).ToArray();
-            bool[] katalogi = sciezki.Select(Directory.Exists).ToArray();
-            return () =>
-            {
-                for (int i = 0; i < sciezki.Length; i++)
-                    if (tresci[i] != null) File.WriteAllBytes(sciezki[i], tresci[i]);
-                    else if (File.Exists(sciezki[i])) File.Delete(sciezki[i]);
-                    else if (!katalogi[i] && Directory.Exists(sciezki[i])) Directory.Delete(sciezki[i], true);
-            };
-        }
-
         private long WersjaBazy(string baza)
         {
             return Convert.ToInt64(_S.Zapytanie(baza, "SELECT dbo.F_WersjaBazy()").Rows[0][0]);
@@ -564,21 +544,13 @@ namespace Testy
         public void NowyProduktZBazaDanychWNowejInstancji()
         {
             // the new instance's sa password is not the server's
-            Action przywroc = ZachowajPlikiWspolne();
-            try
-            {
-                ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
+            ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
 
-                using (var c = new SqlConnection(new ParametryPolaczenia(p.Produkt.Serwer, "sa", "Nowa-Instancja1").DajConnectionString(p.Produkt.Baza)))
-                using (var k = new SqlCommand("SELECT dbo.F_WersjaBazy()", c))
-                {
-                    c.Open();
-                    Assert.Equal(2, Convert.ToInt64(k.ExecuteScalar()));
-                }
-            }
-            finally
+            using (var c = new SqlConnection(new ParametryPolaczenia(p.Produkt.Serwer, "sa", "Nowa-Instancja1").DajConnectionString(p.Produkt.Baza)))
+            using (var k = new SqlCommand("SELECT dbo.F_WersjaBazy()", c))
             {
-                przywroc();
+                c.Open();
+                Assert.Equal(2, Convert.ToInt64(k.ExecuteScalar()));
             }
         }
 
@@ -695,30 +667,19 @@ namespace Testy
         {
             // the instance the wizard set up is found through Windows sign-in (SQL Server 2014 with the System7App login), the
             // product's database backed up into the server's backup directory and dropped, the instance removed
-            Action przywroc = ZachowajPlikiWspolne();
-            try
-            {
-                ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
-                string baza = p.Produkt.Baza, instancja = "S7N" + p.Id;
-                ZaawansowaneForm okno = p.Kontroler.Widok;
-                okno.Show();
-                Button usun = Okna.Przyciski(okno).Single(b => b.Text == Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_UsunSQLSerwerIBazyDanych));
+            ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
+            string baza = p.Produkt.Baza, instancja = "S7N" + p.Id;
 
-                List<string> komunikaty = Okna.ZamykajDialogi(usun.PerformClick,
-                    f => Okna.Przyciski(f).Any(b => b.Text.Replace("&", "") == "Yes") ? () => Okna.Odpowiedz(f, DialogResult.Yes) : (Action)null);
-                okno.Close();
+            List<string> komunikaty = Okna.Kliknij(p.Kontroler.Widok, null, null, com.qualelix.KUpdate.System7Plugin.Teksty.S7_UsunSQLSerwerIBazyDanych,
+                f => Okna.Przyciski(f).Any(b => b.Text.Replace("&", "") == "Yes") ? () => Okna.Odpowiedz(f, DialogResult.Yes) : (Action)null);
+            p.Kontroler.Widok.Close();
 
-                Assert.Equal(3, komunikaty.Count);
-                Assert.Contains(Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_SQLSerwerUsuniety).Replace("{server}", Environment.MachineName + "\\" + instancja),
-                    komunikaty[2], StringComparison.OrdinalIgnoreCase);
-                Assert.Single(Directory.GetFiles(_S.Dane, baza + ".*.bak"));
-                Assert.DoesNotContain(baza, _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]));
-                Assert.DoesNotContain(File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji), l => l.StartsWith(instancja + ";"));
-            }
-            finally
-            {
-                przywroc();
-            }
+            Assert.Equal(3, komunikaty.Count);
+            Assert.Contains(Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_SQLSerwerUsuniety).Replace("{server}", Environment.MachineName + "\\" + instancja),
+                komunikaty[2], StringComparison.OrdinalIgnoreCase);
+            Assert.Single(Directory.GetFiles(_S.Dane, baza + ".*.bak"));
+            Assert.DoesNotContain(baza, _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.DoesNotContain(File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji), l => l.StartsWith(instancja + ";"));
         }
     }
 }

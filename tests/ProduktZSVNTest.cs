@@ -125,6 +125,8 @@ namespace Testy
 
         private Kontroler UtworzKontroler()
         {
+            // lista produktów z wcześniejszego uruchomienia programu, w jego folderze
+            Directory.CreateDirectory(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "ZentaRo"));
             Kontroler.ZapiszProdukty(new List<Produkt>());
             Kontroler kontroler = new Kontroler();
             // Adres CR i konto, które w programie dają plik exe i logowanie: tu zastępczy serwer testu.

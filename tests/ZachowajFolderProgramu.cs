@@ -8,14 +8,15 @@ using Xunit.Sdk;
 namespace Testy
 {
     /// <summary>
-    /// Każdy test zostawia folder programu (CommonApplicationData\QUALELIX\ZentaRo: produkty.xml, KUpdate.lic, backup.txt,
-    /// foldery produktów) taki, jaki go zastał: przed testem kopia obok, po teście folder wraca do kopii. Użytkownik, który
-    /// po testach uruchomi program na tym komputerze, nie widzi produktów testowych.
+    /// Każdy test zostawia folder programu (CommonApplicationData\QUALELIX: w ZentaRo produkty.xml, KUpdate.lic, backup.txt,
+    /// foldery produktów; w SerwerSQL instancje zastępczego instalatora SQL Serwera) taki, jaki go zastał: przed testem kopia
+    /// obok, po teście folder wraca do kopii. Użytkownik, który po testach uruchomi program na tym komputerze, nie widzi
+    /// produktów testowych.
     /// </summary>
     [AttributeUsage(AttributeTargets.Assembly)]
     public sealed class ZachowajFolderProgramuAttribute : BeforeAfterTestAttribute
     {
-        private static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX", "ZentaRo");
+        private static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "QUALELIX");
         private static readonly string Kopia = Folder + ".przed-testem";
 
         public override void Before(MethodInfo test)
