@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using com.qualelix.Api.DTO;
 using com.qualelix.KUpdate.Plugin;
@@ -61,33 +62,60 @@ namespace Testy
             return Path.Combine(katalog, "KUpdateStart.exe");
         }
 
-        /// <summary>Woła SprawdzCzyJestNowszaWersjaKUpdateNaSerwerze przy zastępniku CR podającym wersjaNaSerwerze.</summary>
-        private static bool SprawdzWersje(string wersjaNaSerwerze, out string odczytana, out string[] komunikaty)
+        /// <summary>Argumenty procesu Mono; pierwszy to plik exe, z którego Application.ExecutablePath (a z niej Kontroler) czyta adres CR.</summary>
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// Wykonuje <paramref name="wDomenie"/> w domenie, w której wykonano zestaw startowy, przy zastępniku CR podającym
+        /// wersjaNaSerwerze; jak w poleceniu startu z README adres CR stoi w 50 ostatnich bajtach pliku startowego,
+        /// a proces ma go za swój plik exe. Potem <paramref name="sprawdz"/> ogląda wyniki domeny.
+        /// </summary>
+        private static void WDomenieStartowej(string wersjaNaSerwerze, CrossAppDomainDelegate wDomenie, Action<AppDomain, SerwerCrTestowy> sprawdz)
         {
             string katalog = Path.Combine(Path.GetTempPath(), "kupd" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(katalog);
+            string[] argumenty = Environment.GetCommandLineArgs();
             AppDomain domena = null;
             try
             {
                 using (var serwer = new SerwerCrTestowy(d => d.Replace("\"WersjaInstalatora\": \"2.5.0.0\"", "\"WersjaInstalatora\": \"" + wersjaNaSerwerze + "\"")))
                 {
                     string exe = ZestawStartowy(katalog);
+                    File.AppendAllText(exe, serwer.AdresCR.PadRight(50));
+                    mono_runtime_set_main_args(1, new[] { exe });
                     domena = AppDomain.CreateDomain("KUpdate", null, AppDomain.CurrentDomain.SetupInformation);
                     domena.ExecuteAssembly(exe);
                     domena.SetData("adresCR", serwer.AdresCR);
-                    domena.DoCallBack(SprawdzWersjeWDomenie);
-                    Assert.Equal(WersjaStartowa.ToString(4), domena.GetData("wersjaBiezaca"));
-                    Assert.Equal(serwer.AdresCR, domena.GetData("adres"));
-                    odczytana = (string)domena.GetData("wersja");
-                    komunikaty = (string[])domena.GetData("komunikaty");
-                    return (bool)domena.GetData("wynik");
+                    domena.DoCallBack(wDomenie);
+                    sprawdz(domena, serwer);
                 }
             }
             finally
             {
+                mono_runtime_set_main_args(argumenty.Length, argumenty);
                 if (domena != null) AppDomain.Unload(domena);
                 Directory.Delete(katalog, true);
             }
+        }
+
+        /// <summary>Woła SprawdzCzyJestNowszaWersjaKUpdateNaSerwerze przy zastępniku CR podającym wersjaNaSerwerze.</summary>
+        private static bool SprawdzWersje(string wersjaNaSerwerze, out string odczytana, out string[] komunikaty)
+        {
+            string w = null;
+            string[] k = null;
+            bool wynik = false;
+            WDomenieStartowej(wersjaNaSerwerze, SprawdzWersjeWDomenie, (domena, serwer) =>
+            {
+                Assert.Equal(WersjaStartowa.ToString(4), domena.GetData("wersjaBiezaca"));
+                Assert.Equal(serwer.AdresCR, domena.GetData("adres"));
+                w = (string)domena.GetData("wersja");
+                k = (string[])domena.GetData("komunikaty");
+                wynik = (bool)domena.GetData("wynik");
+            });
+            odczytana = w;
+            komunikaty = k;
+            return wynik;
         }
 
         private static void SprawdzWersjeWDomenie()
@@ -117,6 +145,48 @@ namespace Testy
             Assert.False(SprawdzWersje("2.9.3.0", out odczytana, out komunikaty));
             Assert.Equal("2.9.3.0", odczytana);
             Assert.Empty(komunikaty);
+        }
+
+        /// <summary>
+        /// Program.Main w domenie startowej: okno logowania (bez KUpdate.lic) zamknięte, na propozycję nowszego instalatora
+        /// "Tak", okno główne zamykane, gdyby się otworzyło.
+        /// </summary>
+        private static void UruchomStartWDomenie()
+        {
+            bool oknoGlowne = false;
+            using (Timer timer = new Timer() { Interval = 200 })
+            {
+                timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.OfType<ZaawansowaneForm>().ToList()) { oknoGlowne = true; f.Close(); } };
+                timer.Start();
+                MethodInfo main = typeof(Kontroler).Assembly.GetType("Instalator.Program").GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic);
+                AppDomain.CurrentDomain.SetData("komunikaty", Okna.ZamykajDialogi(() => main.Invoke(null, new object[] { new string[0] }),
+                    okno => okno.GetType().Name == "MessageBoxForm" ? () => Okna.Odpowiedz(okno, DialogResult.Yes) : (Action)null).ToArray());
+            }
+            AppDomain.CurrentDomain.SetData("oknoGlowne", oknoGlowne);
+        }
+
+        [Fact]
+        public void StartPobieraIUruchamiaNowszyInstalator()
+        {
+            string pobrany = Kontroler.SciezkDoPlikuInstalatoraZentaRo;
+            byte[] poprzedni = File.Exists(pobrany) ? File.ReadAllBytes(pobrany) : null;
+            try
+            {
+                WDomenieStartowej("2.9.3.1", UruchomStartWDomenie, (domena, serwer) =>
+                {
+                    // Main wrócił bez wyjątku (Process.Start uruchomił pobrany plik); po propozycji żadnego komunikatu błędu
+                    string oferta = ((string[])domena.GetData("komunikaty")).Last();
+                    Assert.Contains("2.9.3.1", oferta);
+                    Assert.Contains(serwer.AdresCR, oferta);
+                    Assert.False((bool)domena.GetData("oknoGlowne"));
+                    Assert.Equal(File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(serwer.PlikDanych), "zentaro.exe")), File.ReadAllBytes(pobrany));
+                });
+            }
+            finally
+            {
+                if (poprzedni != null) File.WriteAllBytes(pobrany, poprzedni);
+                else File.Delete(pobrany);
+            }
         }
 
         [Fact]

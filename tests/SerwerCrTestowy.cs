@@ -7,10 +7,11 @@ namespace Testy
 {
     /// <summary>
     /// Zastępczy serwer CR (stubs/SerwerCR) uruchomiony na wolnym porcie, na kopii dane.json we własnym katalogu
-    /// tymczasowym (bez pliku instalatora obok, więc wersję instalatora daje WersjaInstalatora z danych).
+    /// tymczasowym, z zastępczym programem instalacyjnym (stubs/InstalatorZentaRo) obok jako zentaro.exe.
     /// </summary>
     public sealed class SerwerCrTestowy : IDisposable
     {
+        private static readonly Lazy<string> _Instalator = new Lazy<string>(() => Zastepcze.Zbuduj("InstalatorZentaRo"));
         private readonly Process _Serwer;
         private readonly string _Katalog;
 
@@ -29,6 +30,7 @@ namespace Testy
             PlikDanych = Path.Combine(_Katalog, "dane.json");
             string dane = File.ReadAllText(Path.Combine(projekt, "dane.json"));
             File.WriteAllText(PlikDanych, zmienDane == null ? dane : zmienDane(dane));
+            File.Copy(Path.Combine(_Instalator.Value, "bin", "Debug", "net48", "zentaro.exe"), Path.Combine(_Katalog, "zentaro.exe"));
 
             _Serwer = Process.Start(new ProcessStartInfo("dotnet", string.Format("\"{0}\" --port {1} --data \"{2}\"",
                 Path.Combine(projekt, "bin", "Debug", "net10.0", "SerwerCR.dll"), Zastepcze.WolnyPort(), PlikDanych))

@@ -13,7 +13,7 @@ namespace SerwerCR
 {
     public class Dane
     {
-        /// <summary>Wersja instalatora "a.b.c.d" (gdy plik instalatora nie jest zestawem .NET z własną wersją).</summary>
+        /// <summary>Wersja instalatora "a.b.c.d", którą podaje DajNumerWersjiKUpdate2.</summary>
         public string WersjaInstalatora { get; set; } = "1.0.0.0";
         /// <summary>Plik podawany pod {CR}/zentaro.exe; ścieżka względna liczy się od katalogu pliku danych.</summary>
         public string PlikInstalatora { get; set; } = "zentaro.exe";

@@ -3,8 +3,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
-using System.Reflection.Metadata;
-using System.Reflection.PortableExecutable;
 using System.Security.Cryptography;
 using System.Text;
 
@@ -33,27 +31,9 @@ namespace SerwerCR
             return Path.IsPathRooted(p) ? p : Path.Combine(Path.GetDirectoryName(plikDanych)!, p);
         }
 
-        /// <summary>
-        /// Wersja instalatora: wersja zestawu zapisana w pliku instalatora, gdy to zestaw .NET;
-        /// w przeciwnym razie WersjaInstalatora z pliku danych. Zawsze cztery liczby "a.b.c.d".
-        /// </summary>
+        /// <summary>Wersja instalatora: WersjaInstalatora z pliku danych, zawsze cztery liczby "a.b.c.d".</summary>
         public string WersjaInstalatora()
         {
-            string plik = SciezkaInstalatora();
-            if (File.Exists(plik))
-            {
-                try
-                {
-                    using var fs = File.OpenRead(plik);
-                    using var pe = new PEReader(fs);
-                    if (pe.HasMetadata)
-                    {
-                        var md = pe.GetMetadataReader();
-                        if (md.IsAssembly) return md.GetAssemblyDefinition().Version.ToString(4);
-                    }
-                }
-                catch (BadImageFormatException) { }
-            }
             var v = Version.Parse(Dane.WersjaInstalatora);
             return new Version(v.Major, v.Minor, Math.Max(v.Build, 0), Math.Max(v.Revision, 0)).ToString(4);
         }
