@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 using com.qualelix.System7.IntegratorUslug.Funkcje;
@@ -12,6 +13,7 @@ using Xunit;
 
 namespace Testy
 {
+    [Collection(TestyPoKolei.Nazwa)]
     public class KontrolerTest
     {
         private static Licencja DajLicencje(DateTime dataWaznosci)
@@ -137,6 +139,60 @@ namespace Testy
                 }
                 Directory.Delete(katalog, true);
             }
+        }
+
+        [DllImport("libc")] private static extern int creat(string sciezka, int tryb);
+        [DllImport("libc")] private static extern int dup(int deskryptor);
+        [DllImport("libc")] private static extern int dup2(int deskryptor, int docelowy);
+        [DllImport("libc")] private static extern int close(int deskryptor);
+
+        /// <summary>
+        /// Przycisk "Folder aplikacji" okna głównego uruchamia explorer.exe na folderze produktu licencji; Mono szuka go
+        /// w bieżącym katalogu, tu katalogu zastępnika (stubs/explorer), jak BCPWywolanieTest. Zastępnik pisze folder na
+        /// standardowe wyjście odziedziczone po procesie testu, na czas kliknięcia skierowane do pliku.
+        /// </summary>
+        [Fact]
+        public void FolderAplikacjiOtwieraFolderProduktu()
+        {
+            Licencja licencja = DajLicencje(DateTime.Today.AddDays(30));
+            licencja.Rewizja = 4;
+            string nadrzedny = com.qualelix.KUpdate.Plugin.PoleceniePobierzPlikiZSVN.DajKatalogNadrzednyProduktu(licencja.IdProduktu);
+            string folder = com.qualelix.KUpdate.Plugin.PoleceniePobierzPlikiZSVN.DajKatalogProduktu(licencja.IdProduktu, licencja.Rewizja);
+            bool byl = Directory.Exists(nadrzedny);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "Produkt.exe"), "MZ");
+            Kontroler kontroler = new Kontroler();
+            kontroler.Licencje.Add(licencja);
+            ZaawansowaneForm okno = new ZaawansowaneForm(kontroler);
+            okno.Show();
+            Button przycisk = Okna.Przyciski(okno).Single(b => b.Text == Tlumacz.DajTekst(Teksty.FolderAplikacji));
+
+            string zastepnik = Path.Combine(Zastepcze.Zbuduj("explorer"), "bin", "Debug", "net48");
+            string biezacy = Environment.CurrentDirectory, wyjscie = Path.GetTempFileName();
+            int plik = creat(wyjscie, Convert.ToInt32("644", 8)), stdout = dup(1);
+            List<string> komunikaty;
+            try
+            {
+                Environment.CurrentDirectory = zastepnik;
+                dup2(plik, 1);
+                komunikaty = Okna.ZamykajDialogi(() => przycisk.PerformClick());
+                Stopwatch czas = Stopwatch.StartNew();
+                while (!File.ReadAllText(wyjscie).Contains("Produkt.exe") && czas.Elapsed < TimeSpan.FromSeconds(30))
+                    System.Threading.Thread.Sleep(100);
+            }
+            finally
+            {
+                dup2(stdout, 1);
+                close(stdout);
+                close(plik);
+                Environment.CurrentDirectory = biezacy;
+                okno.Dispose();
+                Directory.Delete(byl ? folder : nadrzedny, true);
+            }
+            string[] linie = File.ReadAllLines(wyjscie);
+            File.Delete(wyjscie);
+            Assert.Empty(komunikaty);
+            Assert.Equal(new[] { folder.Replace('\\', '/'), "  Produkt.exe" }, linie);
         }
 
         private static void Polecenie(string program, string argumenty)

@@ -25,7 +25,7 @@ using com.qualelix.tools.MSSqlHelper.Definicje;
 
 namespace KreatorBazyDanych
 {
-    public static class Program
+    public static partial class Program
     {
         private static readonly string[] Klucze =
         {
@@ -102,42 +102,6 @@ namespace KreatorBazyDanych
                 }
             }
             return wynik;
-        }
-
-        /// <summary>
-        /// A path whose separators were dropped: walks the file system from the root, taking at each level the
-        /// entry the rest begins with (the longest that leads on); the missing tail of a new folder is kept as is.
-        /// </summary>
-        internal static string OdtworzSciezke(string sciezka)
-        {
-            if (Path.DirectorySeparatorChar != '/' || sciezka.Length == 0 || sciezka[0] != '/' || Directory.Exists(sciezka) || File.Exists(sciezka))
-                return sciezka;
-            return Szukaj("/", sciezka.Substring(1)) ?? sciezka;
-        }
-
-        private static string Szukaj(string katalog, string reszta)
-        {
-            reszta = reszta.TrimStart('/');
-            if (reszta.Length == 0)
-                return katalog;
-            string[] wpisy;
-            try { wpisy = Directory.GetFileSystemEntries(katalog).Select(Path.GetFileName).OrderByDescending(n => n.Length).ToArray(); }
-            catch (Exception) { return null; }
-            foreach (string wpis in wpisy)
-            {
-                if (!reszta.StartsWith(wpis, StringComparison.Ordinal))
-                    continue;
-                string pelna = Path.Combine(katalog, wpis);
-                if (reszta.Length == wpis.Length)
-                    return pelna;
-                if (Directory.Exists(pelna))
-                {
-                    string znaleziona = Szukaj(pelna, reszta.Substring(wpis.Length));
-                    if (znaleziona != null)
-                        return znaleziona;
-                }
-            }
-            return null;
         }
 
         /// <summary>"127.0.0.1System7" back to "127.0.0.1\System7" for the local host names.</summary>
