@@ -640,10 +640,13 @@ namespace Testy
             Assert.Equal(new[] { Tlumacz(Instalator.Teksty.K_OdOstaniegoBackupuMineloDniCzyWykonacBackup).Replace("{days}", dni.ToString()) }, komunikaty);
             Assert.Equal(przed + 1, ListaBackupow().Length);
             Assert.Contains("." + baza + "." + DateTime.Now.ToString("yyyyMMdd"), ListaBackupow().Last());
-            Assert.Equal(string.Join("|", LoginCR, HasloCR, _S.Serwer, baza), CzekajNaUruchomienie(PoleceniePobierzPlikiZSVN.DajKatalogProduktu(p.Id, 1)));
+            string katalog = PoleceniePobierzPlikiZSVN.DajKatalogProduktu(p.Id, 1);
+            Assert.Equal(string.Join("|", LoginCR, HasloCR, _S.Serwer, baza), CzekajNaUruchomienie(katalog));
 
-            // a fresh backup: no reminder
+            // a fresh backup: no reminder, the product starts
+            File.Delete(Path.Combine(katalog, "uruchomienie.txt"));
             Assert.Empty(Okna.Kliknij(p.Kontroler.Widok, p.Licencja, p.Produkt, Instalator.Teksty.Uruchom, Odpowiedzi(baza)));
+            Assert.NotNull(CzekajNaUruchomienie(katalog));
             p.Kontroler.Widok.Close();
         }
 
