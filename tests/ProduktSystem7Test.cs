@@ -669,9 +669,12 @@ namespace Testy
         public void UsuniecieSQLSerweraIBazDanychZOknaGlownego()
         {
             // the instance the wizard set up is found through Windows sign-in (SQL Server 2014 with the System7App login), the
-            // product's database backed up into the server's backup directory and dropped, the instance removed
+            // product's database backed up into that instance's backup directory and dropped, the instance removed; the
+            // databases of the stand-in's own instance stay
             ProduktTestowy p = NowyProduktWNowejInstancji("Nowa-Instancja1");
-            string baza = p.Produkt.Baza, instancja = "S7N" + p.Id;
+            string baza = p.Produkt.Baza, instancja = "S7N" + p.Id, wlasna = "S7W" + p.Id;
+            _S.Zapytanie("master", "CREATE DATABASE " + wlasna); // a System7 database of the other instance stays
+            _S.Zapytanie(wlasna, "CREATE USER System7App");
 
             List<string> komunikaty = Okna.Kliknij(p.Kontroler.Widok, null, null, com.qualelix.KUpdate.System7Plugin.Teksty.S7_UsunSQLSerwerIBazyDanych,
                 f => Okna.Przyciski(f).Any(b => b.Text.Replace("&", "") == "Yes") ? () => Okna.Odpowiedz(f, DialogResult.Yes) : (Action)null);
@@ -680,8 +683,10 @@ namespace Testy
             Assert.Equal(3, komunikaty.Count);
             Assert.Contains(Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.S7_SQLSerwerUsuniety).Replace("{server}", Environment.MachineName + "\\" + instancja),
                 komunikaty[2], StringComparison.OrdinalIgnoreCase);
-            Assert.Single(Directory.GetFiles(_S.Dane, baza + ".*.bak"));
-            Assert.DoesNotContain(baza, _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]));
+            Assert.DoesNotContain(wlasna, komunikaty[1], StringComparison.OrdinalIgnoreCase);
+            Assert.Single(Directory.GetFiles(Path.Combine(_S.Dane, instancja), baza + ".*.bak"));
+            Assert.False(File.Exists(Path.Combine(_S.Dane, instancja, baza + ".sqlite")));
+            Assert.Contains(wlasna, _S.Zapytanie("master", "SELECT name FROM sys.databases").Rows.Cast<DataRow>().Select(r => (string)r[0]));
             Assert.DoesNotContain(File.ReadAllLines(InstalatorSQLSerwera.PlikInstancji), l => l.StartsWith(instancja + ";"));
         }
     }

@@ -10,7 +10,7 @@ namespace SerwerSQL
     {
         static int _ostatniSpid = 50;
         readonly TcpClient _klient;
-        readonly Serwer _serwer;
+        Serwer _serwer;
         readonly CzytnikTds _we;
         readonly PisarzTds _wy;
         public readonly int Spid;
@@ -167,6 +167,7 @@ namespace SerwerSQL
             string uzytk = Pole(d, 40), haslo = Pole(d, 44, true), baza = Pole(d, 68);
             bool zintegrowane = (d[25] & 0x80) != 0;
             Zarejestrowana = Serwer.ZarejestrowanaInstancja(Pole(d, 52));
+            if (Zarejestrowana != null) _serwer = _serwer.DlaInstancji(Zarejestrowana);
             string blad = _serwer.SprawdzLogin(zintegrowane ? null : uzytk, haslo, Zarejestrowana);
             if (blad != null)
             {
