@@ -95,9 +95,12 @@ namespace SerwerSQL
         public static string[] ZarejestrowanaInstancja(string serwer) =>
             ZarejestrowaneInstancje().FirstOrDefault(w => w[0].Trim().Equals(serwer.Substring(serwer.LastIndexOf('\\') + 1), StringComparison.OrdinalIgnoreCase));
 
+        /// <summary>The servers of the registered instances, by name.</summary>
+        readonly System.Collections.Concurrent.ConcurrentDictionary<string, Serwer> _instancje = new(StringComparer.OrdinalIgnoreCase);
+
         /// <summary>
-        /// The server of a registered instance: its own databases, master and logins in the folder &lt;data&gt;/NAME, with that
-        /// line's sa password; instances named by --instance use the data folder itself.
+        /// The server of a registered instance: its own databases, master and logins in the folder &lt;data&gt;/NAME (its sa
+        /// password is the line's, see SprawdzLogin); instances named by --instance use the data folder itself.
         /// </summary>
         public Serwer DlaInstancji(string[] zarejestrowana)
         {
@@ -107,11 +110,10 @@ namespace SerwerSQL
             {
                 var s = new Serwer { Katalog = Path.Combine(Katalog, n), Instancje = new[] { n } };
                 Directory.CreateDirectory(s.Katalog);
-                s.PrzygotujMaster(zarejestrowana.Length > 2 ? zarejestrowana[2] : null);
+                s.PrzygotujMaster(null);
                 return s;
             });
         }
-        readonly System.Collections.Concurrent.ConcurrentDictionary<string, Serwer> _instancje = new(StringComparer.OrdinalIgnoreCase);
 
         /// <summary>SQL Server Browser (SSRP): answers CLNT_UCAST_INST / CLNT_BCAST_EX with the instance's TCP port.</summary>
         void Przegladarka(IPAddress adres, int portUdp, int portTcp)
