@@ -179,11 +179,13 @@ namespace com.qualelix.Api.DTO
                     }
                     else
                     {
-                        UidAdresuEmail = Convert.ToInt32(ae.Uid);
                         // Email is written only while still empty, so it keeps the first non-Skype
                         // address; for example, entries a, Skype, b leave Email as a.
                         if (Email == "")
+                        {
+                            UidAdresuEmail = Convert.ToInt32(ae.Uid);
                             Email = ae.Email;
+                        }
                     }
                 }
             }
