@@ -385,7 +385,7 @@ namespace com.qualelix.Api.Klient
                         odpowiedz.StatusOperacji = StatusOperacji.BladDanychWejsciowych;
                         _Logger.Info("------------------------------>");
                         _Logger.Info(string.Format("URL: {0}, obiekt: {1}, ciastka: {2}, klient: {3}", urlApi, parametry,
-                            this.Ciastka.ToString(), this.KodKlienta));
+                            this.Ciastka, this.KodKlienta));
                         _Logger.Info(odpowiedz.Blad);
                         _Logger.Info("<------------------------------");
                     }
@@ -393,13 +393,15 @@ namespace com.qualelix.Api.Klient
             }
             catch (Exception e)
             {
-                // If deserialization has already set odpowiedz to null, these lines throw inside
-                // the catch and the exception escapes the method.
+                // If deserialization has already set odpowiedz to null, a new result object is
+                // created here so the error can still be reported.
+                if (odpowiedz == null)
+                    odpowiedz = new OdpowiedzApi();
                 odpowiedz.StatusOperacji = StatusOperacji.BladSieciowy;
                 odpowiedz.Blad = $"{this.UrlCR} -> {e.Message}";
                 _Logger.Error("------------------------------>");
                 _Logger.Error(string.Format("URL: {0}, obiekt: {1}, ciastka: {2}, klient: {3}", urlApi, parametry,
-                            this.Ciastka.ToString(), this.KodKlienta));
+                            this.Ciastka, this.KodKlienta));
                     _Logger.Error("Błąd aktualizacji produktu", e);
                 _Logger.Error("<------------------------------");
             }
@@ -475,6 +477,8 @@ namespace com.qualelix.Api.Klient
             {
                 // The status is not set on failure. The logged message includes the full URL with
                 // all of its parameters.
+                if (odpowiedz == null)
+                    odpowiedz = new ListaTlumaczenDto() { OK = false };
                 odpowiedz.Blad = $"Nie udało się pobrać tekstów z {url}";
                 _Logger.Error(odpowiedz.Blad, e);
             }
@@ -555,6 +559,8 @@ namespace com.qualelix.Api.Klient
             }
             catch (Exception e)
             {
+                if (odpowiedz == null)
+                    odpowiedz = new OdpowiedzApi();
                 odpowiedz.StatusOperacji = StatusOperacji.BladSieciowy;
                 odpowiedz.Blad = $"{this.UrlCR} -> {e.Message}";
             }
