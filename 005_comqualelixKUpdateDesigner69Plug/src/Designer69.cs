@@ -62,12 +62,14 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                 if (MessageBox.Show(Tlumacz.DajTekst(Teksty.CzyZainstalowacD69), Tlumacz.DajTekst(Teksty.Instalacja),
                                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    Process process = new Process();
-                    process.StartInfo.FileName = sciezkaDoSetup;
-                    process.Start();
-                    // Blocks until setup exits so the registry read below sees what setup just
-                    // wrote.
-                    process.WaitForExit();
+                    using (Process process = new Process())
+                    {
+                        process.StartInfo.FileName = sciezkaDoSetup;
+                        process.Start();
+                        // Blocks until setup exits so the registry read below sees what setup just
+                        // wrote.
+                        process.WaitForExit();
+                    }
                 }
             }
             // Out parameters must be assigned before any return, including the false paths.
@@ -147,15 +149,15 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                         if (klStart != null)
                         {
                             // May return null when no "Database name" exists; a null database path
-                            // makes the Equals call in the duplicate check throw on later
-                            // comparisons.
+                            // is stored and compared as null in the duplicate check.
                             string sciezkaDoBazyPobrana = DajSciezkeDoBazyD6ZKlucza(klStart);
+                            klStart.Close();
 
                             bool dodajFolderDoListy = true;
 
                             for (int i = 0; i < _FolderyAplikacji.Count; i++)
                             {
-                                if (_FolderyAplikacji[i].Equals(katalogInstalacjiProduktu, System.StringComparison.OrdinalIgnoreCase) && _SciezkiDoPlikowBazyDanych[i].Equals(sciezkaDoBazyPobrana, System.StringComparison.OrdinalIgnoreCase))
+                                if (string.Equals(_FolderyAplikacji[i], katalogInstalacjiProduktu, System.StringComparison.OrdinalIgnoreCase) && string.Equals(_SciezkiDoPlikowBazyDanych[i], sciezkaDoBazyPobrana, System.StringComparison.OrdinalIgnoreCase))
                                 {
                                     dodajFolderDoListy = false;
                                     break;
@@ -170,6 +172,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                         }
                     }
                 }
+                klucz.Close();
             }
             // Per-user entries are keyed by application path under 6.9_Local, each ending in a
             // Start subkey.
@@ -200,7 +203,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
 
                     for (int i = 0; i < _FolderyAplikacji.Count; i++)
                     {
-                        if (_FolderyAplikacji[i].Equals(katalogAplikacji, System.StringComparison.OrdinalIgnoreCase) && _SciezkiDoPlikowBazyDanych[i].Equals(sciezkaDoBazyDanychZRej, System.StringComparison.OrdinalIgnoreCase))
+                        if (string.Equals(_FolderyAplikacji[i], katalogAplikacji, System.StringComparison.OrdinalIgnoreCase) && string.Equals(_SciezkiDoPlikowBazyDanych[i], sciezkaDoBazyDanychZRej, System.StringComparison.OrdinalIgnoreCase))
                         {
                             dodajFolderDoListy = false;
                             break;
@@ -211,7 +214,9 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                         _SciezkiDoPlikowBazyDanych.Add(sciezkaDoBazyDanychZRej);
                         _FolderyAplikacji.Add(katalogAplikacji);
                     }
+                    rKey.Close();
                 }
+                klucz2.Close();
             }
         }
 
@@ -253,9 +258,12 @@ namespace com.qualelix.KUpdate.Designer69Plugin
                 {
                     if (namesStart1 == "Database name" && startKey.GetValue("Database name") != null)
                     {
-                        return (string)startKey.GetValue(namesStart1);
+                        string wynik = (string)startKey.GetValue(namesStart1);
+                        startKey.Close();
+                        return wynik;
                     }
                 }
+                startKey.Close();
             }
             return null;
         }
@@ -274,11 +282,13 @@ namespace com.qualelix.KUpdate.Designer69Plugin
             string[] names = klucz.GetSubKeyNames();
             foreach (string name in names)
             {
-                // The opened keys are kept in the list and not disposed here.
+                // Keys collected in the list stay open for the caller; other opened keys are closed here.
                 RegistryKey subKey = klucz.OpenSubKey(name);
                 if (subKey != null)
                 {
                     DajSciezkiDoFolderowAplikacjiD6(subKey, ref folderyAplikacjiD6);
+                    if (!folderyAplikacjiD6.Contains(subKey))
+                        subKey.Close();
                 }
             }
         }
@@ -297,6 +307,7 @@ namespace com.qualelix.KUpdate.Designer69Plugin
             {
                 serwerD69ZRejestru = rkluczb.GetValue("Server name") as string;
                 bazaD69ZRejestru = rkluczb.GetValue("Database name") as string;
+                rkluczb.Close();
                 if(!string.IsNullOrEmpty(serwerD69ZRejestru) && !string.IsNullOrEmpty(bazaD69ZRejestru))
                     return true;
             }
