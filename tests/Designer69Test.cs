@@ -53,7 +53,9 @@ namespace Testy
             kontroler.Licencje.Add(licencja);
             kontroler.Widok = new ZaawansowaneForm(kontroler);
 
-            // The user accepts the application picked in the Designer 6.9 dialog; a message box would be an error.
+            // The user accepts the application picked in the Designer 6.9 dialog, after a first OK with no row
+            // picked, which must leave the dialog open; a message box would be an error.
+            int klikniecia = 0;
             Timer akceptuj = new Timer() { Interval = 100 };
             akceptuj.Tick += (s, e) =>
             {
@@ -61,7 +63,7 @@ namespace Testy
                 {
                     if (okno is EdytorForm)
                     {
-                        Szukaj<ListBox>(okno).SelectedIndex = 0;
+                        Szukaj<ListBox>(okno).SelectedIndex = klikniecia++ == 0 ? -1 : 0;
                         okno.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                     }
                     else if (okno.GetType().Name == "MessageBoxForm") okno.Close();

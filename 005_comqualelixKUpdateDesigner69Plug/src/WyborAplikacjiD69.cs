@@ -61,11 +61,11 @@ namespace com.qualelix.KUpdate.Designer69Plugin
         }
 
         /// <summary>
-        /// Always true, so OK is accepted even with no row selected.
+        /// True only when a row is selected, so OK is not accepted with no row selected.
         /// </summary>
         public bool Waliduj()
         {
-            return true;
+            return listBoxWyborFolderuAplikacjiD6.SelectedIndex >= 0;
         }
     }
 }
