@@ -299,7 +299,7 @@ namespace com.qualelix.KUpdate.Plugin
                 {
                     DeleteSubFolders(path, "*", false);
                 }
-                else
+                else if (File.Exists(path))
                 {
                     attr = File.GetAttributes(path);
                     if ((attr & FileAttributes.ReadOnly) != 0)
@@ -560,6 +560,7 @@ namespace com.qualelix.KUpdate.Plugin
             var ds = Directory.GetAccessControl(folder);
             var fsar = new System.Security.AccessControl.FileSystemAccessRule(Environment.UserDomainName + @"\" + Environment.UserName, System.Security.AccessControl.FileSystemRights.FullControl, System.Security.AccessControl.AccessControlType.Allow);
             ds.AddAccessRule(fsar);
+            Directory.SetAccessControl(folder, ds);
         }
 
         /// <summary>
