@@ -463,10 +463,10 @@ namespace com.qualelix.KUpdate.System7Plugin
         /// </summary>
         private void UsunDodatkoweKolumnyWTabeliExcel(KonfiguracjaPlikuXLS konfig, DataTable tabelaExcel, DataTable tabelaDB)
         {
-            // Acts only when the file has relations. It drops Excel columns the DB table does not
+            // Acts only when the file has no relations. It drops Excel columns the DB table does not
             // have, for example Waga. It walks backward so RemoveAt does not shift the columns
             // still to be checked.
-            if (konfig.relacje.Count > 0)
+            if (konfig.relacje.Count == 0)
             {
                 for (int i = tabelaExcel.Columns.Count - 1; i >= 0; i--)
                 {
@@ -718,7 +718,7 @@ namespace com.qualelix.KUpdate.System7Plugin
                         sqlComm.ExecuteNonQuery();
                     }
 
-                    return;
+                    continue;
                 }
 
                 //pobieram wiersz z bazy do aktualizacji
@@ -1268,7 +1268,7 @@ namespace com.qualelix.KUpdate.System7Plugin
                             "{0} = '{1}'" : "{0} = {1}";
 
                         string warunekWhere = String.Format(format,
-                            skladnik.KolumnaSlownika, wiersz[skladnik.KolumnaZrodlowa].ToString());
+                            skladnik.KolumnaSlownika, wiersz[skladnik.KolumnaZrodlowa].ToString().Replace("'", "''"));
 
                         DataRow[] dre = tabelaSlownika.Select(warunekWhere);
 
