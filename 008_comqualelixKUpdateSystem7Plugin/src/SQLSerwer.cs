@@ -276,6 +276,10 @@ namespace com.qualelix.KUpdate.System7Plugin
                         }
                         // This is reached only after every listed database on this server has been
                         // backed up and dropped.
+                        if (server.ConnectionContext.IsOpen)
+                        {
+                            server.ConnectionContext.Disconnect();
+                        }
                         InstalatorSQLSerwera.OdinstalujSQLSerwer(folderSQLSerwera, server.Name);
                         raport.AppendLine(Tlumacz.DajTekst(Teksty.S7_SQLSerwerUsuniety).Replace("{server}",server.Name));
                     }
@@ -331,18 +335,19 @@ namespace com.qualelix.KUpdate.System7Plugin
                     // and the server has a System7App login.
                     if (polaczonySerwer.Information.Version.Major == InstalatorSQLSerwera.DajNumerWersjiSerweraSQL() && polaczonySerwer.Logins.Contains("System7App"))
                     {
-                        // The key is added before any database matches, so an eligible instance
+                        // The key is added even when no database matches, so an eligible instance
                         // with no matching databases is still listed and later uninstalled.
-                        instancjeSerweraDlaSystem7[polaczonySerwer] = new List<Database>();
+                        List<Database> bazySystem7 = new List<Database>();
                         foreach (Database db in polaczonySerwer.Databases)//DAJ BAZY NA WSKAZANEJ INSTANCJI                            
                         {
                             // Only databases that have a System7App user are selected for backup
                             // and removal; other user databases are ignored.
                             if (db.Users.Contains("System7App"))
                             {
-                                instancjeSerweraDlaSystem7[polaczonySerwer].Add(db);
+                                bazySystem7.Add(db);
                             }
                         }
+                        instancjeSerweraDlaSystem7[polaczonySerwer] = bazySystem7;
                     }
                     // The Server objects stay in the dictionary while disconnected, and the
                     // teardown reconnects them later.
