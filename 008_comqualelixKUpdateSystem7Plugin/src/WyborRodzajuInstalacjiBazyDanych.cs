@@ -372,7 +372,10 @@ namespace com.qualelix.KUpdate.System7Plugin
                             StartPosition = FormStartPosition.CenterScreen
                         }; 
 
-                    printPreviewDialog.ShowDialog();
+                    using (printPreviewDialog)
+                    {
+                        printPreviewDialog.ShowDialog();
+                    }
                 }
             }
             catch (Exception)
@@ -411,7 +414,8 @@ namespace com.qualelix.KUpdate.System7Plugin
             // vertical drawing position.
             linesPerPage = e.MarginBounds.Y;
 
-            e.Graphics.DrawString(instalacja, timesFont,
+            using (timesFont)
+                e.Graphics.DrawString(instalacja, timesFont,
                                 Brushes.DarkRed, e.MarginBounds.X, linesPerPage);  
 
         }
@@ -425,7 +429,8 @@ namespace com.qualelix.KUpdate.System7Plugin
 
             // With shell execution turned on, the URI is opened by whatever program the system
             // associates with it.
-            p.Start(); 
+            using (p)
+                p.Start(); 
         }
     }
 }
