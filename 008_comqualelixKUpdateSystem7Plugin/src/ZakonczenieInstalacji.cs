@@ -18,8 +18,8 @@ namespace com.qualelix.KUpdate.System7Plugin {
         }
 
         /// <summary>
-        /// Creation errors take precedence over update errors. On success the memo is not cleared,
-        /// so text from an earlier error stays and keeps it visible.
+        /// Creation errors take precedence over update errors. On success the memo is cleared,
+        /// so text from an earlier error does not keep it visible.
         /// </summary>
         public void UstawKomunikat(bool bladTworzeniaBazy, bool bladAktualizacjiBazy, string blad) {
             if (bladTworzeniaBazy) {
@@ -30,6 +30,7 @@ namespace com.qualelix.KUpdate.System7Plugin {
                 memoEditBlad.Text = blad ;
             } else {
                 labelZakonczenie.Text = IntegratorUslug.Funkcje.Tlumacz.DajTekst(Teksty.BazaPowiazanaZAplikacja);
+                memoEditBlad.Text = string.Empty;
             }
             // The details box appears only when it holds text; for example, an error with an empty
             // message shows just the label.
