@@ -411,13 +411,13 @@ namespace com.qualelix.System7.D6.DS
                                                             }
                                                             _sr.Close();
                                                             _sw.Flush();
-                                                            _ms_D6.Position = 0;
+                                                            _ms_D6.Position = _enD6Ed.GetPreamble().Length;
                                                             // The bytes written in the D6 charset are read back
                                                             // as Windows-1250, one char per byte. The stored
                                                             // string therefore carries the target bytes, not the
                                                             // characters. For example, with a UTF-8 target, a
                                                             // "ą" becomes two chars, one for each byte.
-                                                            _decl += (new StreamReader(_ms_D6, _enW2)).ReadToEnd();
+                                                            _decl += (new StreamReader(_ms_D6, _enW2, false)).ReadToEnd();
                                                             _sw.Close();
                                                             _drS7[_i] = _decl;
                                                         }
