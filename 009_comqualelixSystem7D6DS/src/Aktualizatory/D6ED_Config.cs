@@ -236,7 +236,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                 if (!s.IsNull("Pz_CenyUzywanePodczasProjektowania"))
                     dict.Add("PZ_CENY_NETTO", enc.GetBytes((s.Pz_CenyUzywanePodczasProjektowania ? 1 : 0).ToString()));
                 if (!cunj.IsNull("CENNIKID"))
-                    dict.Add("CENNIK_PROJEKTOWY_USLUG", enc.GetBytes(cunj.KOD.ToString()));
+                    dict.Add("CENNIK_PROJEKTOWY_USLUG", enc.GetBytes(cunj.CENNIKID.ToString()));
                 if (!s.IsNull("PZ_DomyslnyMaterialElementowWnetrza"))
                     dict.Add("PRJ_DEF_INTER_MAT", enc.GetBytes(s.PZ_DomyslnyMaterialElementowWnetrza.ToString()));
                 if (!s.IsNull("PZ_DomyslnyMaterialElementowZewnetrza"))
