@@ -197,6 +197,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                 row.ID_CENNIKA = mgc.ID_CENNIKA;
                 row.ID_ELEM = mge.ID_ELEM;
                 row.INDEKS = r.Indeks;
+                row.NAZWA = r.Nazwa;
                 // Material references are cleared here and then set again below from the current
                 // codes, so an update never keeps a reference from the previous import.
                 row.MAT1 = 0;
@@ -207,7 +208,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
             }
             // Both a null code and an empty code store NULL in the database rather than a material
             // id.
-            if (r.IsKod_Mat1Null() || (r.Kod_Mat1 == ""))
+            if (r.IsKod_Mat1Null() || (r.Kod_Mat1 == "") || (m1 == null))
             {
                 row.SetMAT1Null();
             }
@@ -215,7 +216,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
             {
                 row.MAT1 = m1.ID_MATERIALU;
             }
-            if (r.IsKod_Mat2Null() || (r.Kod_Mat2 == ""))
+            if (r.IsKod_Mat2Null() || (r.Kod_Mat2 == "") || (m2 == null))
             {
                 row.SetMAT2Null();
             }
@@ -223,7 +224,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
             {
                 row.MAT2 = m2.ID_MATERIALU;
             }
-            if (r.IsKod_Mat3Null() || (r.Kod_Mat3 == ""))
+            if (r.IsKod_Mat3Null() || (r.Kod_Mat3 == "") || (m3 == null))
             {
                 row.SetMAT3Null();
             }
@@ -231,7 +232,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
             {
                 row.MAT3 = m3.ID_MATERIALU;
             }
-            if (r.IsKod_Mat4Null() || (r.Kod_Mat4 == ""))
+            if (r.IsKod_Mat4Null() || (r.Kod_Mat4 == "") || (m4 == null))
             {
                 row.SetMAT4Null();
             }
@@ -239,7 +240,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
             {
                 row.MAT4 = m4.ID_MATERIALU;
             }
-            if (r.IsKod_Mat5Null() || (r.Kod_Mat5 == ""))
+            if (r.IsKod_Mat5Null() || (r.Kod_Mat5 == "") || (m5 == null))
             {
                 row.SetMAT5Null();
             }
