@@ -374,6 +374,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
         /// </summary>
         public override bool UpdateTable(DataTable _pfT, DataRow _pfR, Aktualizator.KomunikatDelegate _pfD)
         {
+            D6DS.D6ED_MGELEMRow editedRow = null;
             try
             {
                 D6DS.D6ED_MGELEMDataTable targetTable   = _pfT as D6DS.D6ED_MGELEMDataTable;
@@ -500,6 +501,8 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                 {
                     // An existing row keeps its id_elem. The rest of its columns are overwritten
                     // from the source or reset to placeholders that are resolved below.
+                    editedRow = targetRow;
+                    editedRow.BeginEdit();
                     targetRow.CENA_MO                   = sourceRow.Cena_Mo;
                     targetRow.GLEB                      = sourceRow.Gleb;
                     targetRow.GRUPA_RABATOWA            = 0;
@@ -655,11 +658,20 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                     targetRow.WAGA_OP                   = sourceRow.Waga_Op;
                 }
                 
+                if (editedRow != null)
+                {
+                    editedRow.EndEdit();
+                }
                 return true;
             }
             catch (Exception e)
             {
+                if (editedRow != null)
+                {
+                    editedRow.CancelEdit();
+                }
                 Console.WriteLine(e.Message);
+                _pfD(e.Message);
             }
 
             return false;
