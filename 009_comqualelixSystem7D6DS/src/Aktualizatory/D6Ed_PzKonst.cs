@@ -115,9 +115,10 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
 			if ( fds == null )
 				return false;
 
-			// The local match also includes poziom, so the same three codes with another poziom
-			// give a separate local row.
-			D6DS.D6ED_PZKONSTRow fdKonstRow = fdT.FindByPOZIOMKOD_TYPU_KONSTRKOD_TYPU_MOCKOD_TYPU ( fdR.Poziom, fdR.KodTypuKonstr, fdR.KodTypuMoc, fdR.KodTypu );
+			// The local match uses only the three codes, as the database key does, so a link
+			// whose poziom changed reuses its existing local row; an exact match is taken first.
+			D6DS.D6ED_PZKONSTRow fdKonstRow = fdT.FindByPOZIOMKOD_TYPU_KONSTRKOD_TYPU_MOCKOD_TYPU ( fdR.Poziom, fdR.KodTypuKonstr, fdR.KodTypuMoc, fdR.KodTypu )
+				?? fdT.Rows.Cast<D6DS.D6ED_PZKONSTRow> ( ).FirstOrDefault ( r => r.RowState != DataRowState.Deleted && r.KOD_TYPU == fdR.KodTypu && r.KOD_TYPU_MOC == fdR.KodTypuMoc && r.KOD_TYPU_KONSTR == fdR.KodTypuKonstr );
 			D6DS.D6ED_PZTYPYRow fdTypKonstrRow = fds.D6ED_PZTYPY.FindByKOD ( fdR.KodTypu );
 			D6DS.D6ED_PZTYPYRow fdKonstruktRow = fds.D6ED_PZTYPY.FindByKOD ( fdR.KodTypuKonstr );
 			D6DS.D6ED_PZTYPYRow fdTypMocRow = fds.D6ED_PZTYPY.FindByKOD ( fdR.KodTypuMoc );
@@ -130,8 +131,8 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
 				fdKonstRow = fdT.AddD6ED_PZKONSTRow ( 0, fdTypKonstrRow.ID_TYPU, fdTypMocRow.ID_TYPU, fdKonstruktRow.ID_TYPU, fdR.Poziom, fdR.KodTypu, fdR.KodTypuMoc, fdR.KodTypuKonstr );
 			else
 				{
-					// The key codes and poziom already equal the source, since they were used to
-					// find this row; only the ids are refreshed.
+					// The key codes already equal the source, since they were used to
+					// find this row; only the ids and poziom are refreshed.
 					fdKonstRow.ID_BIBLIOTEKI = 0;
 					fdKonstRow.ID_TYPU = fdTypKonstrRow.ID_TYPU;
 					fdKonstRow.ID_TYPU_KONSTR = fdKonstruktRow.ID_TYPU;
