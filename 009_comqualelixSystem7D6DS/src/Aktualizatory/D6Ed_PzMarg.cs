@@ -15,11 +15,11 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
 		public D6Ed_PzMarg ( )
 		{
 
-			// This deletes every margin row of the type, whatever its numer.
-			_DeleteCommand = "delete from pz_marg where kod_typu=@kod_typu ";
+			// This deletes the one margin row with the given numer and kod_typu.
+			_DeleteCommand = "delete from pz_marg where kod_typu=@kod_typu and numer=@numer ";
 			_InsertCommand = "insert into pz_marg (id_typu, numer, strona, strona_sasiednia, margines, kod_typu) values (@id_typu, @numer, @strona, @strona_sasiednia, @margines, @kod_typu)";
 			_SelectCommand = "select * from pz_marg";
-			_UpdateCommand = "update pz_marg set id_typu=@id_typu, numer=@numer, strona=@strona, strona_sasiednia=@strona_sasiednia, margines=@margines where kod_typu=@kod_typu";
+			_UpdateCommand = "update pz_marg set id_typu=@id_typu, numer=@numer, strona=@strona, strona_sasiednia=@strona_sasiednia, margines=@margines where kod_typu=@kod_typu and numer=@numer";
 
 		}
 
