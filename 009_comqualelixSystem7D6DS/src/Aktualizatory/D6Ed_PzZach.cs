@@ -172,7 +172,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
          {
             // On insert the second id is 0 and the code is empty when there is no second type. The
             // null handling that follows overwrites both.
-            if ( d7.IsKodTypu2Null( ) )
+            if ( null == typ_2 )
                d6r = d6.AddD6ED_PZZACHRow( typ_1.ID_TYPU, 0, d7.Bok, "", d7.KodTypu, "");
             else d6r = d6.AddD6ED_PZZACHRow( typ_1.ID_TYPU, typ_2.ID_TYPU, d7.Bok, "", d7.KodTypu, d7.KodTypu2);
          }
