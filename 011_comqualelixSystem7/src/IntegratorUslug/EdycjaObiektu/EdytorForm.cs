@@ -45,7 +45,7 @@ namespace com.qualelix.System7.IntegratorUslug.EdycjaObiektu
 			int wysokoscKontenera = (this.Height - panelEdytor.Size.Height);
 			int szerokoscKontenera = (this.Width - panelEdytor.Size.Width);
 			this.MinimumSize = new System.Drawing.Size(this.Edytor.MinimumSize.Width + szerokoscKontenera, this.Edytor.MinimumSize.Height + wysokoscKontenera);
-			this.ClientSize = new System.Drawing.Size(this.Edytor.Size.Width + szerokoscKontenera, this.Edytor.Size.Height + wysokoscKontenera);
+			this.Size = new System.Drawing.Size(this.Edytor.Size.Width + szerokoscKontenera, this.Edytor.Size.Height + wysokoscKontenera);
 			// Docking comes after the sizing because Fill resizes the editor to the panel, which
 			// would lose the editor's own Size used above.
 			this.Edytor.Dock = DockStyle.Fill;
