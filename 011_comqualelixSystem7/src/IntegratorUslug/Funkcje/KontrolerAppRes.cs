@@ -64,8 +64,10 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
                 {
                     // The .ico file is loaded as a bitmap and converted to an icon handle, so the
                     // image that is shown is whatever GDI+ picks from the file.
-                    Bitmap bIcon = (Bitmap)Bitmap.FromFile(pathZasobyIkona);
-                    LogoIkona = Icon.FromHandle(bIcon.GetHicon());
+                    using (Bitmap bIcon = (Bitmap)Bitmap.FromFile(pathZasobyIkona))
+                    {
+                        LogoIkona = Icon.FromHandle(bIcon.GetHicon());
+                    }
                 }
                 else
                 {
@@ -148,6 +150,7 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
 
             // now start the process
             process.Start();
+            process.StandardInput.Close();
             process.BeginOutputReadLine();
 
             // make sure process has exited AND that we read all the outputs
@@ -155,6 +158,7 @@ namespace com.qualelix.System7.IntegratorUslug.Funkcje
             // WaitForExit with no timeout, called after BeginOutputReadLine, waits for the
             // asynchronous output to finish being read, so sb is complete here.
             process.CancelOutputRead();
+            process.Dispose();
 
             // Output lines are joined with no separator; stripping the column header and trimming
             // leaves just the serial number.
