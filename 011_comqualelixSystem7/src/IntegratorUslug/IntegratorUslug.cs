@@ -265,9 +265,10 @@ namespace com.qualelix.System7.IntegratorUslug
                     // kolejne statusy będą odbierane w metodzie, która wykonuje zmianę statusu
                     return true;
                 }
-                // On a failed start the handler is detached, but the context stays in _Funkcje
-                // under its name, so the next call with that name takes the already-running path.
+                // On a failed start the handler is detached and the context is removed from
+                // _Funkcje, so the next call with that name starts the function again.
                 _kf.OnZmianaStatusu -= new EventHandler( kf_OnZmianaStatusu );
+                _Funkcje.Remove( _NazwaFunkcji );
                 return false;
             } catch( Exception _e ) {
                 _Logger.Error( _e.ToString() );
