@@ -59,7 +59,7 @@ namespace com.qualelix.System7.IntegratorUslug
             get { return _Kolekcja; }
             set
             {
-                _Kolekcja = value; _ZrodloDanych = ZrodloDanychTyp.Kolekcja;
+                _Kolekcja = value; _ZrodloDanych = ZrodloDanychTyp.Kolekcja; _DataSetKolekcji = null;
             }
         }
 
