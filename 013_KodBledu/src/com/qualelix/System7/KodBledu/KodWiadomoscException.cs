@@ -47,7 +47,20 @@ namespace com.qualelix.System7.KodBledu
         /// Konstruktor sprawiający, że klasa może być przekazywana przez granice appdomain.
         /// </summary>
         protected KodWiadomoscException(SerializationInfo info, StreamingContext context)
-            : base(info, context) { }
+            : base(info, context)
+        {
+            kodBledu = info.GetString("KodBledu");
+            wiadomoscKrotka = info.GetString("WiadomoscKrotka");
+            wiadomoscDluga = info.GetString("WiadomoscDluga");
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("KodBledu", kodBledu);
+            info.AddValue("WiadomoscKrotka", wiadomoscKrotka);
+            info.AddValue("WiadomoscDluga", wiadomoscDluga);
+        }
 
 
         /// <summary>
