@@ -78,7 +78,7 @@ namespace com.qualelix.System7.Narzedzia
             fileStream = new FileStream(fileName, FileMode.Create, FileAccess.ReadWrite);
             try
             {
-                SolFSStream fss = new SolFSStream(storage, fileName, false, true, false, true, true, "password", SolFSEncryption.seXOR, 0);
+                using (SolFSStream fss = new SolFSStream(storage, fileName, false, true, false, true, true, "password", SolFSEncryption.seXOR, 0))
                 {
                     try
                     {
@@ -98,6 +98,7 @@ namespace com.qualelix.System7.Narzedzia
                     catch (ESolFSError a)
                     {
                         string error=a.Message;
+                        fileStream.Close();
                         fileStream = null;
                         return false;
                     }
@@ -108,6 +109,8 @@ namespace com.qualelix.System7.Narzedzia
             catch (ESolFSError b)
             {
                 string error=b.Message;
+                if (fileStream != null)
+                    fileStream.Close();
                 fileStream = null;
                 return false;
             }
@@ -228,8 +231,9 @@ namespace com.qualelix.System7.Narzedzia
                     if (Directory.Exists(ZasobyPath))
                     {
                         bool DoSucceed = client.CheckOut(new Uri(url), ZasobyPath, arg);
+                        return DoSucceed;
                     }
-                    return true;
+                    return false;
                 }
                 catch (Exception e)
                 {
@@ -303,6 +307,8 @@ namespace com.qualelix.System7.Narzedzia
                                 {
                                     Exception savedEx = ex;
                                     client.CleanUp(ZasobyPath);
+                                    if (iter == 49)
+                                        throw;
                                 }
                             }
                         }
@@ -347,6 +353,8 @@ namespace com.qualelix.System7.Narzedzia
                             {
                                 Exception e1 = e;
                                 client.CleanUp(ZasobyPath);
+                                if (iter == 49)
+                                    throw;
                             }
                             
                         }
