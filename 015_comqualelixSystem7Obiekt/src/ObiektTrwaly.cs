@@ -1,6 +1,7 @@
 using System;
 using Newtonsoft.Json;
 using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
 using com.qualelix.System7.Obiekt.Statusy;
 using com.qualelix.System7.Obiekt;
 
@@ -11,11 +12,18 @@ namespace com.qualelix.System7.Obiekt
     public class ObiektTrwalySpecjalizowany : IObiektTrwaly
     {
         /// <summary>
-        /// Serialization skips the identifier, so a deserialized object holds a null ID and the
-        /// status properties would throw.
+        /// Serialization skips the identifier, so a deserialized object receives a fresh ID
+        /// after deserialization.
         /// </summary>
         [NonSerialized]
         protected IdentyfikatorObiektu _ID = new IdentyfikatorObiektu();
+
+        [OnDeserialized]
+        private void PoDeserializacji(StreamingContext context)
+        {
+            if (_ID == null)
+                _ID = new IdentyfikatorObiektu();
+        }
 
         protected long _Uid = 0;
 
