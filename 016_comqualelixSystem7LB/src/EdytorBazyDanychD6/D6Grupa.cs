@@ -392,13 +392,13 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             GrupaSystemowa = ob.GrupaSystemowa;
             FormatkiWZamowieniu = ob.FormatkiWZamowieniu;
 
-            // The translation objects are assigned by reference, so after copying both groups
-            // share the same NazwaTr and NazwaNadGrupyTr instances.
-            NazwaTr = ob.NazwaTr;
-            // Reading ob.NazwaTrStr after the shared instance is assigned writes the same XML back
+            // The translation objects are copied into new instances, so each group keeps its own
+            // NazwaTr and NazwaNadGrupyTr instances.
+            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            // Reading ob.NazwaTrStr after the copy is assigned writes the same XML back
             // into it, leaving its content unchanged.
             NazwaTrStr = ob.NazwaTrStr;
-            NazwaNadGrupyTr = ob.NazwaNadGrupyTr;
+            NazwaNadGrupyTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaNadGrupyTr.DefinicjaXml };
             NazwaNadGrupyTrStr = ob.NazwaNadGrupyTrStr;
         }
     }
