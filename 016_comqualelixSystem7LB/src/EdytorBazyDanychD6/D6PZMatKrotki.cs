@@ -135,17 +135,17 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         }
 
         /// <summary>
-        /// Translation objects are shared by reference with ob after copying. The following Str
-        /// assignments then reload each object from its own XML.
+        /// Translation objects are new copies built from ob's XML, not shared with it. The
+        /// following Str assignments then load the same XML into them again.
         /// </summary>
         public void KopiujZ(D6PZMatKrotki ob)
         {
             Kod = ob.Kod;
             NazwaKoloru = ob.NazwaKoloru;
             NazwaMaterialu = ob.NazwaMaterialu;
-            NazwaKoloruTr = ob.NazwaKoloruTr;
+            NazwaKoloruTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaKoloruTr.DefinicjaXml };
             NazwaKoloruTrStr = ob.NazwaKoloruTrStr;
-            NazwaMaterialuTr = ob.NazwaMaterialuTr;
+            NazwaMaterialuTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaMaterialuTr.DefinicjaXml };
             NazwaMaterialuTrStr = ob.NazwaMaterialuTrStr;
 
         }
