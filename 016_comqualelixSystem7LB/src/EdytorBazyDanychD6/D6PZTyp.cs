@@ -687,8 +687,8 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 		}
 
 		/// <summary>
-		/// This returns a deep copy of the list contents that has Uid 0. The byte arrays and the
-		/// translated-text objects are shared with the source through MemberwiseClone.
+		/// This returns a deep copy of the list contents that has Uid 0. The byte arrays are
+		/// shared with the source through MemberwiseClone; the translated-text objects are copied.
 		/// </summary>
 		public object Clone()
 		{
@@ -705,6 +705,23 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 			D6PZTyp occ = (D6PZTyp)MemberwiseClone();
 			//przywrocenie uid
 			Uid = klonowanyUid;
+
+			occ.NazwaTypuTr = new TekstTlumaczony();
+			occ.NazwaTypuTrStr = NazwaTypuTrStr;
+			occ.NazwaKoloru1Tr = new TekstTlumaczony();
+			occ.NazwaKoloru1TrStr = NazwaKoloru1TrStr;
+			occ.NazwaKoloru2Tr = new TekstTlumaczony();
+			occ.NazwaKoloru2TrStr = NazwaKoloru2TrStr;
+			occ.NazwaKoloru3Tr = new TekstTlumaczony();
+			occ.NazwaKoloru3TrStr = NazwaKoloru3TrStr;
+			occ.NazwaKoloru4Tr = new TekstTlumaczony();
+			occ.NazwaKoloru4TrStr = NazwaKoloru4TrStr;
+			occ.NazwaKoloru5Tr = new TekstTlumaczony();
+			occ.NazwaKoloru5TrStr = NazwaKoloru5TrStr;
+			occ.KomentarzTr = new TekstTlumaczony();
+			occ.KomentarzTrStr = KomentarzTrStr;
+			occ.UzycieTr = new TekstTlumaczony();
+			occ.UzycieTrStr = UzycieTrStr;
 
 			//kopia marginesow
 			occ.Marginesy = new List<D6PZMarg>();
@@ -821,6 +838,8 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 			this.Siatka = typ.Siatka;
 			// Because this passes through the setter, the value is normalised to 0 or 1 again.
 			this.RecepturaDomyslna = typ.RecepturaDomyslna;
+			this.RecepturaDomyslnaProdukcja = typ.RecepturaDomyslnaProdukcja;
+			this.RecepturaDomyslnaSkrzydlaDrzwi = typ.RecepturaDomyslnaSkrzydlaDrzwi;
 			this.OgraniczonaEdycja = typ.OgraniczonaEdycja;
 			// The translated texts are copied as XML after the plain names. The setters feed the
 			// XML into the existing translated objects instead of sharing the source's objects.
