@@ -195,8 +195,11 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         public void KopiujZ(PARAMSRECEPTURASKLADNIKKRYTERIUM kr)
         {
             DO = kr.DO;
+            DOSpecified = kr.DOSpecified;
             ILOSC = kr.ILOSC;
+            ILOSCSpecified = kr.ILOSCSpecified;
             MAT_NR = kr.MAT_NR;
+            MAT_NRSpecified = kr.MAT_NRSpecified;
             // Each of the three material setters below replaces the same idMat and may change
             // matSpecified. After them, idMat holds the copy made from MATERIALPOM.
             if (kr.MATERIAL == null)
@@ -228,6 +231,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             MatSpecified = kr.MatSpecified;
 
             OD = kr.OD;
+            ODSpecified = kr.ODSpecified;
             WYMIAR = kr.WYMIAR;
         }
     }
