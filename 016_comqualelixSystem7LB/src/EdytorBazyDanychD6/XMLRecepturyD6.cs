@@ -356,7 +356,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             {
                 if (value == null)
                 {
-                    atrybutyField.Lista.Clear();
+                    Atrybuty.Lista.Clear();
                 }
                 else
                 {
@@ -816,7 +816,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             CENA_WSP = sk.CENA_WSP;
             DESC = sk.DESC;
             DESCTR = sk.DESCTR;
-            DESCTrTekstTlumaczony = sk.DESCTrTekstTlumaczony;
+            DESCTrTekstTlumaczony = new TekstTlumaczony { DefinicjaXml = sk.DESCTrTekstTlumaczony.DefinicjaXml };
 
             if (sk.DODATEK == null)
                 DODATEK = null;
@@ -870,10 +870,40 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             MAT_NR_3 = sk.MAT_NR_3;
             MAT_NR_4 = sk.MAT_NR_4;
             MAT_NR_5 = sk.MAT_NR_5;
+            MAT_NRSpecified = sk.MAT_NRSpecified;
+            MAT_NR_2Specified = sk.MAT_NR_2Specified;
+            MAT_NR_3Specified = sk.MAT_NR_3Specified;
+            MAT_NR_4Specified = sk.MAT_NR_4Specified;
+            MAT_NR_5Specified = sk.MAT_NR_5Specified;
             NAZWA = sk.NAZWA;
+            NAZWATR = sk.NAZWATR;
+            DODANA_CENA_MONTAZU = sk.DODANA_CENA_MONTAZU;
+            kOREKTA_ZUZYCIASpecified = sk.kOREKTA_ZUZYCIASpecified;
+
+            if (sk.atrybutyField == null)
+                atrybutyField = null;
+            else
+            {
+                XmlSerializer xs = new XmlSerializer(typeof(PARAMSRECEPTURASKLADNIKATRYBUTY));
+                using (System.IO.StringWriter sw = new System.IO.StringWriter())
+                {
+                    xs.Serialize(sw, sk.atrybutyField);
+                    using (System.IO.StringReader sr = new System.IO.StringReader(sw.ToString()))
+                        atrybutyField = (PARAMSRECEPTURASKLADNIKATRYBUTY)xs.Deserialize(sr);
+                }
+            }
+
             NazwaSkladnika = sk.NazwaSkladnika;
             OPCJONALNY = sk.OPCJONALNY;
             SZER = sk.SZER;
+            SZERSpecified = sk.SZERSpecified;
+            WYSSpecified = sk.WYSSpecified;
+            GLEBSpecified = sk.GLEBSpecified;
+            NAZWASpecified = sk.NAZWASpecified;
+            KOD_TYPUSpecified = sk.KOD_TYPUSpecified;
+            KOD_ELEMENTUSpecified = sk.KOD_ELEMENTUSpecified;
+            kryteriumTypuSpecified = sk.kryteriumTypuSpecified;
+            UzycieWariantoweSpecified = sk.UzycieWariantoweSpecified;
 
             if (sk.TRANSFORM == null)
                 TRANSFORM = null;
@@ -1061,6 +1091,9 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
         public void KopiujZ(PARAMSRECEPTURASKLADNIKKOREKTA sk)
         {
+            GLEBSpecified = sk.GLEBSpecified;
+            SZERSpecified = sk.SZERSpecified;
+            WYSSpecified = sk.WYSSpecified;
             GLEB = sk.GLEB;
             SZER = sk.SZER;
             WYS = sk.WYS;
