@@ -205,10 +205,9 @@ namespace com.qualelix.System7.LB
         private decimal _CenaElementu = 0;
 
         /// <summary>
-        /// The lower bound is exclusive, so zero fails as well even though the message mentions
-        /// only negatives.
+        /// The lower bound is inclusive, so zero passes and only negatives fail, as the message says.
         /// </summary>
-        [RangeValidator(typeof(decimal), "0.0", RangeBoundaryType.Exclusive, "0.0", RangeBoundaryType.Ignore, MessageTemplate = "Price cannot be less than zero.")]
+        [RangeValidator(typeof(decimal), "0.0", RangeBoundaryType.Inclusive, "0.0", RangeBoundaryType.Ignore, MessageTemplate = "Price cannot be less than zero.")]
         public decimal CenaElementu
         {
             get { return _CenaElementu; }
@@ -217,7 +216,7 @@ namespace com.qualelix.System7.LB
 
         private decimal _CenaMontazu = 0;
 
-        [RangeValidator(typeof(decimal), "0.0", RangeBoundaryType.Exclusive, "0.0", RangeBoundaryType.Ignore, MessageTemplate = "Installation price cannot be less than zero.")]
+        [RangeValidator(typeof(decimal), "0.0", RangeBoundaryType.Inclusive, "0.0", RangeBoundaryType.Ignore, MessageTemplate = "Installation price cannot be less than zero.")]
         public decimal CenaMontazu
         {
             get { return _CenaMontazu; }
