@@ -481,18 +481,18 @@ namespace com.qualelix.System7.LB
 
 
         /// <summary>
-        /// ToString expects Surowiec to be set whenever a layer material is set. Type letters are P
+        /// ToString skips a layer material whose Surowiec is not set. Type letters are P
         /// for rectangle, K for catalogue and U for user shape. Dimensions are formatted with no
         /// decimals, so 600.4 x 300.6 prints as 600 x 301.
         /// </summary>
         public override string ToString()
         {
             string ret = "???material???";
-            if (this._MaterialWarstwy != null)
+            if (this._MaterialWarstwy != null && this._MaterialWarstwy.Surowiec != null)
             {
                 ret = _MaterialWarstwy.Surowiec.Nazwa;
             }
-            if (_MaterialWarstwy2 != null)
+            if (_MaterialWarstwy2 != null && _MaterialWarstwy2.Surowiec != null)
             {
                 ret = ret + " + " + _MaterialWarstwy2.Surowiec.Nazwa;
             }
