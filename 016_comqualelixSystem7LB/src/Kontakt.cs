@@ -130,7 +130,7 @@ namespace com.qualelix.System7.LB {
         /// Only a lower bound of 0 is checked; no upper limit applies.
         /// </summary>
         private int _Powiazany=0;
-        [RangeValidator(typeof(decimal), "0.0", RangeBoundaryType.Inclusive, "0.0", RangeBoundaryType.Ignore, MessageTemplate = "Credit must be more than 0.")]
+        [RangeValidator(typeof(int), "0", RangeBoundaryType.Inclusive, "0", RangeBoundaryType.Ignore, MessageTemplate = "Credit cannot be less than 0.")]
         public virtual int Powiazany {
             get { return _Powiazany; }
             set { _Powiazany = value; }
