@@ -16,9 +16,9 @@ namespace com.qualelix.System7.LB
         {
             get
             {
-                // The XML text is cached lazily from the document. Edits made to the document
-                // after this call are not reflected in the cached text.
-                if (_XmlHbm == null && _Xml != null)
+                // The XML text is taken from the document whenever one is present, so edits
+                // made to the document are reflected in the returned text.
+                if (_Xml != null)
                 {
                     _XmlHbm = _Xml.OuterXml;
                 }
