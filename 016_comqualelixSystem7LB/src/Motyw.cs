@@ -209,13 +209,14 @@ namespace com.qualelix.System7.LB
         public String DajSurowiec(String _typ)
         {
             // The first entry whose type code matches wins. An entry whose SurowiecWPliku is null
-            // throws here.
+            // gives its own index.
             if(String.IsNullOrEmpty(_typ)) return null;
 
             foreach (SurowiecWMotywie s in _SurowceWMotywie)
             {
                 if (s.Typ.Kod.Equals(_typ))
                 {
+                    if (s.SurowiecWPliku == null) return s.Indeks;
                     return s.SurowiecWPliku.Surowiec.Indeks;
                 }
             } //foreach
@@ -302,8 +303,8 @@ namespace com.qualelix.System7.LB
 			_KodTekstuKoloru = m.KodTekstuKoloru;
 			_Kolor = m.Kolor;
 			_WspolczynnikKorektyCeny = m.WspolczynnikKorektyCeny;
-            // Clears without detaching, so removed entries still point to this theme.
-            _SurowceWMotywie.Clear();
+            // Old entries are detached before the source's entries are added.
+            WyczyscSurowceWMotywie();
 
             foreach (SurowiecWMotywie s in m.SurowceWMotywie)
             {
