@@ -186,9 +186,9 @@ namespace com.qualelix.System7.LB
             NarzedziaXML.ToEnumDef<ZwolnienieMiedzystanowiskowe.RodzajOperacji>(xml.GetAttribute("rodzaj"), out _RodzajOperacji, ZwolnienieMiedzystanowiskowe.RodzajOperacji.Niezdefiniowany);
             _TypPowiazania = NarzedziaXML.ToBooleanDef(xml.GetAttribute("warunkowe"), false);
             _Kolejnosc = NarzedziaXML.ToIntDef(xml.GetAttribute("kolejnosc"), 0);
-            // The station and socket uids are read through ToIntDef while tp2to uses ToLongDef.
-            _UidStanowiska = NarzedziaXML.ToIntDef (xml.GetAttribute("stanowisko"), 0);
-            _UidGniazdaProdukcyjnego = NarzedziaXML.ToIntDef(xml.GetAttribute("gniazdo"), 0);
+            // The station, socket and tp2to uids are read through ToLongDef.
+            _UidStanowiska = NarzedziaXML.ToLongDef (xml.GetAttribute("stanowisko"), 0);
+            _UidGniazdaProdukcyjnego = NarzedziaXML.ToLongDef(xml.GetAttribute("gniazdo"), 0);
             _UidTp2To = NarzedziaXML.ToLongDef(xml.GetAttribute("tp2to"), 0);
             return true;
         }
