@@ -429,12 +429,15 @@ namespace com.qualelix.System7.LB
             _WartoscPozycjiPoRabatach = poz.WartoscPozycjiPoRabatach;
             _WartoscMontazuPoRabatach = poz.WartoscMontazuPoRabatach;
             _WartoscPozycjiPoDoplatach = poz.WartoscPozycjiPoDoplatach;
+            _WartoscPozycjiEkspres = poz.WartoscPozycjiEkspres;
             _WartoscPozycjiPoDoplatachBrutto = poz.WartoscPozycjiPoDoplatachBrutto;
             _WartoscMontazuPoDoplatach = poz.WartoscMontazuPoDoplatach;
             _CenaKoncowaPozycji = poz.CenaKoncowaPozycji;
             _CenaKoncowaMontazu = poz.CenaKoncowaMontazu;
             this._WartoscVatPozycji = poz._WartoscVatPozycji;
             _WartoscVatPozycjiPoRabacie = poz.WartoscVatPozycjiPoRabacie;
+            _WartoscVatPozycjiPoDoplatach = poz.WartoscVatPozycjiPoDoplatach;
+            _WartoscVatPozycjiEkspres = poz.WartoscVatPozycjiEkspres;
             _WartoscVatMontazu = poz.WartoscVatMontazu;
             _WartoscVatMontazuPoRabacie = poz.WartoscVatMontazuPoRabacie;
             _KierunekVat = poz.KierunekVat;
@@ -496,14 +499,19 @@ namespace com.qualelix.System7.LB
         }
 
         /// <summary>
-        /// Discounts and surcharges are removed first so that KopiujZ, which only adds, does not
-        /// duplicate them. VAT entries are not removed here, so each restore adds the snapshot's
-        /// VAT entries to the existing ones.
+        /// Discounts, surcharges and VAT entries are removed first so that KopiujZ, which only
+        /// adds, does not duplicate them.
         /// </summary>
         public virtual void OdtworzZKopii()
         {
             if (_Kopia != null)
             {
+                foreach (VatPozycjiZamowienia _VatPoz in DajVatPozycji())
+                    UsunVatPozycji(_VatPoz);
+
+                foreach (VatMontazuPozycjiZamowienia _VatMon in DajVatMontazu())
+                    UsunVatMontazuPozycji(_VatMon);
+
                 foreach (RabatPozycjiZamowienia _Rabat in DajRabaty())
                     UsunRabat(_Rabat);
 
