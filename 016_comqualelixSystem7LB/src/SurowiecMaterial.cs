@@ -112,12 +112,12 @@ namespace com.qualelix.System7.LB
 		{
 			if (ReferenceEquals(null, other)) return false;
 			if (ReferenceEquals(this, other)) return true;
-			// Dereferences Material on both sides, so comparing an object whose Material is null
-			// throws instead of returning false.
+			// Compares material codes through MaterialKod, so an object whose Material is null
+			// uses its stored code.
 			bool s = Equals(other.Numer, Numer) &&
 				Equals(other.Nazwa, Nazwa) &&
 				Equals(other.Opis, Opis) &&
-				Equals(other.Material.Kod, Material.Kod);
+				Equals(other.MaterialKod, MaterialKod);
 			return s;
 		}
 	}
