@@ -130,6 +130,8 @@ namespace com.qualelix.System7.LB
         public Object Clone()
         {
             TypProduktu tp = (TypProduktu)MemberwiseClone();
+            tp._NazwaTr = new TekstTlumaczony();
+            tp._NazwaTr.DefinicjaXml = _NazwaTr.DefinicjaXml;
 
             return tp;
         }
