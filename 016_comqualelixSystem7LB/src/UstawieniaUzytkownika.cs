@@ -48,7 +48,7 @@ namespace com.qualelix.System7.LB
         /// <summary>
         /// Czas wylogowania
         /// </summary>
-        [RangeValidator(0, RangeBoundaryType.Exclusive, 10000, RangeBoundaryType.Inclusive, MessageTemplate = "Logout time must be within the range <0-10000) %")]
+        [RangeValidator(0, RangeBoundaryType.Inclusive, 10000, RangeBoundaryType.Exclusive, MessageTemplate = "Logout time must be within the range <0-10000) %")]
         public virtual int CzasWylogowania
         {
             get { return _CzasWylogowania; }
