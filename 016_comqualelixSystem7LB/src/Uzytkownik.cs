@@ -391,6 +391,16 @@ namespace com.qualelix.System7.LB
             Uid = orgUid;
 
             kopia.Kontakt = (Kontakt)Kontakt.Clone();
+            if (UstawieniaModulowWPanelu != null)
+                kopia.UstawieniaModulowWPanelu = (byte[])UstawieniaModulowWPanelu.Clone();
+            if (UstawieniaUzytkownika != null)
+            {
+                kopia.UstawieniaUzytkownika = new UstawieniaUzytkownika(kopia);
+                kopia.UstawieniaUzytkownika.CzasWylogowania = UstawieniaUzytkownika.CzasWylogowania;
+                kopia.UstawieniaUzytkownika.UstawieniaProjektuHbm = UstawieniaUzytkownika.UstawieniaProjektuHbm;
+                kopia.UstawieniaUzytkownika.UstawieniaWidokHbm = UstawieniaUzytkownika.UstawieniaWidokHbm;
+                kopia.UstawieniaUzytkownika.ZasobyHbm = UstawieniaUzytkownika.ZasobyHbm;
+            }
             kopia.UprawnieniaUzytkownika = new HashSet<UprawnienieUzytkownika>();
 
             foreach (UprawnienieUzytkownika uprawnienie in UprawnieniaUzytkownika)
