@@ -107,6 +107,7 @@ namespace com.qualelix.System7.LB
 			private bool _SkrzydloDrzwiSpecjalne = false;
 
 			private String _XmlKsztaltu = null;
+			[NonSerialized]
 			private XmlDocument _KsztaltDocument = new XmlDocument();
 			private TypKsztaltu _TypKsztaltu = TypKsztaltu.Prostokat;
 			private Decimal _DlugoscKrawedziProstoliniowych = 0;
@@ -1655,6 +1656,7 @@ namespace com.qualelix.System7.LB
 					clone._KsztaltDocument.AppendChild(noweParams);
 				}
 
+				clone._Znaczniki = new HashSet<String>(_Znaczniki);
 				clone._Warianty = null;
 				clone._WezelFoliiDoLustra = null;
 				clone._MaterialySpecjalne = null;
@@ -2321,15 +2323,14 @@ namespace com.qualelix.System7.LB
 			{
 				NazwaAX = xml.GetAttribute("nazwa");
 				KodVatAX = xml.GetAttribute("kod-vat");
-				// The AX row and line ids are Int64 in the model but are parsed with ToIntDef, so
-				// values written by Eksportuj above the Int32 range may not read back as the same
-				// number.
-				IdPozycjiZamowieniaAX = NarzedziaXML.ToIntDef(xml.GetAttribute("id-pozycji-zamowienia"), 0);
+				// The AX row and line ids are Int64 in the model and are parsed with ToLongDef, so
+				// values written by Eksportuj read back as the same number.
+				IdPozycjiZamowieniaAX = NarzedziaXML.ToLongDef(xml.GetAttribute("id-pozycji-zamowienia"), 0);
 				IdArkuszaMagazynowegoAX = xml.GetAttribute("id-arkusza-magazynowego");
 				KodArkuszaMagazynowegoAX = xml.GetAttribute("kod-arkusza-magazynowego");
-				IdWierszaArkuszaMagazynowegoAX = NarzedziaXML.ToIntDef(xml.GetAttribute("id-wiersza-arkusza-magazynowego"), 0);
+				IdWierszaArkuszaMagazynowegoAX = NarzedziaXML.ToLongDef(xml.GetAttribute("id-wiersza-arkusza-magazynowego"), 0);
 				IdArkuszaWGBOMAX = xml.GetAttribute("id-arkusza-wgbom");
-				IdWierszaArkuszaWGBOMAX = NarzedziaXML.ToIntDef(xml.GetAttribute("id-wiersz-arkusza-wgbom"), 0);
+				IdWierszaArkuszaWGBOMAX = NarzedziaXML.ToLongDef(xml.GetAttribute("id-wiersz-arkusza-wgbom"), 0);
 			}
 
 			private void ImportujDrzewoProduktow_Params(XmlReader xml)
@@ -2393,6 +2394,18 @@ namespace com.qualelix.System7.LB
 					wezel = wezel.Rodzic;
 				}
 				return null;
+			}
+
+			/// <summary>
+			/// Before binary serialization the XML documents are kept as the string fields that
+			/// PoSerializacji parses back.
+			/// </summary>
+			[System.Runtime.Serialization.OnSerializing]
+			private void PrzedSerializacja(System.Runtime.Serialization.StreamingContext context)
+			{
+				_Params = _ParamsXml.OuterXml;
+				_PrintParams = _PrintParamsXml.OuterXml;
+				_XmlKsztaltu = XmlKsztaltu;
 			}
 
 			/// <summary>
