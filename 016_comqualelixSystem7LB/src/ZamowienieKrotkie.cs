@@ -63,8 +63,7 @@ namespace com.qualelix.System7.LB
         public virtual decimal SumaDoplatMontazu
         {
             get { return _SumaDoplatMontazu; }
-            // Only this class can set this total.
-            private set { _SumaDoplatMontazu = value; }
+            set { _SumaDoplatMontazu = value; }
         }
 
         // ilvl="0"
