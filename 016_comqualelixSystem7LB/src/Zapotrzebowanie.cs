@@ -66,7 +66,9 @@ namespace com.qualelix.System7.LB
                     // setter do not rebuild again.
                     _UaktualnijPozycje = false;
 
+                    _Pozycje.CollectionChanged -= _Pozycje_CollectionChanged;
                     _Pozycje.Clear();
+                    _Pozycje.CollectionChanged += _Pozycje_CollectionChanged;
                     foreach (ZapotrzebowaniePozycja p in _PozycjeHbm)
                     {
                         p.Zapotrzebowanie = this;
@@ -89,11 +91,19 @@ namespace com.qualelix.System7.LB
 
         /// <summary>
         /// Keeps the persisted set and each position's back-reference in step with the observable
-        /// list. Clear raises Reset with no OldItems, so cleared positions keep their owner and
-        /// stay in the set.
+        /// list. Clear raises Reset with no OldItems, so on Reset every position in the set loses
+        /// its owner and the set is emptied.
         /// </summary>
         void _Pozycje_CollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
+            if (e.Action == NotifyCollectionChangedAction.Reset)
+            {
+                foreach (ZapotrzebowaniePozycja p in new List<ZapotrzebowaniePozycja>(_PozycjeHbm))
+                {
+                    p.Zapotrzebowanie = null;
+                }
+                _PozycjeHbm.Clear();
+            }
             if (e.NewItems != null)
             {
                 foreach (var i in e.NewItems)
