@@ -134,7 +134,11 @@ namespace S7DBBHelper
                     FileInfo _l_dataFile = new FileInfo(Path.Combine(_l_dataDir.FullName, "data.dat"));
 
                     string _l_cnStr = "";
-                    ZbudujConnectionString(pfP, pfBaza, out _l_cnStr);
+                    if (!ZbudujConnectionString(pfP, pfBaza, out _l_cnStr))
+                    {
+                        _l_tempDir.Delete(true);
+                        return false;
+                    }
 
                     GenerujAktualizacjeD6_Komunikat _l_DataKom = new GenerujAktualizacjeD6_Komunikat();
 
@@ -142,7 +146,7 @@ namespace S7DBBHelper
                     Aktualizator.GenerujAktualizacjeD6(_l_cnStr, _l_dataFile, new Aktualizator.KomunikatDelegate(_l_DataKom.Komunikat));
 
 
-                    if (!ZipShellHelper.KompresujKatalog(pfDTarget, _l_tempDir))
+                    if (ZipShellHelper.KompresujKatalog(pfDTarget, _l_tempDir))
                     {
                         _l_tempDir.Delete(true);
                     }
@@ -157,6 +161,7 @@ namespace S7DBBHelper
             catch (Exception _l_e)
             {
                 DystrybutorKomunikatow.Instancja.PublikujKomunikat(_l_e);
+                return false;
             }
 
             return true;
@@ -234,11 +239,16 @@ namespace S7DBBHelper
                             return false;
                         }
 
-                        ZipShellHelper.DekompresujKatalog(_l_infoSka, _l_Si);
+                        try
+                        {
+                            ZipShellHelper.DekompresujKatalog(_l_infoSka, _l_Si);
 
-                        _l_res = SnapshotHelper.ZaimportujSnapshot(_l_kontekstBazy, _l_Si, _pfGenerujDane, _pfSch);
-
-                        _l_Si.Delete(true);
+                            _l_res = SnapshotHelper.ZaimportujSnapshot(_l_kontekstBazy, _l_Si, _pfGenerujDane, _pfSch);
+                        }
+                        finally
+                        {
+                            _l_Si.Delete(true);
+                        }
                     }
                     if (_l_res)
                     {
@@ -414,7 +424,7 @@ namespace S7DBBHelper
 
                     string _l_haslo = "";
 
-                    if (!ZaszyfrujHaslo("Admin", out _l_haslo))
+                    if (!ZaszyfrujHaslo(_pfh, out _l_haslo))
                     {
                         return false;
                     }
