@@ -220,6 +220,25 @@ namespace Testy
         }
 
         [Fact]
+        public void SkryptyBezZerWiodacychWykonujaSieWKolejnosciNumerow()
+        {
+            string baza = BazaZaktualizowana();
+            File.WriteAllText(Path.Combine(_SqlUpdate.FullName, "9.sql"),
+                "INSERT INTO [dbo].[Uprawnienie] ([Nazwa], [Parametryzowalne]) VALUES (N'Raporty', 0)\r\nGO\r\n");
+            File.WriteAllText(Path.Combine(_SqlUpdate.FullName, "10.sql"),
+                "UPDATE [dbo].[Uprawnienie] SET [Parametryzowalne] = 1 WHERE [Nazwa] = N'Raporty'\r\nGO\r\n");
+
+            S7DBInfo info;
+            Assert.True(S7DBBFasada.PobierzInformacjeOBazieS7(_Pp, baza, _SqlUpdate, out info));
+            Assert.True(S7DBBFasada.AktualizujBaze(info, _SqlUpdate));
+
+            Assert.True(S7DBBFasada.PobierzInformacjeOBazieS7(_Pp, baza, _SqlUpdate, out info));
+            Assert.Equal(10, info.WersjaBazy);
+            Assert.Equal(new[] { "Raporty|True" },
+                Wiersze(Zapytanie(baza, "SELECT Nazwa, Parametryzowalne FROM Uprawnienie WHERE Nazwa = N'Raporty'")));
+        }
+
+        [Fact]
         public void BlednySkryptZOdpowiedziaNiePrzerywaAktualizacjeNaOstatniejDobrejWersji()
         {
             string baza = BazaZeSnapshota();

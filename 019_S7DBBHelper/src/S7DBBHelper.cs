@@ -420,13 +420,17 @@ namespace S7DBBHelper
                 FileInfo z = (FileInfo)intr[i];
                 string n = z.Name;
                 // The number is the name up to the first dot, e.g. "0042.sql" gives 42 and is kept
-                // when WersjaBazy is 40; with -1 every script qualifies; long.Parse throws on a
-                // non-numeric prefix.
-                long k = long.Parse(n.Split('.')[0]);
+                // when WersjaBazy is 40; with -1 every script qualifies; a file with a
+                // non-numeric prefix is reported and skipped.
+                long k;
+                if (!long.TryParse(n.Split('.')[0], out k))
+                {
+                    DystrybutorKomunikatow.Instancja.PublikujKomunikat(new Komunikat("Script name without number: " + n));
+                    continue;
+                }
                 if (k > _pfdbi.WersjaBazy)
                 {
-                    // Keyed by file name in a SortedDictionary, so scripts come out in string
-                    // order: "0009.sql" before "0010.sql", but "10.sql" before "9.sql".
+                    // Keyed by file name; AktualizujBaze runs the scripts in numeric order.
                     _pfdbi.WymaganePlikiAktualizacji[z.Name] = z;
                 }
             }
@@ -460,7 +464,7 @@ namespace S7DBBHelper
                 KontekstBazy pfkb = null;
                 SerwerHelper.UtworzKontekstBazy(pfks, _pfdbi.Nazwa, out pfkb);
           
-                foreach (string n in _pfdbi.WymaganePlikiAktualizacji.Keys)
+                foreach (string n in _pfdbi.WymaganePlikiAktualizacji.Keys.OrderBy(x => long.Parse(x.Split('.')[0])).ToList())
                 {
                     
                     FileInfo fi= _pfdbi.WymaganePlikiAktualizacji[n];
@@ -499,15 +503,24 @@ namespace S7DBBHelper
 
                     DataSet pfd = null;
                     
-                    // The result is ignored, so a failed version write doesn't stop the loop.
-                    SkryptHelper.WykonajSkrypt(pfkb, query, SkryptHelper.enTypWyniku.Brak, out pfd);
+                    // A failed version write is reported and stops the update.
+                    if (!SkryptHelper.WykonajSkrypt(pfkb, query, SkryptHelper.enTypWyniku.Brak, out pfd))
+                    {
+                        DystrybutorKomunikatow.Instancja.PublikujKomunikat(new Komunikat("Writing database version failed"));
+                        return false;
+                    }
                 }
                 
 
             }
+            else
+            {
+                DystrybutorKomunikatow.Instancja.PublikujKomunikat(new Komunikat("Server context not created"));
+                return false;
+            }
 
 
-            // Also reached when no server context was created, in which case no script ran.
+            // Reached after every selected script was run or skipped and its version recorded.
             DystrybutorKomunikatow.Instancja.PublikujKomunikat(new Komunikat("Finished"));
             return true;         
            
