@@ -237,7 +237,7 @@ namespace com.qualelix.System7.LB
 
 
         /// <summary>
-        /// The station is cloned too; the translated text and everything else are shared with the
+        /// The station and the translated text are cloned too; everything else is shared with the
         /// original.
         /// </summary>
         public Object Clone()
@@ -245,6 +245,8 @@ namespace com.qualelix.System7.LB
             TypOperacji to = (TypOperacji)MemberwiseClone();
             if (this.StanowiskoProdukcyjne != null)
                 to.StanowiskoProdukcyjne = (StanowiskoProdukcyjne)this.StanowiskoProdukcyjne.Clone();
+            to._NazwaTypuTr = new TekstTlumaczony();
+            to._NazwaTypuTr.DefinicjaXml = _NazwaTypuTr.DefinicjaXml;
 
             return to;
         }

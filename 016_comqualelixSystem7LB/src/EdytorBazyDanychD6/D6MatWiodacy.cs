@@ -411,7 +411,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
         /// <summary>
         /// Copies every field from ob except the Mat1 to Mat5 templates. The translation objects
-        /// are assigned by reference, so both records then share the same instances.
+        /// are new copies built from ob's XML, so the records do not share them.
         /// </summary>
         public void KopiujZ(D6MatWiodacy ob)
         {
@@ -423,20 +423,19 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             Kolor4 = ob.Kolor4;
             Kolor5 = ob.Kolor5;
 
-            NazwaTr = ob.NazwaTr;
-            // Running after the reference assignment, this writes the shared object's own XML back
-            // into itself. The order matters only if the getter's fallback changes the base text
-            // in between.
+            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            // Running after the copy, this loads the same XML into it again. The order matters
+            // only if the getter's fallback changes the base text in between.
             NazwaTrStr = ob.NazwaTrStr;
-            Kolor1Tr = ob.Kolor1Tr;
+            Kolor1Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor1Tr.DefinicjaXml };
             Kolor1TrStr = ob.Kolor1TrStr;
-            Kolor2Tr = ob.Kolor2Tr;
+            Kolor2Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor2Tr.DefinicjaXml };
             Kolor2TrStr = ob.Kolor2TrStr;
-            Kolor3Tr = ob.Kolor3Tr;
+            Kolor3Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor3Tr.DefinicjaXml };
             Kolor3TrStr = ob.Kolor3TrStr;
-            Kolor4Tr = ob.Kolor4Tr;
+            Kolor4Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor4Tr.DefinicjaXml };
             Kolor4TrStr = ob.Kolor4TrStr;
-            Kolor5Tr = ob.Kolor5Tr;
+            Kolor5Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor5Tr.DefinicjaXml };
             Kolor5TrStr = ob.Kolor5TrStr;
 
             // Kod is copied last. No other step reads it, so the position has no effect.

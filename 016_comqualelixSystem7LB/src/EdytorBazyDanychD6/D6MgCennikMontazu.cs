@@ -88,15 +88,15 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
 
         /// <summary>
-        /// NazwaTr is copied by reference, so both price lists share one translation object.
-        /// NazwaTrStr then reapplies the XML of the source onto that shared object.
+        /// NazwaTr is a new copy built from the source's XML, so the price lists do not share it.
+        /// NazwaTrStr then reapplies the XML of the source onto that copy.
         /// </summary>
         public void KopiujZ(EdytorBazyDanychD6.D6MgCennikMontazu ob)
         {
             Kod = ob.Kod;
             Nazwa = ob.Nazwa;
             KodWaluty = ob.KodWaluty;
-            NazwaTr = ob.NazwaTr;
+            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
             NazwaTrStr = ob.NazwaTrStr;
         }
 
