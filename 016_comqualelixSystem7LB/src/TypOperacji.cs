@@ -154,7 +154,15 @@ namespace com.qualelix.System7.LB
             }
             set
             {
-                // Sets only the base name; existing translations are left as they are.
+                // A translation entry that only mirrors the previous name follows the new name.
+                if (!String.IsNullOrEmpty(nazwaTypu) && JezykAplikacji.Kod != string.Empty
+                    && _NazwaTypuTr.Tlumaczenia.ContainsKey(JezykAplikacji.Kod)
+                    && _NazwaTypuTr.Tekst(JezykAplikacji.Kod) == nazwaTypu)
+                {
+                    _NazwaTypuTr.Tlumaczenia[JezykAplikacji.Kod] = value;
+                    if (_NazwaTypuTr.TekstBazowy == nazwaTypu)
+                        _NazwaTypuTr.TekstBazowy = value;
+                }
                 nazwaTypu = value;
             }
         }
