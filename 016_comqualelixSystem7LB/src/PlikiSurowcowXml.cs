@@ -38,13 +38,20 @@ namespace com.qualelix.System7.LB
         }
 
         /// <summary>
-        /// Deserialization constructor. shortMessage is not restored here, so after a round trip
-        /// ShortMessage is null.
+        /// Deserialization constructor. shortMessage is restored here, as GetObjectData stores it.
         /// </summary>
         protected PlikSurowcowXmlException(System.Runtime.Serialization.SerializationInfo info,
         System.Runtime.Serialization.StreamingContext context)
             : base(info, context)
         {
+            shortMessage = info.GetString("ShortMessage");
+        }
+
+        public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info,
+        System.Runtime.Serialization.StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("ShortMessage", shortMessage);
         }
 
         /// <summary>
