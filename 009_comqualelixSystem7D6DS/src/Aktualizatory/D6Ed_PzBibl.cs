@@ -206,9 +206,9 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                     row2.KOD_CENNIKA = "";
                     row2.ZM_OWS = buffer;
                 }
-                // A null or empty code gives a database null. Any other code must have a matching
-                // D6ED_MGGRUPY row, because its ID_GRUPY is read without a check.
-                if (row.IsPrj_IdGrupy_Rab1Null() || (row.Prj_IdGrupy_Rab1 == ""))
+                // A null or empty code, or one with no matching D6ED_MGGRUPY row, gives a database
+                // null.
+                if (row.IsPrj_IdGrupy_Rab1Null() || (row.Prj_IdGrupy_Rab1 == "") || (row3 == null))
                 {
                     row2.SetPRJ_IDGRUPY_RAB1Null();
                 }
@@ -216,7 +216,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                 {
                     row2.PRJ_IDGRUPY_RAB1 = row3.ID_GRUPY;
                 }
-                if (row.IsPrj_IdGrupy_Rab2Null() || (row.Prj_IdGrupy_Rab2 == ""))
+                if (row.IsPrj_IdGrupy_Rab2Null() || (row.Prj_IdGrupy_Rab2 == "") || (row4 == null))
                 {
                     row2.SetPRJ_IDGRUPY_RAB2Null();
                 }
@@ -224,7 +224,7 @@ namespace com.qualelix.System7.D6.DS.Aktualizatory
                 {
                     row2.PRJ_IDGRUPY_RAB2 = row4.ID_GRUPY;
                 }
-                if (row.IsPrj_IdGrupy_RabMNull() || (row.Prj_IdGrupy_RabM == ""))
+                if (row.IsPrj_IdGrupy_RabMNull() || (row.Prj_IdGrupy_RabM == "") || (row5 == null))
                 {
                     row2.SetPRJ_IDGRUPY_RABMNull();
                 }
