@@ -18,7 +18,7 @@ namespace Testy
     public partial class ProduktSystem7Test
     {
         /// <summary>
-        /// Job 16 from the main window: the DEV product (CR product 101) with its database exported to TST (102), its
+        /// From the main window: the DEV product (CR product 101) with its database exported to TST (102), its
         /// package on the FTP server that tests/App.config names (Debian's pyftpdlib); then the TST product, older than
         /// the revision on the server, exported to PRD (103) after the question.
         /// </summary>

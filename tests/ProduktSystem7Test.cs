@@ -294,7 +294,7 @@ namespace Testy
             Kontroler kontroler = new Kontroler();
             kontroler.Licencje.Add(licencja);
             kontroler.Widok = new ZaawansowaneForm(kontroler);
-            // logged in to the CR server (job 2): login and password of a CR user, the CR stand-in's address
+            // logged in to the CR server: login and password of a CR user, the CR stand-in's address
             typeof(Kontroler).GetProperty("Login").SetValue(kontroler, LoginCR);
             typeof(Kontroler).GetProperty("Haslo").SetValue(kontroler, HasloCR);
             DostawcaDanychWeb.TworzInstancje(_S.AdresCR).Wait();
@@ -571,7 +571,7 @@ namespace Testy
         {
             ProduktTestowy p = NowyProdukt();
             string baza = p.Produkt.Baza;
-            // the licence now names revision 2, already in its folder (job 3 downloads it)
+            // the licence now names revision 2, already in its folder (the update downloads it)
             p.Licencja.Rewizja = 2;
             string katalog2 = PobierzKatalogProduktu(p.Url, p.Id, 2);
             int backupyPrzed = ListaBackupow().Length;
