@@ -662,15 +662,15 @@ namespace com.qualelix.KUpdate.System7Plugin
             if (czyKluczUnikalnyPozwalaNaNull)
             {
                 StringBuilder strKluczeUnikalne = new StringBuilder();
-                // Despite its name, the flag turns true after the first column, so ", " goes
-                // between names. For a key of Kod and Wersja the sort string is "Kod, Wersja".
-                bool czyPierwszy = false;
+                // The flag turns true after the first column, so ", " goes between names. For a
+                // key of Kod and Wersja the sort string is "Kod, Wersja".
+                bool czyKolejny = false;
                 foreach (string kluczUnikalnyKolumna in konfig.kluczUnikalny)
                 {
-                    if (czyPierwszy)
+                    if (czyKolejny)
                         strKluczeUnikalne.Append(", ");
                     strKluczeUnikalne.Append(kluczUnikalnyKolumna);
-                    czyPierwszy = true;
+                    czyKolejny = true;
                 }
                 string sort = strKluczeUnikalne.ToString();
 
@@ -1211,14 +1211,12 @@ namespace com.qualelix.KUpdate.System7Plugin
             // target column with the source value. A dictionary component first looks the value up
             // in the dictionary table and compares the target column with the uid it finds.
             StringBuilder warunki = new StringBuilder();
-            // Despite its name, the flag turns true after the first part, so " and " goes between
-            // parts.
-            bool czyPierwsza = false;
+            bool czyKolejna = false;
             foreach (SkladnikRelacji skladnik in relacja.Skladniki)
             {
-                if (czyPierwsza)
+                if (czyKolejna)
                     warunki.Append(" and ");
-                czyPierwsza = true;
+                czyKolejna = true;
 
                 //jeżeli null jest w excelu -> to tworzę warunek, który pobierze pusty rekord
                 if (wiersz[skladnik.KolumnaZrodlowa] == DBNull.Value)

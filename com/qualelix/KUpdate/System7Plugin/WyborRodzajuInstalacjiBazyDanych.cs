@@ -407,16 +407,15 @@ namespace com.qualelix.KUpdate.System7Plugin
         {
             string instalacja = _DaneInstalacjiProstej;
 
-            float linesPerPage;
+            float pozycjaY;
             Font timesFont = new Font("Times New Roman", 15);
             
-            // Despite its name, this holds the Y coordinate of the top margin, used as the
-            // vertical drawing position.
-            linesPerPage = e.MarginBounds.Y;
+            // The top margin is the vertical drawing position.
+            pozycjaY = e.MarginBounds.Y;
 
             using (timesFont)
                 e.Graphics.DrawString(instalacja, timesFont,
-                                Brushes.DarkRed, e.MarginBounds.X, linesPerPage);  
+                                Brushes.DarkRed, e.MarginBounds.X, pozycjaY);  
 
         }
 
