@@ -192,6 +192,22 @@ namespace com.qualelix.System7.LB
         }
 
         /// <summary>
+        /// A translation entry of the application language that only mirrors the old name
+        /// follows the new name, and so does a base text equal to the old name.
+        /// </summary>
+        public void ZmienNazwe(string staraNazwa, string nowaNazwa)
+        {
+            if (!String.IsNullOrEmpty(staraNazwa) && JezykAplikacji.Kod != string.Empty
+                && Tlumaczenia.ContainsKey(JezykAplikacji.Kod)
+                && Tekst(JezykAplikacji.Kod) == staraNazwa)
+            {
+                Tlumaczenia[JezykAplikacji.Kod] = nowaNazwa;
+                if (TekstBazowy == staraNazwa)
+                    TekstBazowy = nowaNazwa;
+            }
+        }
+
+        /// <summary>
         /// Copies the values into a new dictionary, so later edits to ob do not reach this object.
         /// </summary>
         public void KopiujZ(TekstTlumaczony ob)

@@ -154,15 +154,7 @@ namespace com.qualelix.System7.LB
             }
             set
             {
-                // A translation entry that only mirrors the previous name follows the new name.
-                if (!String.IsNullOrEmpty(nazwaTypu) && JezykAplikacji.Kod != string.Empty
-                    && _NazwaTypuTr.Tlumaczenia.ContainsKey(JezykAplikacji.Kod)
-                    && _NazwaTypuTr.Tekst(JezykAplikacji.Kod) == nazwaTypu)
-                {
-                    _NazwaTypuTr.Tlumaczenia[JezykAplikacji.Kod] = value;
-                    if (_NazwaTypuTr.TekstBazowy == nazwaTypu)
-                        _NazwaTypuTr.TekstBazowy = value;
-                }
+                _NazwaTypuTr.ZmienNazwe(nazwaTypu, value);
                 nazwaTypu = value;
             }
         }
@@ -254,7 +246,7 @@ namespace com.qualelix.System7.LB
             if (this.StanowiskoProdukcyjne != null)
                 to.StanowiskoProdukcyjne = (StanowiskoProdukcyjne)this.StanowiskoProdukcyjne.Clone();
             to._NazwaTypuTr = new TekstTlumaczony();
-            to._NazwaTypuTr.DefinicjaXml = _NazwaTypuTr.DefinicjaXml;
+            to._NazwaTypuTr.KopiujZ(_NazwaTypuTr);
 
             return to;
         }

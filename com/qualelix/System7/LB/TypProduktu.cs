@@ -62,15 +62,7 @@ namespace com.qualelix.System7.LB
             }
             set
             {
-                // A translation entry that only mirrors the previous name follows the new name.
-                if (!String.IsNullOrEmpty(_Nazwa) && JezykAplikacji.Kod != string.Empty
-                    && _NazwaTr.Tlumaczenia.ContainsKey(JezykAplikacji.Kod)
-                    && _NazwaTr.Tekst(JezykAplikacji.Kod) == _Nazwa)
-                {
-                    _NazwaTr.Tlumaczenia[JezykAplikacji.Kod] = value;
-                    if (_NazwaTr.TekstBazowy == _Nazwa)
-                        _NazwaTr.TekstBazowy = value;
-                }
+                _NazwaTr.ZmienNazwe(_Nazwa, value);
                 _Nazwa = value;
             }
         }
@@ -140,7 +132,7 @@ namespace com.qualelix.System7.LB
         {
             TypProduktu tp = (TypProduktu)MemberwiseClone();
             tp._NazwaTr = new TekstTlumaczony();
-            tp._NazwaTr.DefinicjaXml = _NazwaTr.DefinicjaXml;
+            tp._NazwaTr.KopiujZ(_NazwaTr);
 
             return tp;
         }

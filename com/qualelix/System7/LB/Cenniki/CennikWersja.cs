@@ -40,15 +40,7 @@ namespace com.qualelix.System7.LB.Cenniki
             }
             set
             {
-                // A translation entry that only mirrors the previous name follows the new name.
-                if (!String.IsNullOrEmpty(_Nazwa) && JezykAplikacji.Kod != string.Empty
-                    && _NazwaTr.Tlumaczenia.ContainsKey(JezykAplikacji.Kod)
-                    && _NazwaTr.Tekst(JezykAplikacji.Kod) == _Nazwa)
-                {
-                    _NazwaTr.Tlumaczenia[JezykAplikacji.Kod] = value;
-                    if (_NazwaTr.TekstBazowy == _Nazwa)
-                        _NazwaTr.TekstBazowy = value;
-                }
+                _NazwaTr.ZmienNazwe(_Nazwa, value);
                 _Nazwa = value;
             }
         }

@@ -392,13 +392,11 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             GrupaSystemowa = ob.GrupaSystemowa;
             FormatkiWZamowieniu = ob.FormatkiWZamowieniu;
 
-            // The translation objects are copied into new instances, so each group keeps its own
-            // NazwaTr and NazwaNadGrupyTr instances.
-            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
-            // Reading ob.NazwaTrStr after the copy is assigned writes the same XML back
-            // into it, leaving its content unchanged.
+            // The translation objects are new instances, so each group keeps its own NazwaTr and
+            // NazwaNadGrupyTr; the Str assignments fill them from ob's XML.
+            NazwaTr = new TekstTlumaczony();
             NazwaTrStr = ob.NazwaTrStr;
-            NazwaNadGrupyTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaNadGrupyTr.DefinicjaXml };
+            NazwaNadGrupyTr = new TekstTlumaczony();
             NazwaNadGrupyTrStr = ob.NazwaNadGrupyTrStr;
         }
     }

@@ -199,7 +199,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             this.KodBiblioteki = ob.KodBiblioteki;
             // NazwaTr is assigned before NazwaTrStr. The XML read from the source is then applied
             // to the object that was just assigned, so both steps leave the same translations.
-            this.NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            this.NazwaTr = new TekstTlumaczony();
             this.NazwaTrStr = ob.NazwaTrStr;
         }
         #endregion

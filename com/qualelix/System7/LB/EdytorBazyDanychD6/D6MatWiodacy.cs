@@ -411,7 +411,8 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
         /// <summary>
         /// Copies every field from ob except the Mat1 to Mat5 templates. The translation objects
-        /// are new copies built from ob's XML, so the records do not share them.
+        /// are new ones that the Str assignments fill from ob's XML, so the records do not share
+        /// them.
         /// </summary>
         public void KopiujZ(D6MatWiodacy ob)
         {
@@ -423,19 +424,19 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             Kolor4 = ob.Kolor4;
             Kolor5 = ob.Kolor5;
 
-            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
-            // Running after the copy, this loads the same XML into it again. The order matters
-            // only if the getter's fallback changes the base text in between.
+            NazwaTr = new TekstTlumaczony();
+            // Running after the new object is assigned, this loads ob's XML into it. The order
+            // matters only if the getter's fallback changes the base text in between.
             NazwaTrStr = ob.NazwaTrStr;
-            Kolor1Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor1Tr.DefinicjaXml };
+            Kolor1Tr = new TekstTlumaczony();
             Kolor1TrStr = ob.Kolor1TrStr;
-            Kolor2Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor2Tr.DefinicjaXml };
+            Kolor2Tr = new TekstTlumaczony();
             Kolor2TrStr = ob.Kolor2TrStr;
-            Kolor3Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor3Tr.DefinicjaXml };
+            Kolor3Tr = new TekstTlumaczony();
             Kolor3TrStr = ob.Kolor3TrStr;
-            Kolor4Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor4Tr.DefinicjaXml };
+            Kolor4Tr = new TekstTlumaczony();
             Kolor4TrStr = ob.Kolor4TrStr;
-            Kolor5Tr = new TekstTlumaczony { DefinicjaXml = ob.Kolor5Tr.DefinicjaXml };
+            Kolor5Tr = new TekstTlumaczony();
             Kolor5TrStr = ob.Kolor5TrStr;
 
             // Kod is copied last. No other step reads it, so the position has no effect.

@@ -88,15 +88,15 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
 
 
         /// <summary>
-        /// NazwaTr is a new copy built from the source's XML, so the price lists do not share it.
-        /// NazwaTrStr then reapplies the XML of the source onto that copy.
+        /// NazwaTr is a new object, so the price lists do not share it. NazwaTrStr then applies
+        /// the XML of the source onto it.
         /// </summary>
         public void KopiujZ(EdytorBazyDanychD6.D6MgCennikMontazu ob)
         {
             Kod = ob.Kod;
             Nazwa = ob.Nazwa;
             KodWaluty = ob.KodWaluty;
-            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            NazwaTr = new TekstTlumaczony();
             NazwaTrStr = ob.NazwaTrStr;
         }
 

@@ -135,17 +135,17 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         }
 
         /// <summary>
-        /// Translation objects are new copies built from ob's XML, not shared with it. The
-        /// following Str assignments then load the same XML into them again.
+        /// Translation objects are new ones, not shared with ob. The following Str assignments
+        /// then load ob's XML into them.
         /// </summary>
         public void KopiujZ(D6PZMatKrotki ob)
         {
             Kod = ob.Kod;
             NazwaKoloru = ob.NazwaKoloru;
             NazwaMaterialu = ob.NazwaMaterialu;
-            NazwaKoloruTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaKoloruTr.DefinicjaXml };
+            NazwaKoloruTr = new TekstTlumaczony();
             NazwaKoloruTrStr = ob.NazwaKoloruTrStr;
-            NazwaMaterialuTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaMaterialuTr.DefinicjaXml };
+            NazwaMaterialuTr = new TekstTlumaczony();
             NazwaMaterialuTrStr = ob.NazwaMaterialuTrStr;
 
         }

@@ -781,7 +781,7 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
           this.DESC= rec.DESC;
           this.ID= rec.ID;
           this.RecepturaDomyslna= rec.RecepturaDomyslna;
-          this.DESCTrTekstTlumaczony= new TekstTlumaczony { DefinicjaXml = rec.DESCTrTekstTlumaczony.DefinicjaXml };
+          this.DESCTrTekstTlumaczony= new TekstTlumaczony();
           this.DESCTR= rec.DESCTR;
           this.Skladniki= new List<PARAMSRECEPTURASKLADNIK>();
           foreach (PARAMSRECEPTURASKLADNIK nowyskl in rec.Skladniki) {

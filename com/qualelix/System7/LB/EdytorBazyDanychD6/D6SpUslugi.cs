@@ -231,8 +231,8 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         }
 
         /// <summary>
-        /// Copies all fields from ob. The name translation is a new copy built from ob's
-        /// XML, and the parameters are copied as text, so the documents stay independent.
+        /// Copies all fields from ob. The name translation is copied into a new object,
+        /// and the parameters are copied as text, so the documents stay independent.
         /// </summary>
         public void KopiujZ(D6SpUslugi ob)
         {
@@ -242,7 +242,8 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
             _JednostkaMiary = ob.JednostkaMiary;
             // Assigning the backing fields directly skips the NazwaTrStr setter, so the
             // translation is not reloaded from XML.
-            _NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            _NazwaTr = new TekstTlumaczony();
+            _NazwaTr.KopiujZ(ob.NazwaTr);
             _NazwaTrStr = ob.NazwaTrStr;
             StawkaVAT = ob.StawkaVAT;
             StawkaVAT2 = ob.StawkaVAT2;

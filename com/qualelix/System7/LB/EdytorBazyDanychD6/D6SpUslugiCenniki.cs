@@ -87,15 +87,15 @@ namespace com.qualelix.System7.LB.EdytorBazyDanychD6
         }
 
         /// <summary>
-        /// NazwaTr is a new copy built from ob's XML, so an edit to one record's translation
-        /// does not show in the other.
+        /// NazwaTr is a new object that NazwaTrStr fills from ob's XML, so an edit to one
+        /// record's translation does not show in the other.
         /// </summary>
         public void KopiujZ(D6SpUslugiCenniki ob)
         {
             Kod = ob.Kod;
             Nazwa = ob.Nazwa;
             KodWaluty = ob.KodWaluty;
-            NazwaTr = new TekstTlumaczony { DefinicjaXml = ob.NazwaTr.DefinicjaXml };
+            NazwaTr = new TekstTlumaczony();
             NazwaTrStr = ob.NazwaTrStr;
         }
     }
