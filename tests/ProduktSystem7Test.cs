@@ -492,6 +492,7 @@ namespace Testy
             string ostrzezenie = Tlumacz(com.qualelix.KUpdate.System7Plugin.Teksty.NieMoznaPolaczycSieZInstancjaSerweraZUzyciemHasla).Replace("{server}", serwer);
             ostrzezenie = ostrzezenie.Remove(ostrzezenie.IndexOf("{password}"));
             int dalej = 0, ostrzezenia = 0;
+            string opis = null, hasloWbudowane = null;
             var bledy = new List<string>();
             Func<Form, Action> odpowiedzi = Odpowiedzi(baza, bledy);
             try
@@ -503,6 +504,7 @@ namespace Testy
                         return () =>
                         {
                             ((RadioGroup)Pole(kreator.BiezacaStrona, "radioGroupRodzajInstalacji")).SelectedIndex = 0;
+                            opis = opis ?? ((Control)Pole(kreator.BiezacaStrona, "labelOpisInstalacji")).Text;
                             Klik(kreator, dalej++ == 0 ? "btnDalej" : "btnAnuluj");
                         };
                     DefinicjaHaslaSA haslo = okno is EdytorForm ? ((EdytorForm)okno).Edytor as DefinicjaHaslaSA : null;
@@ -515,12 +517,18 @@ namespace Testy
                         };
                     // one try with the typed password; a second refusal ends the wizard
                     if (okno.GetType().Name == "MessageBoxForm" && ((string)Pole(okno, "msgbox_text")).StartsWith(ostrzezenie))
+                    {
+                        string tekst = (string)Pole(okno, "msgbox_text");
+                        hasloWbudowane = hasloWbudowane ?? tekst.Substring(ostrzezenie.Length, tekst.IndexOf(".\n") - ostrzezenie.Length);
                         return () => Okna.Odpowiedz(okno, ostrzezenia++ == 0 ? DialogResult.Yes : DialogResult.No);
+                    }
                     return odpowiedzi(okno);
                 });
 
                 Assert.True(bledy.All(string.IsNullOrEmpty), string.Join("\n", bledy.Concat(komunikaty)));
                 Assert.Equal(1, ostrzezenia);
+                // the page's installation data name the sa password that the install tried
+                Assert.EndsWith(": " + hasloWbudowane, opis);
                 Produkt produkt = kontroler.Produkty.SingleOrDefault(x => x.Baza == baza);
                 Assert.True(produkt != null, "no product: " + string.Join("\n", komunikaty));
                 Assert.Equal(serwer, produkt.Serwer);

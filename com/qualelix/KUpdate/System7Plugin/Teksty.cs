@@ -89,11 +89,10 @@ namespace com.qualelix.KUpdate.System7Plugin
         public static KString ZapiszDaneInstalacji = (KString)("Zapisz dane instalacji");
         public static KString Pliki = (KString)("Pliki");
         /// <summary>
-        /// The {server} and {db} placeholders fill in the server and database lines, while the
-        /// login and password lines are fixed in the literal and do not change with the
-        /// installation.
+        /// The {server}, {db} and {password} placeholders fill in the server, database and password
+        /// lines, while the login line is fixed in the literal.
         /// </summary>
-        public static KString DaneInstalacjiProstej = (KString)("Dane instalacji:\nInstancja serwera: {server}\nBaza danych: {db}\nLogin administartora bazy danych: sa\nHasło administratora bazy danych: Qualelix1");
+        public static KString DaneInstalacjiProstej = (KString)("Dane instalacji:\nInstancja serwera: {server}\nBaza danych: {db}\nLogin administartora bazy danych: sa\nHasło administratora bazy danych: {password}");
         public static KString InstalacjaProstaOpis = (KString)("Instalacja prosta automatycznie instaluje instancję MS SQL Server 2014 Express Edition i tworzy nową bazę danych.");
         public static KString InstalacjaZaawansowanaOpis = (KString)("Instalacja zaawansowana umożliwia:\n1. Tworzenie nowej bazy danych w nowej instancji serwera\n2. Tworzenie nowej bazy danych w istniejącej instancji serwera\n3. Aktualizację istniejącej bazy danych\n4. Wybór istniejącej bazy danych bez aktualizacji.\nUwaga: dla opcji 2 i 3 wymagana jest znajomość hasła administartora bazy danych.");
         public static KString CzyWykonacBackup=(KString)("Czy wykonać backup bazy danych?");

@@ -322,8 +322,8 @@ namespace com.qualelix.KUpdate.System7Plugin
         }
 
         /// <summary>
-        /// Rebuilds the texts from the translated templates each time, replacing `{server}` and
-        /// `{db}` with the default instance and database.
+        /// Rebuilds the texts from the translated templates each time, replacing `{server}`, `{db}`
+        /// and `{password}` with the default instance, database and sa password.
         /// </summary>
         private void radioGroupRodzajInstalacji_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -332,6 +332,7 @@ namespace com.qualelix.KUpdate.System7Plugin
             _DaneInstalacjiProstej = Tlumacz.DajTekst(Teksty.DaneInstalacjiProstej );
             _DaneInstalacjiProstej = _DaneInstalacjiProstej.Replace("{server}", istrSerwera);
             _DaneInstalacjiProstej = _DaneInstalacjiProstej.Replace("{db}" , bazaDanychS7);
+            _DaneInstalacjiProstej = _DaneInstalacjiProstej.Replace("{password}", _HasloSa);
 
             // The simple description is followed by the server and database summary on a new line.
             string czeregaIProsta = Tlumacz.DajTekst(Teksty.InstalacjaProstaOpis )+ "\n" + _DaneInstalacjiProstej;
