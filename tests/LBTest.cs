@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Xml;
 using com.qualelix.System7.LB;
 using com.qualelix.System7.LB.Uprawnienia;
+using com.qualelix.System7.Obiekt.Statusy;
 using Xunit;
 
 namespace Testy
@@ -180,11 +182,19 @@ namespace Testy
             skladnik.Ilosc = 4;
             skladnik.ListaSkladnikow.Add(new SkladnikFormatki { Indeks = "KLEJ", Ilosc = 0.01m, JednostkaMiary = "kg" });
 
+            // eksport na komputerze z przecinkiem dziesiętnym, import na komputerze z kropką
             var doc = new XmlDocument();
             XmlNode wezel = doc.AppendChild(doc.CreateElement("formatka"));
-            formatka.Eksportuj(ref wezel);
+            var kultura = CultureInfo.CurrentCulture;
             var odczytana = new Formatka();
-            odczytana.Importuj(wezel);
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
+                formatka.Eksportuj(ref wezel);
+                CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+                odczytana.Importuj(wezel);
+            }
+            finally { CultureInfo.CurrentCulture = kultura; }
 
             Assert.Equal("Półka", odczytana.Nazwa);
             Assert.Equal(600.5m, odczytana.Wymiar1);
@@ -193,6 +203,23 @@ namespace Testy
             SkladnikFormatki s = odczytana.DajListeSkladnikow().Single();
             Assert.Equal(4, s.Ilosc);
             Assert.Equal("kg", s.ListaSkladnikow.Single().JednostkaMiary);
+        }
+
+        [Fact]
+        public void KopiaKontaktuMaWlasneStatusy()
+        {
+            var kontakt = new Kontakt();
+            var adres = new Adres(kontakt) { Ulica = "Polna 1" };
+            kontakt.Adresy.Add(adres);
+
+            var kopia = (Kontakt)kontakt.Clone();
+            Adres adresKopii = kopia.Adresy.Single();
+            adresKopii.StatusEdycji = StatusyEdycjiEnum.enSEUsuniety;
+            kopia.StatusEdycji = StatusyEdycjiEnum.enSEUsuniety;
+
+            Assert.Equal("Polna 1", adresKopii.Ulica);
+            Assert.Equal(StatusyEdycjiEnum.enSENieUsuniety, adres.StatusEdycji);
+            Assert.Equal(StatusyEdycjiEnum.enSENieUsuniety, kontakt.StatusEdycji);
         }
 
         [Fact]

@@ -150,8 +150,9 @@ namespace com.qualelix.System7.LB
 			this.Uid = 0;
 
 			// MemberwiseClone is shallow, so the clone shares the same Kontakt reference and the
-			// _Kopia snapshot.
+			// _Kopia snapshot; it gets its own identifier, so its statuses are its own.
 			Adres o = (Adres) this.MemberwiseClone();
+			o._ID = new IdentyfikatorObiektu();
 
 			this.Uid = l;
 			return o;

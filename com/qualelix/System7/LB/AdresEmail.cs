@@ -60,6 +60,7 @@ namespace com.qualelix.System7.LB
 			this.Uid = 0;
 
 			AdresEmail o = (AdresEmail) this.MemberwiseClone();
+			o._ID = new IdentyfikatorObiektu();
 
 			this.Uid = l;
 			return o;

@@ -46,6 +46,7 @@ namespace com.qualelix.System7.LB
 			this.Uid = 0;
 
 			AdresWWW o = (AdresWWW) this.MemberwiseClone();
+			o._ID = new IdentyfikatorObiektu();
 
 			this.Uid = l;
 			return o;

@@ -1,4 +1,5 @@
 using System;
+using com.qualelix.System7.Obiekt;
 using Microsoft.Practices.EnterpriseLibrary.Validation.Validators;
 
 namespace com.qualelix.System7.LB
@@ -37,6 +38,7 @@ namespace com.qualelix.System7.LB
             long _w = this.Uid;
             this.Uid = 0;
             Fax _c = (Fax)this.MemberwiseClone();
+            _c._ID = new IdentyfikatorObiektu();
             this.Uid = _w;
             return _c;
         }

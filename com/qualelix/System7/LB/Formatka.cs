@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using com.qualelix.System7.Obiekt;
 using System.Xml;
@@ -547,8 +548,8 @@ namespace com.qualelix.System7.LB
             xa.Value = IloscSztuk.ToString();
             _Node.Attributes.Append(xa);
             xa = d.CreateAttribute("Wymiar1");
-            // Decimals and ints use the current culture's ToString, and Importuj parses them with
-            // the current culture, so both sides must run with the same decimal separator.
+            // Decimals and ints use the current culture's ToString; Importuj reads decimals with a
+            // comma or a dot as the separator, so either side may use either one.
             xa.Value = Wymiar1.ToString();
             _Node.Attributes.Append(xa);
             xa = d.CreateAttribute("Wymiar2");
@@ -731,13 +732,13 @@ namespace com.qualelix.System7.LB
                             IloscSztuk = int.Parse(wezel.Value);
                             break;
                         case "Wymiar1":
-                            Wymiar1 = decimal.Parse(wezel.Value);
+                            Wymiar1 = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "Wymiar2":
-                            Wymiar2 = decimal.Parse(wezel.Value);
+                            Wymiar2 = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "Wymiar3":
-                            Wymiar3 = decimal.Parse(wezel.Value);
+                            Wymiar3 = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "LiczbaOklejenWym1":
                             LiczbaOklejenWym1 = int.Parse(wezel.Value);
@@ -798,7 +799,7 @@ namespace com.qualelix.System7.LB
                         case "DlugoscOkleiny":
                             // Written straight to the field because the property has no setter;
                             // the getter recomputes it from the two partial lengths anyway.
-                            _DlugoscOkleiny = decimal.Parse(wezel.Value);
+                            _DlugoscOkleiny = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "Orientacja":
                             Orientacja = int.Parse(wezel.Value);
@@ -807,10 +808,10 @@ namespace com.qualelix.System7.LB
                             Orientowalna = int.Parse(wezel.Value);
                             break;
                         case "DlugoscOkleinyKrzywoliniowej":
-                            DlugoscOkleinyKrzywoliniowej = decimal.Parse(wezel.Value);
+                            DlugoscOkleinyKrzywoliniowej = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "DlugoscOkleinyProstoliniowej":
-                            DlugoscOkleinyProstoliniowej = decimal.Parse(wezel.Value);
+                            DlugoscOkleinyProstoliniowej = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "IloscOklejenKrzywoliniowych":
                             IloscOklejenKrzywoliniowych = int.Parse(wezel.Value);
@@ -822,7 +823,7 @@ namespace com.qualelix.System7.LB
                             Nazwa = wezel.Value;
                             break;
                         case "Doplata":
-                            Doplata = decimal.Parse(wezel.Value);
+                            Doplata = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "IndeksMaterialuOkleiny":
                             IndeksMaterialuOkleiny = wezel.Value;
@@ -834,10 +835,10 @@ namespace com.qualelix.System7.LB
                             IndeksMaterialuWarstwy2 = wezel.Value;
                             break;
                         case "CenaJednostkowa":
-                            CenaJednostkowa = decimal.Parse(wezel.Value);
+                            CenaJednostkowa = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "Wartosc":
-                            Wartosc = decimal.Parse(wezel.Value);
+                            Wartosc = decimal.Parse(wezel.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
                             break;
                         case "NumerKatalogowyKsztaltu":
                             NumerKatalogowyKsztaltu = XmlConvert.ToInt32(wezel.Value);

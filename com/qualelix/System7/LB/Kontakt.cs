@@ -229,6 +229,7 @@ namespace com.qualelix.System7.LB {
             var uid = this.Uid;
             this.Uid = 0;
             klon = (Kontakt)this.MemberwiseClone();
+            klon._ID = new IdentyfikatorObiektu();
             this.Uid = uid;
 
             // MemberwiseClone shares the original's set instances; fresh sets here stop the Clear

@@ -41,6 +41,7 @@ namespace com.qualelix.System7.LB {
             var uid = this.Uid;
             this.Uid = 0;
             var klon = (RachunekBankowy)this.MemberwiseClone();
+            klon._ID = new IdentyfikatorObiektu();
             this.Uid = uid;
             return klon;
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Xml;
 
 namespace com.qualelix.System7.LB
@@ -49,8 +50,8 @@ namespace com.qualelix.System7.LB
 			skladnikElement.Attributes.Append(attr);
 
 			attr = doc.CreateAttribute("Ilosc");
-			// Decimal ToString uses the current culture, and Importuj parses with it too, so files
-			// move cleanly only between machines with the same decimal separator.
+			// Decimal ToString uses the current culture; Importuj reads a comma or a dot as the
+			// decimal separator, so files move between machines with either one.
 			attr.Value = this.Ilosc.ToString();
 			skladnikElement.Attributes.Append(attr);
 
@@ -128,19 +129,19 @@ namespace com.qualelix.System7.LB
 							JednostkaMiary = e.Value;
 							break;
 						case "Ilosc":
-							Ilosc = Decimal.Parse(e.Value);
+							Ilosc = Decimal.Parse(e.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 							break;
 						case "Wymiar1":
-							Wymiar1 = Decimal.Parse(e.Value);
+							Wymiar1 = Decimal.Parse(e.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 							break;
 						case "Wymiar2":
-							Wymiar2 = Decimal.Parse(e.Value);
+							Wymiar2 = Decimal.Parse(e.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 							break;
 						case "Wymiar3":
-							Wymiar3 = Decimal.Parse(e.Value);
+							Wymiar3 = Decimal.Parse(e.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 							break;
 						case "IloscOdpadu":
-							IloscOdpadu = Decimal.Parse(e.Value);
+							IloscOdpadu = Decimal.Parse(e.Value.Replace(',', '.'), CultureInfo.InvariantCulture);
 							break;
 						default:
 							break;

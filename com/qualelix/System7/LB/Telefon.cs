@@ -53,6 +53,7 @@ namespace com.qualelix.System7.LB {
             var uid = this.Uid;
             this.Uid = 0;
             var klon = (Telefon) this.MemberwiseClone();
+            klon._ID = new IdentyfikatorObiektu();
             this.Uid = uid;
             return klon;
         }
