@@ -74,6 +74,9 @@ namespace Testy
                     "CREATE TABLE ELEMENT (Uid bigint IDENTITY(1,1) NOT NULL PRIMARY KEY, Kod nvarchar(20) NOT NULL, Wersja int NOT NULL, Nazwa nvarchar(100) NULL, UidGrupy bigint NULL, Suma AS (Wersja * 2))",
                     "CREATE TABLE Element_Warstwa (Uid bigint NOT NULL PRIMARY KEY)",
                     "CREATE TABLE Element_Okleina (Uid bigint NOT NULL PRIMARY KEY)",
+                    "CREATE SCHEMA BUGTRACK",
+                    "CREATE TABLE BUGTRACK.JEDNOSTKA (Uid bigint IDENTITY(1,1) NOT NULL PRIMARY KEY, Symbol nvarchar(20) NOT NULL, Nazwa nvarchar(100) NULL)",
+                    "INSERT INTO BUGTRACK.JEDNOSTKA (Symbol, Nazwa) VALUES ('kg', 'kilogram')",
                     "CREATE TRIGGER Element_ai ON ELEMENT AFTER INSERT AS BEGIN SET NOCOUNT ON END",
                     "CREATE TRIGGER Element_ad ON ELEMENT AFTER DELETE AS BEGIN SET NOCOUNT ON END",
                     "CREATE USER [" + IntegratorSystemu.DB_UserID + "] FOR LOGIN [" + IntegratorSystemu.DB_UserID + "]" })
@@ -89,6 +92,9 @@ namespace Testy
                 foreach (string s in Szablony)
                     File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dane", s + ".xls"), Path.Combine(katalog, s + ".xls"));
             }
+            // szablon tabeli spoza schematu DBO generator bierze tylko z Szablony\S7
+            File.AppendAllText(Path.Combine(szablonyS7, "PlikiAktualizujaceBazeDanych.txt"), "KT_SYSTEM7_BUGTRACK_JEDNOSTKA.xls");
+            File.Copy(Path.Combine(szablonyS7, Szablony[0] + ".xls"), Path.Combine(szablonyS7, "KT_SYSTEM7_BUGTRACK_JEDNOSTKA.xls"));
             DataTable jednostki = Tabela(Szablony[0], "Uid", typeof(long), "Symbol", typeof(string), "Nazwa", typeof(string));
             jednostki.Rows.Add(1L, "szt", "sztuka");
             jednostki.Rows.Add(2L, "m2", "metr");
@@ -137,6 +143,7 @@ namespace Testy
                 Wiersze(Path.Combine(katalogWyniku, Szablony[1] + ".xml"), "Kod", "Nazwa", "Jednostka"));
             Assert.Equal(new[] { "E1|1|Blat|G1|m2|2", "E2|3|Blat mały|G1|szt|6" },
                 Wiersze(Path.Combine(katalogWyniku, Szablony[2] + ".xml"), "Kod", "Wersja", "Nazwa", "KodGrupy", "Jednostka", "Suma"));
+            Assert.Equal(new[] { "kg|kilogram" }, Wiersze(Path.Combine(katalogWyniku, "KT_SYSTEM7_BUGTRACK_JEDNOSTKA.xml"), "Symbol", "Nazwa"));
         }
     }
 }

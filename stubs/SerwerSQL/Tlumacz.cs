@@ -131,7 +131,7 @@ namespace SerwerSQL
 
         static readonly HashSet<string> Wskazowki = new(StringComparer.OrdinalIgnoreCase) { "NOLOCK", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "READUNCOMMITTED", "XLOCK", "PAGLOCK", "NOWAIT", "SERIALIZABLE", "READCOMMITTED", "REPEATABLEREAD" };
 
-        /// <summary>Removes database and dbo/sys qualifiers: db.dbo.T -> T, sys.objects -> sys_objects.</summary>
+        /// <summary>Removes database and dbo/sys qualifiers: db.dbo.T -> T, sys.objects -> sys_objects; the project's BUGTRACK schema maps like sys.</summary>
         public static List<Tok> Nazwy(List<Tok> t)
         {
             var w = new List<Tok>();
@@ -149,7 +149,7 @@ namespace SerwerSQL
                         else if (j + 1 < t.Count && t[j + 1].Znak("*")) { czesci.Add(t[j + 1]); j += 2; }
                         else break;
                     }
-                    static bool Schemat(Tok x) => x == null || x.W.Equals("dbo", StringComparison.OrdinalIgnoreCase) || x.W.Equals("sys", StringComparison.OrdinalIgnoreCase) || x.W.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase);
+                    static bool Schemat(Tok x) => x == null || x.W.Equals("dbo", StringComparison.OrdinalIgnoreCase) || x.W.Equals("sys", StringComparison.OrdinalIgnoreCase) || x.W.Equals("INFORMATION_SCHEMA", StringComparison.OrdinalIgnoreCase) || x.W.Equals("BUGTRACK", StringComparison.OrdinalIgnoreCase);
                     if (czesci.Count >= 3 && czesci[0] != null && Schemat(czesci[1])) czesci.RemoveAt(0);
                     if (czesci.Count >= 2 && Schemat(czesci[0]))
                     {

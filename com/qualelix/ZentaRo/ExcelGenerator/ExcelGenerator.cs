@@ -154,6 +154,9 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
                         }
 
                         string nazwaTabeli = ExcelTools.DajNazweTabeliZNazwyPlikuXLS(plikXLS);
+                        // A BUGTRACK table keeps its schema, in the Schemat.Nazwa form of the templates.
+                        if (nazwaTabeli != null && plikXLS.ToUpper().StartsWith("KT_SYSTEM7_BUGTRACK_"))
+                            nazwaTabeli = "BUGTRACK." + nazwaTabeli;
 
                         // The name is null when the file lacks a known KT_SYSTEM7 prefix, so such
                         // lines are skipped silently.
@@ -177,9 +180,9 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
         {
             string sqlString = string.Empty;
 
-            // The name is always built with the DBO prefix. A table from another schema is
-            // therefore looked up under a DBO file name.
-            String nazwaPlikuXLS = string.Format("KT_SYSTEM7_DBO_{0}.xls", tabela);
+            // A table from another schema comes as Schemat.Nazwa and is looked up under
+            // KT_SYSTEM7_Schemat_Nazwa.xls; any other under the DBO prefix.
+            String nazwaPlikuXLS = tabela.Contains(".") ? string.Format("KT_SYSTEM7_{0}.xls", tabela.Replace('.', '_')) : string.Format("KT_SYSTEM7_DBO_{0}.xls", tabela);
             string fullPlikXSL = Path.Combine(docelowyFolderXLSUpdate, nazwaPlikuXLS);
 
             // Pliki XLS mogą znajdować się w podfolderach
