@@ -386,6 +386,26 @@ namespace Testy
             }
         }
 
+        private class EdytorTekstu : EdytorObiektuNietrwalego
+        {
+            public EdytorTekstu(string tekst) : base(null, tekst) { }
+            protected override bool CzyObiektWymaganegoTypu(object obiekt) { return obiekt is string; }
+        }
+
+        [Fact]
+        public void EdytorFormObiektuNietrwalegoPokazujeEdytor()
+        {
+            var edytor = new EdytorTekstu("opis");
+            using (var okno = new EdytorFormObiektuNietrwalego(edytor, "Opis"))
+            {
+                okno.Show();
+                Application.DoEvents();
+                Assert.Same(okno, edytor.Parent);
+                Assert.True(edytor.Visible);
+                Assert.Equal(okno.ClientSize, edytor.Size);
+            }
+        }
+
         private class KrokTestowy : KrokKreatoraAbst
         {
             private readonly string _Opis; private readonly bool _Zakoncz; private readonly Func<DaneKreatora, bool> _Aktywny;

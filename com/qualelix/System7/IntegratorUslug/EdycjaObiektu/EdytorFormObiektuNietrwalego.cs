@@ -10,7 +10,7 @@ namespace com.qualelix.System7.IntegratorUslug.EdycjaObiektu
 
         /// <summary>
         /// Created by the parameterless constructor, this form has no editor and
-        /// InitializeComponent is never run. The editor is docked but not added to Controls here.
+        /// InitializeComponent is never run. The other constructor docks the editor in the form.
         /// </summary>
         public EdytorObiektuNietrwalego Edytor;
 
@@ -21,6 +21,7 @@ namespace com.qualelix.System7.IntegratorUslug.EdycjaObiektu
             InitializeComponent();
             Edytor = _edytor;
             this.Edytor.Dock=System.Windows.Forms.DockStyle.Fill;
+            this.Edytor.Parent = this;
             this.Text = _tytulOkna;
         }
 
