@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Text;
 using System.Xml;
 using com.qualelix.System7.DostawcaDanychMail;
 using com.qualelix.System7.Narzedzia;
@@ -50,6 +52,15 @@ namespace Testy
             Assert.Equal(System.DayOfWeek.Friday, dzien);
             Assert.True(NarzedziaXML.ToEnumDef("Monday", out dzien, System.DayOfWeek.Friday));
             Assert.Equal(System.DayOfWeek.Monday, dzien);
+        }
+
+        [Fact]
+        public void XmlZBajtowUtf8ZeZnacznikiemKolejnosci()
+        {
+            byte[] bajty = new UTF8Encoding(true).GetPreamble().Concat(Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><a>Żółw</a>")).ToArray();
+            XmlDocument dokument = NarzedziaXML.DajXmlDocumentZTablicyBajtow(bajty);
+            Assert.NotNull(dokument);
+            Assert.Equal("Żółw", dokument.DocumentElement.InnerText);
         }
 
         [Fact]

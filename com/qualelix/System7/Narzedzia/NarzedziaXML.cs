@@ -328,7 +328,8 @@ namespace com.qualelix.System7.Narzedzia {
                     return null;
                 }
 
-                string xmlS = Encoding.Default.GetString(xmlByte);
+                // UTF-8 unless a byte-order mark names another encoding; the mark itself is dropped.
+                string xmlS = new StreamReader(new MemoryStream(xmlByte), Encoding.UTF8, true).ReadToEnd();
                 if (!String.IsNullOrEmpty(xmlS)) {
                     XmlDocument doc = new XmlDocument();
                     doc.XmlResolver = null;
