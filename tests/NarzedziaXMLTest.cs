@@ -47,6 +47,15 @@ namespace Testy
             Assert.True(NarzedziaXML.ToBooleanDef("tak", true));
             Assert.True(NarzedziaXML.ToBooleanDef("1", false));
             Assert.Equal(2.5m, NarzedziaXML.ToDecimalDef("dwa", 2.5m));
+            var kultura = System.Globalization.CultureInfo.CurrentCulture;
+            try
+            {
+                // liczba zapisana przez XmlConvert na komputerze, gdzie kropka grupuje tysiące
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal(1.5m, NarzedziaXML.ToDecimalDef("1.5", 0));
+                Assert.Equal(1.5m, NarzedziaXML.ToDecimalDef("1,5", 0));
+            }
+            finally { System.Globalization.CultureInfo.CurrentCulture = kultura; }
             System.DayOfWeek dzien;
             Assert.False(NarzedziaXML.ToEnumDef("Nigdy", out dzien, System.DayOfWeek.Friday));
             Assert.Equal(System.DayOfWeek.Friday, dzien);

@@ -195,13 +195,13 @@ namespace com.qualelix.System7.Narzedzia {
         public static Decimal ToDecimalDef(string s, Decimal def) {
             Decimal wynik = def;
             if (!string.IsNullOrWhiteSpace(s)) {
-                if (!Decimal.TryParse(s, out wynik)) {
-                    wynik = def;
-                    try {
-                        wynik = XmlConvert.ToDecimal(s);
-                    }
-                    catch {
-                    }
+                // XML form first: read with the local culture, "1.5" would be 15 where "." groups thousands.
+                try {
+                    wynik = XmlConvert.ToDecimal(s);
+                }
+                catch {
+                    if (!Decimal.TryParse(s, out wynik))
+                        wynik = def;
                 }
             }
             return wynik;
