@@ -153,10 +153,8 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
                             }
                         }
 
-                        string nazwaTabeli = ExcelTools.DajNazweTabeliZNazwyPlikuXLS(plikXLS);
-                        // A BUGTRACK table keeps its schema, in the Schemat.Nazwa form of the templates.
-                        if (nazwaTabeli != null && plikXLS.ToUpper().StartsWith("KT_SYSTEM7_BUGTRACK_"))
-                            nazwaTabeli = "BUGTRACK." + nazwaTabeli;
+                        // A table outside DBO keeps its schema, in the Schemat.Nazwa form of the templates.
+                        string nazwaTabeli = ExcelTools.DajNazweTabeliZNazwyPlikuXLS(plikXLS) == null ? null : ExcelTools.DajNazweTabeliZNazwyPlikuXLS(new FileInfo(plikXLS));
 
                         // The name is null when the file lacks a known KT_SYSTEM7 prefix, so such
                         // lines are skipped silently.
@@ -859,7 +857,7 @@ namespace com.qualelix.ZentaRo.ExcelGenerator
             return nazwaTabeli;
         }
 
-        private static string DajNazweTabeliZNazwyPlikuXLS(FileInfo plik)
+        internal static string DajNazweTabeliZNazwyPlikuXLS(FileInfo plik)
         {
             // KT_SYSTEM7_DBO_KOREKTA_ZAKLADU.xls
             string nazwaTabeli = DajNazweTabeliZNazwyPlikuXLS(plik.Name);
